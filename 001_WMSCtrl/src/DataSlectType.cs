@@ -1,0 +1,11 @@
+namespace WMS.Ctrl
+{ 
+    /// <summary>
+    /// 多选，单选类型
+    /// </summary>
+    public enum DataSlectType
+    {
+        MultiSelect,
+        RadioSelect
+    }
+}

@@ -1,0 +1,6 @@
+namespace WMS.Model.CK
+{
+    class orderSdInfo
+    {
+    }
+}
