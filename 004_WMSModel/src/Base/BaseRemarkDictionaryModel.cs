@@ -1,4 +1,3 @@
-using WMS.Model.Ex;
 using System;
 using WMS.Attirubte;
 namespace WMS.Model.Base

@@ -1,5 +1,4 @@
 using System;
-using WMS.Model.Ex;
 using WMS.Attirubte;
 
 namespace WMS.Model.Base

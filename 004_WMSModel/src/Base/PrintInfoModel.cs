@@ -1,5 +1,4 @@
 using System;
-using IBATIS;
 using System.ComponentModel;
 using WMS.Attirubte;
 namespace WMS.Model.Base

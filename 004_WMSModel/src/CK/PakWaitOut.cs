@@ -1,4 +1,3 @@
-using WMS.Model.Ex;
 using System;
 
 namespace WMS.Model.CK
