@@ -82,7 +82,7 @@ namespace Oracle.ManagedDataAccess.Client
                     np.Value = v;
                 }
                 else if (v is DateTime)
-                    np.Value = ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss.ffffff", CultureInfo.InvariantCulture);
+                    np.Value = ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss.FFFFFF", CultureInfo.InvariantCulture);
                 else
                     np.Value = Convert.ToString(v, CultureInfo.InvariantCulture);
                 cmd.Parameters.Add(np);
