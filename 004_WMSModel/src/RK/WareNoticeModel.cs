@@ -375,5 +375,10 @@ namespace WMS.Model.RK
             get { return _STORAGE_NAME; }
             set { _STORAGE_NAME = value; }
         }
+        public decimal PO_HEADER_ID { get; set; }
+        public decimal ORGANIZATION_ID { get; set; }
+        public string ORGANIZATION_CODE { get; set; }
+        public string SHIP_TO_ORGANIZATION_CODE { get; set; }
+        public decimal SHIP_TO_ORGANIZATION_ID { get; set; }
     }
 }

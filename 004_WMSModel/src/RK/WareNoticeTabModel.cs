@@ -304,5 +304,15 @@ namespace WMS.Model.RK
             get { return _GOODS_MEASURE_ID; }
             set { _GOODS_MEASURE_ID = value; }
         }
+        public decimal PO_HEADER_ID { get; set; }
+        public decimal PO_LINE_ID { get; set; }
+        public decimal LINE_LOCATION_ID { get; set; }
+        public string SHIP_TO_ORGANIZATION_CODE { get; set; }
+        public decimal SHIP_TO_ORGANIZATION_ID { get; set; }
+        public decimal LINE_NUM { get; set; }
+        public decimal SHIPMENT_NUM { get; set; }
+        public decimal PO_DISTRIBUTION_ID { get; set; }
+        public decimal DISTRIBUTION_NUM { get; set; }
+        public string CONSIGENED_FLAG { get; set; }
     }
 }

@@ -558,6 +558,7 @@ namespace WMS.Model.Stock
             set { _PACKING_NUM = value; }
         }
         #endregion
+        public string GOODS_SKU { get; set; }
 
     }
 }

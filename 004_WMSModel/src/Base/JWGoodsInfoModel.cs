@@ -1,0 +1,6 @@
+namespace WMS.Model.Base
+{
+    public class JWGoodsInfoModel : GoodsInfoModel
+    {
+    }
+}
