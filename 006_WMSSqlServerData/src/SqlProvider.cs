@@ -54,6 +54,7 @@ namespace WMS.SqlServerData
             }
 
             connStringName = config["connectionStringName"];
+            SystemDataObject.ConnStringName = connStringName;
 
             config.Remove("connectionStringName"); // 设置完毕后删除相应的config字符串
         }

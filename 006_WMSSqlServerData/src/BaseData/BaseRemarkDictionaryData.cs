@@ -3,9 +3,7 @@ using System.Text;
 using System.Data;
 using Oracle.ManagedDataAccess.Client;
 using WMS.Model;
-using WMS.Model.Receiving;
 using WMS.DBUtility;
-using WMS.Model.Database;
 using WMS.Model.Base;
 using WMS.IData;
 

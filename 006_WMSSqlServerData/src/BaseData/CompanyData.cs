@@ -51,7 +51,7 @@ namespace WMS.SqlServerData.BaseData
             DataTable dt = SystemDataObject.Instance.GetDataTable(strSql);
             if (dt != null)
             {
-                model = Common.ConvertHelper<CompanyModel>.ConvertToList(dt);
+                model = WMS.Common.ConvertHelper<CompanyModel>.ConvertToList(dt);
             }
             return model;
         }

@@ -2,7 +2,6 @@ using System.Data;
 using WMS.DBUtility;
 using WMS.Model.Base;
 using WMS.IData;
-using WMS.Common.Resources;
 using WMS.IData.IBase;
 
 

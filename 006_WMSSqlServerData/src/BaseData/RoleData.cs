@@ -4,8 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using WMS.DBUtility;
-using WMS.Model.BaseInfo.SearchWhere;
-using wmsModels.BaseInfo;
 using WMS.IData;
 using WMS.IData.IBase;
 

@@ -1,6 +1,5 @@
 using WMS.Common;
 using WMS.IData;
-using WMS.IData.Base;
 using WMS.IData.IBase;
 using WMS.Model;
 using WMS.Model.Base;

@@ -70,9 +70,9 @@ namespace WMS.SqlServerData.RKData
                 strSql = strSql + " and GOODS_ID = '" + EscapeSql(model.Goods_id) + "'";
             }
 
-            if (!string.IsNullOrEmpty(model.LOCATION_ID))
+            if (!string.IsNullOrEmpty(model.Location_id))
             {
-                strSql = strSql + " and LOCATION_ID = '" + EscapeSql(model.LOCATION_ID) + "'";
+                strSql = strSql + " and LOCATION_ID = '" + EscapeSql(model.Location_id) + "'";
             }
             if (!string.IsNullOrEmpty(model.Storage_area_id))
             {
@@ -120,7 +120,7 @@ namespace WMS.SqlServerData.RKData
                                          ") values " +
                                    "('" + EscapeSql(list_model.Warehousing_id) + "'" +
                                    ",'" + EscapeSql(list_model.Storage_area_id) + "'" +
-                                   ",'" + EscapeSql(list_model.LOCATION_ID) + "'" +
+                                   ",'" + EscapeSql(list_model.Location_id) + "'" +
                                    ",'" + EscapeSql(list_model.Pallet_id) + "'" +
                                    ",'" + EscapeSql(list_model.Goods_id) + "'" +
                                    ",'" + EscapeSql(list_model.Unit) + "' " +

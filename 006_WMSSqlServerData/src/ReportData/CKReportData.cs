@@ -3,7 +3,6 @@ using System.Data;
 using WMS.IData;
 using WMS.IData.IReport;
 using WMS.Model.Report;
-using WMS.SqlServerData.Base;
 namespace WMS.SqlServerData.ReportData
 {
 	public class CKReportData:ICKReport

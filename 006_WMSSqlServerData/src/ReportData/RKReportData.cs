@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Data;
 using System.Data.Common;
-using WMS.SqlServerData.Base;
 using WMS.IData.IReport;
 using WMS.Model.Report;
 using WMS.IData;

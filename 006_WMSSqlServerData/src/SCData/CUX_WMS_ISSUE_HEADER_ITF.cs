@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using WMS.Model.SC;
-using WMS.SqlServerData.Base;
 using WMS.IData.ISC;
 using Oracle.ManagedDataAccess.Client;
 

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Text;
 using WMS.Model.SC;
-using WMS.SqlServerData.Base;
 using WMS.IData.ISC;
 using Oracle.ManagedDataAccess.Client;
 

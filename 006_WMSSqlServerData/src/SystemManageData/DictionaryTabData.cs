@@ -3,11 +3,11 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using Oracle.ManagedDataAccess.Client;
-using Model = WMS.Model.SystemManage;
 
 
 namespace WMS.SqlServerData.SystemManageData
 {
+    using Model = WMS.Model.SystemManage;
     /// <summary>
     /// 字典表数据操作类
     /// </summary>

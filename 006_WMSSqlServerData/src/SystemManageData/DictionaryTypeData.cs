@@ -5,7 +5,6 @@ using System.Text;
 using WMS.DBUtility;
 using Oracle.ManagedDataAccess.Client;
 using WMS.Model.SystemManage;
-using WMS.Model.BaseData;
 using WMS.IData.ISystemManage;
 using WMS.IData;
 

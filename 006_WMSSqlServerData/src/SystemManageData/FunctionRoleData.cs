@@ -5,7 +5,6 @@ using System.Text;
 using Oracle.ManagedDataAccess.Client;
 using WMS.DBUtility;
 using WMS.Model.SystemManage;
-using WMS.Model.BaseData;
 using WMS.IData.ISystemManage;
 ////功能权限表（登陆设定、菜单、按钮功能实现）
 using WMS.IData;

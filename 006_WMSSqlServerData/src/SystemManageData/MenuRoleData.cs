@@ -5,7 +5,6 @@ using System.Text;
 using Oracle.ManagedDataAccess.Client;
 using WMS.DBUtility;
 using WMS.Model.SystemManage;
-using WMS.Model.BaseData;
 using WMS.IData.ISystemManage;
 ////菜单权限表
 using WMS.IData;

@@ -1,0 +1,8 @@
+using WMS.IData.IBase;
+
+namespace WMS.SqlServerData.BaseData
+{
+    public class GoodProvider : IGoodProvider
+    {
+    }
+}

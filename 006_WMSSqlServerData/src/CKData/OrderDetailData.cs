@@ -1,0 +1,8 @@
+using WMS.IData.ICK;
+
+namespace WMS.SqlServerData.CKData
+{
+    public class OrderDetailData : IOrderDetail
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using WMS.IData.ICommon;
+
+namespace WMS.SqlServerData.Common
+{
+    public class CommonData : ICommon
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using WMS.IData.IStock;
+
+namespace WMS.SqlServerData.StockData
+{
+    public class MoveLocTabData : IMoveLocTab
+    {
+    }
+}

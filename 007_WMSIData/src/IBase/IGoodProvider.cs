@@ -1,0 +1,6 @@
+namespace WMS.IData.IBase
+{
+    public interface IGoodProvider
+    {
+    }
+}

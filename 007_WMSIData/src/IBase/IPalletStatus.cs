@@ -1,0 +1,9 @@
+using System.Data;
+
+namespace WMS.IData.IBase
+{
+    public interface IPalletStatus
+    {
+        DataTable GetPalletStatusData();
+    }
+}

@@ -1,0 +1,6 @@
+namespace WMS.IData.ICK
+{
+    public interface IOrderDetail
+    {
+    }
+}

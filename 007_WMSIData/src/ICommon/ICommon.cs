@@ -1,0 +1,6 @@
+namespace WMS.IData.ICommon
+{
+    public interface ICommon
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace WMS.IData.IStock
+{
+    public interface IAreaRepOut
+    {
+    }
+}

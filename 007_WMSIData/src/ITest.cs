@@ -1,0 +1,7 @@
+namespace WMS.IData
+{
+    public interface ITest
+    {
+        string GetTestString();
+    }
+}
