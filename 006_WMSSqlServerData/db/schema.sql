@@ -35,7 +35,7 @@ create table CUX_WMS_ISSUE_HEADER_ITF_ZH (
     ORGANIZATION_CODE_APPLY varchar, ORGANIZATION_CODE_ISSUE varchar, VENDOR_ID varchar,
     ORGANIZATION_ID_APPLY varchar, ORGANIZATION_ID_ISSUE varchar, MAT_ISSUE_DATE varchar,
     MAT_REQ_STATUS varchar, LAST_UPDATE_DATE varchar, LAST_UPDATED_BY varchar, CREATION_DATE timestamp,
-    CREATED_BY varchar, STATUS varchar
+    CREATED_BY varchar, STATUS numeric
 );
 create table CUX_WMS_ISSUE_LINE_ITF_ZH (
     MAT_REQ_HEADER_ID varchar
@@ -84,7 +84,7 @@ create table PAK_WAIT_IN_BAK (
     ID varchar
 );
 create table PAK_WAIT_OUT (
-    STATUS varchar
+    STATUS varchar, LOCATION varchar
 );
 create table SHOP_ROLE (
     ID varchar
@@ -99,7 +99,7 @@ create table T_BASE_ADDRESSAREA (
     ADD_ID varchar, ADD_PID varchar, ADD_NAME varchar, LEV varchar, REMARK varchar, VERSION varchar
 );
 create table T_BASE_AREA (
-    ID varchar
+    STORAGE_ID varchar, ROLE_ID varchar, AREA_ID varchar
 );
 create table T_BASE_AREA_GOODS (
     AREA_ID varchar, STORAGE_ID varchar, GOODS_ID varchar, GOODS_NAME varchar
@@ -115,9 +115,12 @@ create table T_BASE_CAPACITY (
     CAR_INSUREDEDDDATE timestamp, STATUS varchar, CREATE_TYPE varchar, CAR_CHASSIS varchar,
     CAR_ENGINE varchar, CAR_OILWEAR numeric, CAR_DISPART varchar, CAR_STATUS varchar, REMARK varchar
 );
+create table T_BASE_CAPACITY_TYPE (
+    TYPE_ID varchar, TYPE_NAME varchar
+);
 create table T_BASE_COMPANY (
     GROUP_ID varchar, COM_ORDER numeric, COM_STATUS varchar, COM_ID varchar, COM_NAME varchar, SHORT varchar,
-    USER_ID varchar, COM_DISC varchar, COM_DATE varchar, COM_PNAME varchar, COM_SNAME varchar,
+    USER_ID varchar, COM_DISC varchar, COM_DATE timestamp, COM_PNAME varchar, COM_SNAME varchar,
     COM_CITY varchar, COM_DPC varchar, COM_ADD varchar, COM_TYPE varchar, COM_ZIP varchar, COM_FAX varchar,
     COM_USER_ID varchar, COM_PHONE varchar, COM_EMAIL varchar, COM_PROVINCE varchar, COM_TOWN varchar,
     ID numeric
@@ -127,11 +130,14 @@ create table T_BASE_CTL_GOODS (
     VC_DICTIONARY_ID varchar, USER_ID varchar, VC_TYPE varchar, OPERATORNAME varchar
 );
 create table T_BASE_CUSTOMER (
-    ID varchar
+    CUS_TYPE_ID varchar, ROLE_ID varchar, CUS_ID varchar
 );
 create table T_BASE_DATALOG (
     OPERATOR varchar, SQLSTR varchar, CONTENT varchar, FUNCTION varchar, PARAMETERS varchar, IP varchar,
     ID varchar, ACTORNAME varchar
+);
+create table T_BASE_DEPARTMENTINFO (
+    DEP_ID varchar, DEP_NAME varchar
 );
 create table T_BASE_DOWNSTRATEGY (
     DOWNSTRATEGY_ID varchar, DOWNSTRATEGY_NAME varchar, DOWNSTRATEGY_STATE varchar, REMARK varchar,
@@ -150,24 +156,40 @@ create table T_BASE_GOODS (
     GOODS_NAME varchar, GOODS_ID varchar, COST_PRICE numeric, UNIT varchar, BARCODE varchar, GVOLUME numeric,
     PRICE numeric, GROSS_WEIGHT numeric, NET_WEIGHT numeric, SEMISTS varchar, GOODS_TYPE_ID varchar,
     SCALE_UNIT varchar, PROVIDER_ID varchar, ABC varchar, STATUS varchar, UNIT_ID varchar,
-    CONVERSION_RATIO varchar, PERIOD numeric, INVENTORY_ITEM_ID varchar, STORAGE_ID varchar,
-    STORAGE_AREA_ID varchar, STORAGE_AREA_NAME varchar, GOODS_SHORT_NAME varchar, PY_NAME varchar,
-    SPECIFICATION varchar, MODEL varchar, GLENGTH numeric, GWIDTH numeric, GHEIGHT numeric, WARN_UP numeric,
-    WARN_DOWN numeric, PRODUCE_AREA varchar, HSNUMBER varchar, HAZARDOUS varchar, STORED varchar,
-    PERIODUNIT varchar, ADDTAX numeric, SEASON varchar, TARIFFRATE numeric, REMARK varchar, VERSION varchar,
-    CREATE_MAN varchar, CREATE_DATE timestamp, UPDATE_MAN varchar, UPDATE_DATE timestamp, SC_FLAG varchar
+    CONVERSION_RATIO varchar, PERIOD numeric, INVENTORY_ITEM_ID varchar, STORAGE_AREA_ID varchar,
+    STORAGE_AREA_NAME varchar, GOODS_SHORT_NAME varchar, PY_NAME varchar, SPECIFICATION varchar,
+    MODEL varchar, GLENGTH numeric, GWIDTH numeric, GHEIGHT numeric, WARN_UP numeric, WARN_DOWN numeric,
+    PRODUCE_AREA varchar, HSNUMBER varchar, HAZARDOUS varchar, STORED varchar, PERIODUNIT varchar,
+    ADDTAX numeric, SEASON varchar, TARIFFRATE numeric, REMARK varchar, VERSION varchar, CREATE_MAN varchar,
+    CREATE_DATE timestamp, UPDATE_MAN varchar, UPDATE_DATE timestamp, SC_FLAG varchar
 );
 create table T_BASE_GOODSTYPE (
-    ID varchar
+    ROLE_ID varchar
 );
 create table T_BASE_GOODS_BACK (
-    ID varchar
+    GOODS_NAME varchar, GOODS_ID varchar, COST_PRICE numeric, UNIT varchar, BARCODE varchar, GVOLUME numeric,
+    PRICE numeric, GROSS_WEIGHT numeric, NET_WEIGHT numeric, SEMISTS varchar, GOODS_TYPE_ID varchar,
+    SCALE_UNIT varchar, PROVIDER_ID varchar, ABC varchar, STATUS varchar, UNIT_ID varchar,
+    CONVERSION_RATIO varchar, PERIOD numeric, INVENTORY_ITEM_ID varchar, STORAGE_AREA_ID varchar,
+    STORAGE_AREA_NAME varchar, GOODS_SHORT_NAME varchar, PY_NAME varchar, SPECIFICATION varchar,
+    MODEL varchar, GLENGTH numeric, GWIDTH numeric, GHEIGHT numeric, WARN_UP numeric, WARN_DOWN numeric,
+    PRODUCE_AREA varchar, HSNUMBER varchar, HAZARDOUS varchar, STORED varchar, PERIODUNIT varchar,
+    ADDTAX numeric, SEASON varchar, TARIFFRATE numeric, REMARK varchar, VERSION varchar, CREATE_MAN varchar,
+    CREATE_DATE timestamp, UPDATE_MAN varchar, UPDATE_DATE timestamp, SC_FLAG varchar
 );
 create table T_BASE_GOODS_BAK (
-    ID varchar
+    GOODS_NAME varchar, GOODS_ID varchar, COST_PRICE numeric, UNIT varchar, BARCODE varchar, GVOLUME numeric,
+    PRICE numeric, GROSS_WEIGHT numeric, NET_WEIGHT numeric, SEMISTS varchar, GOODS_TYPE_ID varchar,
+    SCALE_UNIT varchar, PROVIDER_ID varchar, ABC varchar, STATUS varchar, UNIT_ID varchar,
+    CONVERSION_RATIO varchar, PERIOD numeric, INVENTORY_ITEM_ID varchar, STORAGE_AREA_ID varchar,
+    STORAGE_AREA_NAME varchar, GOODS_SHORT_NAME varchar, PY_NAME varchar, SPECIFICATION varchar,
+    MODEL varchar, GLENGTH numeric, GWIDTH numeric, GHEIGHT numeric, WARN_UP numeric, WARN_DOWN numeric,
+    PRODUCE_AREA varchar, HSNUMBER varchar, HAZARDOUS varchar, STORED varchar, PERIODUNIT varchar,
+    ADDTAX numeric, SEASON varchar, TARIFFRATE numeric, REMARK varchar, VERSION varchar, CREATE_MAN varchar,
+    CREATE_DATE timestamp, UPDATE_MAN varchar, UPDATE_DATE timestamp, SC_FLAG varchar
 );
 create table T_BASE_GOODS_CATEGORY (
-    ID varchar
+    GOO_SORT_ID varchar, GOO_SORT_NAME varchar, FID varchar
 );
 create table T_BASE_GOODS_MEASURE (
     UNIT_ID varchar, GOODS_ID varchar, CONVERSION_RATIO numeric, STORAGE_LOCATION numeric,
@@ -176,7 +198,10 @@ create table T_BASE_GOODS_MEASURE (
     GOODS_MEASURE_ID varchar, GOODS_MEASURE_NAME varchar, SCALING varchar
 );
 create table T_BASE_GOODS_MEASURE_BACK (
-    ID varchar
+    UNIT_ID varchar, GOODS_ID varchar, CONVERSION_RATIO numeric, STORAGE_LOCATION numeric,
+    CASES_STORED numeric, BOX_CASES_STORED numeric, GLONG numeric, GWIDTH numeric, GHEIGHT numeric,
+    GVOLUME numeric, REMARK varchar, CREATE_MAN varchar, CREATE_DATE timestamp, VERSION varchar,
+    GOODS_MEASURE_ID varchar, GOODS_MEASURE_NAME varchar, SCALING varchar
 );
 create table T_BASE_GOODS_PROVIDER (
     PROVIDER_ID varchar, GOODS_PROVIDER_ID varchar, GOODS_ID varchar, REMARK varchar, VERSION varchar,
@@ -223,7 +248,10 @@ create table T_BASE_PALLET (
     OPERATEDATE timestamp
 );
 create table T_BASE_PALLET_BACK (
-    ID varchar
+    STATUS varchar, VOLUME numeric, BEARWEIGHT numeric, PALLET_ID varchar, WORK_TYPE varchar,
+    PALLET_NAME varchar, PY_NAME varchar, PALLET_TYPE varchar, PALLET_LONG numeric, PALLET_WIDTH numeric,
+    PALLET_HEIGHT numeric, USER_ID varchar, VERSION varchar, REMARK varchar, OPERATORID varchar,
+    OPERATEDATE timestamp
 );
 create table T_BASE_PALLET_PRINT (
     BARCODETIME varchar, SEQID varchar, STORAGE_ID varchar, BARCODE varchar
@@ -233,17 +261,17 @@ create table T_BASE_PALLET_STATUS (
     STORAGE_AREA_ID varchar, VERSION varchar
 );
 create table T_BASE_PRICE (
-    ID varchar
+    ROLE_ID varchar
 );
 create table T_BASE_PRICEINFO (
-    ID varchar
+    PRICE_ID varchar, PRICE_NAME varchar
 );
 create table T_BASE_PRINTINFO (
     PRINT_ID varchar, PRINT_TYPE varchar, PRINT_PER varchar, PRINT_DATE timestamp, ORDER_ID varchar,
     PRINT_COUNT numeric, PRINT_PER_NAME varchar
 );
 create table T_BASE_PROVIDER (
-    ID varchar
+    PRO_TYPE_ID varchar, ROLE_ID varchar, PROVIDER_ID varchar
 );
 create table T_BASE_PROVIDER_DICTIONARY (
     PROVIDER_NAME varchar, PROVIDER_ID varchar, ADDRESS varchar, LINKMAN varchar, PHONE varchar,
@@ -251,7 +279,7 @@ create table T_BASE_PROVIDER_DICTIONARY (
     ACCOUNT varchar, PY_NAME varchar, ARR_DAYS numeric, PERCENTAGE numeric, REMARK varchar, NATURE varchar,
     WEBSITE varchar, LEGALMAN varchar, AREA_ID varchar, REGADDRESS varchar, INVOICETITLE varchar,
     TAXNUMBER varchar, PAY_TYPE_ID varchar, INVOICEADDRESS varchar, RECIPIENT varchar, RECPHONE varchar,
-    RECFAX varchar, RECEMAIL varchar, VERSION varchar, GOODS_ID varchar, GOODS_PRICE numeric
+    RECFAX varchar, RECEMAIL varchar, VERSION varchar, GOODS_PRICE numeric, PRO_TYPE_ID varchar
 );
 create table T_BASE_PROVIDER_ROLE (
     PRO_TYPE_ID varchar, PROVIDER_ID varchar, ROLE_ID varchar, PRO_TYPE_NAME varchar, PROVIDER_NAME varchar
@@ -277,7 +305,7 @@ create table T_BASE_ROLEMESSAGE (
     MESS_TYPE varchar, ROLE_ID varchar, SELECTED varchar, MESSAGE_TYPE varchar, TYPE_NAME varchar
 );
 create table T_BASE_SHOP (
-    ID varchar
+    SHOP_ID varchar, ROLE_ID varchar, SHOP_TYPE_ID varchar
 );
 create table T_BASE_SKU (
     SKU_ID varchar, GOODS_ID varchar, SKU_NAME varchar, BRAND varchar, GMODEL varchar, GSIZE varchar,
@@ -294,7 +322,7 @@ create table T_BASE_STORAGEINFO (
     STORAGE_TYPE_ID varchar, LINKMAN varchar, PHONE varchar, FAX varchar, ADDRESS varchar, POSTCODE varchar,
     RFMODEL varchar, GOODSFLAG varchar, BATCHFLAG varchar, STATUS varchar, REMARK varchar, VERSION varchar,
     SORT numeric, PROVINCE_ID varchar, CITY_ID varchar, TOWN_ID varchar, OPERATORID varchar,
-    OPERATEDATE timestamp, AUTOSTS varchar, ID numeric
+    OPERATEDATE timestamp, AUTOSTS numeric, ID numeric
 );
 create table T_BASE_STORAGE_AREA (
     STORAGE_AREA_NAME varchar, STORAGE_AREA_ID varchar, STORAGE_AREA_IDWHERE varchar, STORAGE_ID varchar,
@@ -306,9 +334,10 @@ create table T_BASE_STORAGE_AREA_LOCATION (
     LOCATION_ID varchar, STATUS varchar, OUTSTAND1 varchar, SORT numeric, VOLUME numeric, HASVOLUME numeric,
     STORAGE_ID varchar, STORAGE_AREA_ID varchar, DECID varchar, ROW varchar, LAYER varchar,
     LOCATION_HEIGHT numeric, LOCATION_LONG numeric, LOCATION_WIDTH numeric, ABC_ID varchar,
-    BEARWEIGHT numeric, ROW1 varchar, CLN varchar, LAYER1 varchar, PY_NAME varchar, ISLOCK varchar,
+    BEARWEIGHT numeric, ROW1 varchar, CLN numeric, LAYER1 varchar, PY_NAME varchar, ISLOCK varchar,
     REMARK varchar, VERSION varchar, OPERATORID varchar, OPERATEDATE timestamp, INSTAND varchar,
-    OUTSTAND varchar, INLINE varchar, OUTLINE varchar, SATUS varchar, OUTSTAND3 numeric, OUTSTAND2 varchar
+    OUTSTAND varchar, INLINE varchar, OUTLINE varchar, SATUS varchar, OUTSTAND3 numeric, OUTSTAND2 varchar,
+    DEPTH varchar, LOC_ID varchar, LOCATION_NAME varchar
 );
 create table T_BASE_STORAGE_ORDER (
     STORAGE_ID varchar, PROVINCE_ID varchar, CITY_ID varchar, TOWN_ID varchar, REMARK varchar,
@@ -343,7 +372,7 @@ create table T_BASE_USERINFO (
     STORAGE_ID varchar, ISDRIVER varchar, SEX varchar, IMG varchar, USER_DESC varchar, INFO_USER varchar,
     INFO_DATE timestamp, DRIVE_ID varchar, DRIVE_STATUS varchar, DRIVE_ACTIVE_TIME numeric,
     DRIVE_LEVEL varchar, USERNAME varchar, DEP_ID varchar, STORAGE_AREA_ID varchar, LIST_STORAGE_ID varchar,
-    LIST_DEP_ID varchar, WORKKIND_ID varchar
+    LIST_DEP_ID varchar
 );
 create table T_BASE_WORKLOAD (
     ID varchar, DEP_ID varchar, USER_ID varchar, WORK_TYPE varchar, WORK_NUM numeric, WORK_UNIT varchar,
@@ -357,7 +386,7 @@ create table T_BASE_WORKTYPECONTACK (
     WORK_TYPE varchar, WORK_KIND varchar, SELECTED varchar, C_FLAG varchar, STORAGE_ID varchar
 );
 create table T_CG_ORDER (
-    STS varchar, READSTS numeric, CGORDERID varchar, PROVIDER_ID varchar, ENDDATE timestamp, ORDERID varchar,
+    STS varchar, READSTS varchar, CGORDERID varchar, PROVIDER_ID varchar, ENDDATE timestamp, ORDERID varchar,
     LATEDATE timestamp, ORDER_PRICE numeric, CONTRACTNUM varchar, ORDER_NOW_PRICE numeric, DISCOUNT numeric,
     FINAN_AUDIT_MAN varchar, AUDIT_MAN varchar, BGSTS varchar, PAY_DATE timestamp, PAY_TYPE varchar,
     REMARK varchar, CREATE_MAN varchar, STORAGE_ID varchar
@@ -387,11 +416,11 @@ create table T_CK_ORDERS (
     PAY_DATE timestamp, GOODS_NUM numeric, GOODS_PRICE numeric, EXPRESSMONEY numeric, REMARK varchar,
     STATUS varchar, PACKINGWEITH numeric, WEIGHED_MAN varchar, WEIGHED_DATE timestamp, PACKING_MAN varchar,
     PACKING_DATE timestamp, STORAGENAME varchar, CTL_PALLET_ID varchar, CREATE_MAN varchar,
-    CREATE_DATE timestamp, DATASOURCE varchar, PACKAGINGMATERIALS varchar, MATERIALSCOUNT varchar,
+    CREATE_DATE timestamp, DATASOURCE varchar, PACKAGINGMATERIALS varchar, MATERIALSCOUNT numeric,
     STORAGE_ID varchar, POSTCOAD varchar, WEIGHTING_TOTAL numeric, FINAN_AUDIT_MAN varchar,
     FINAN_AUDIT_DATE timestamp, CUS_MEMBERNAME varchar, ORDER_SOURCE varchar, TELEPHONE varchar,
-    PICK_NUM numeric, PRINTJH varchar, PRINTCK varchar, PRINTKD varchar, DFSTATUS varchar, REP_FLAG numeric,
-    CK_TYPE varchar, FH_DATE timestamp
+    PICK_NUM numeric, PRINTJH varchar, PRINTCK varchar, PRINTKD varchar, DFSTATUS varchar, REP_FLAG varchar,
+    CK_TYPE varchar, FH_DATE timestamp, A varchar
 );
 create table T_CK_PACKWEIGHING (
     LOGCOMID varchar, SUMCOUNT numeric, SUMWEIGHT numeric, WEIGHTMONTH numeric, STORAGE_ID varchar,
@@ -410,18 +439,20 @@ create table T_CK_PICKINGWAVEGOODS (
     CTL varchar, GOODS_NUM_SJ numeric, TYPESTS varchar, PACKING_NUM numeric, PRODUCLOTID varchar,
     BARCODE varchar, GOODS_NAME varchar, PORT varchar, GOODS_MEASURE_ID varchar, DATATYPE varchar,
     CUSTOMERMEMBERID varchar, TOWHSELOC varchar, OUTSTAND varchar, STS varchar, GOODSID varchar,
-    LOCALID varchar, AREA_ID varchar, DECID varchar, GOODS_MEASURE_NAME varchar
+    LOCALID varchar, AREA_ID varchar, DECID varchar, GOODS_MEASURE_NAME varchar, CK_TYPE varchar
 );
 create table T_CK_PICKINGWAVEGOODS_BACK (
     LOC_ID varchar, PICKINGID varchar, PLCID varchar, OUT_ID varchar, PUTIN_ID varchar, DOCCTNUMBER varchar,
-    GOOD_ID varchar, GOODS_NUM varchar, SPECIFICATION varchar, PRODUCTION_DATE varchar, WARE_DATE timestamp,
-    PROVIDER_ID varchar, UNIT varchar, REMARK varchar, SCALE_UNIT varchar, MISTOCK_NUM varchar,
-    PICKING_NUM varchar, PRICE varchar, STORAGE_AREA_ID varchar, STORAGE_ID varchar, CTL varchar,
-    GOODS_NUM_SJ varchar, PRODUCLOTID varchar, BARCODE varchar, GOODS_NAME varchar, TOWHSELOC varchar,
-    OUTSTAND varchar, TYPESTS varchar
+    GOOD_ID varchar, GOODS_NUM numeric, SPECIFICATION varchar, PRODUCTION_DATE timestamp,
+    WARE_DATE timestamp, PROVIDER_ID varchar, UNIT varchar, REMARK varchar, SCALE_UNIT varchar,
+    MISTOCK_NUM numeric, PICKING_NUM numeric, PRICE numeric, STORAGE_AREA_ID varchar, STORAGE_ID varchar,
+    CTL varchar, GOODS_NUM_SJ numeric, PRODUCLOTID varchar, BARCODE varchar, GOODS_NAME varchar,
+    TOWHSELOC varchar, OUTSTAND varchar, TYPESTS varchar
 );
 create table T_CK_PICKINGWAVE_BACK (
-    ID varchar
+    PICKINGID varchar, OPERATOR_MAN varchar, STORAGE_ID varchar, AREA_ID varchar, CREATE_PERSON varchar,
+    CREATE_DATE timestamp, REMARK varchar, PRINT_COUNT numeric, STATUS varchar, STATUSNAME varchar,
+    OUT_ID varchar
 );
 create table T_CK_PICKINGWAVE_INFO (
     GOOD_ID varchar, PICKINGID varchar, PICKING_NUM numeric, BARCODE varchar, CTL varchar,
@@ -432,7 +463,7 @@ create table T_CODEDISK (
     LOT_ID varchar, WAREHOUSING_ID varchar, CONVEYORID varchar, STORAGE_AREA_ID varchar, PROVIDER_ID varchar,
     LOCATION_ID varchar, PALLET_ID varchar, GOODS_ID varchar, GOODS_NUM numeric, PRODUCTION_DATE timestamp,
     TOTAL_VOLUME numeric, CODEDISK_PER varchar, CODEDISK_DATE timestamp, GOODS_TYPE_ID varchar,
-    GOODS_MEASURE_ID varchar, GOODS_MEASURE_NAME varchar, PRODUCLOTID varchar
+    GOODS_MEASURE_ID varchar, GOODS_MEASURE_NAME varchar, PRODUCLOTID varchar, LOCATION_NAME varchar
 );
 create table T_COMUSER (
     USERID varchar, COM_ID varchar, MODIFYDATA timestamp, MODIFYUSER varchar
@@ -453,10 +484,10 @@ create table T_CUS_CUSTOMER_TYPE (
     ADDRESS varchar, PROVINCE_ID varchar
 );
 create table T_DECNAME (
-    DECID varchar, STORAGE_ID varchar, STS varchar
+    DECID varchar, STORAGE_ID varchar, STS varchar, CT varchar
 );
 create table T_DEVMESSAGE (
-    DEVERRID varchar
+    DEVERRID varchar, DEVID varchar
 );
 create table T_DOCUMENT_TABLE (
     DOCUMENT_START varchar, DOCUMENT_TYPE varchar, DOCUMENT_TYPE_VALUE varchar, DOCUMENT_DATE varchar,
@@ -473,7 +504,7 @@ create table T_FH_ORDER (
     ID varchar
 );
 create table T_HGHPLC (
-    DECID varchar, HIGH numeric, WGH numeric, LOCID numeric
+    DECID varchar, HIGH varchar, WGH varchar, LOCID varchar
 );
 create table T_MI_PACKSTOCK (
     ORDERS_ID varchar, EXPRESSNO varchar, GOOD_ID varchar, STORAGE_ID varchar, AREA_ID varchar,
@@ -482,9 +513,9 @@ create table T_MI_PACKSTOCK (
 );
 create table T_MI_PACKSTOCK_BACK (
     ORDERS_ID varchar, EXPRESSNO varchar, GOOD_ID varchar, STORAGE_ID varchar, AREA_ID varchar,
-    LOCATION_ID varchar, GOOD_NUM varchar, PACK_NUM varchar, PACK_DATE varchar, GOOD_WEIGHT varchar,
-    ORI_NUM varchar, CHANGE_NUM varchar, OPERATE_DATE varchar, OPERATE_MAN varchar, LOG_ID varchar,
-    PUT_ID varchar
+    LOCATION_ID varchar, GOOD_NUM numeric, PACK_NUM numeric, PACK_DATE timestamp, GOOD_WEIGHT numeric,
+    PUT_ID varchar, ORI_NUM numeric, CHANGE_NUM numeric, OPERATE_DATE timestamp, OPERATE_MAN varchar,
+    LOG_ID varchar
 );
 create table T_MI_STOCK (
     LOCATION_ID varchar, STS varchar, CTL varchar, GOODS_ID varchar, SHELVES_NUM numeric, STORAGE_ID varchar,
@@ -493,22 +524,22 @@ create table T_MI_STOCK (
     OCCUPY_NUM numeric, NOTICE_ID varchar, ORI_BILL varchar, BARCODE varchar, CUSTOMER_ID varchar,
     PRODUCLOTID varchar, PROVIDER_ID varchar, WHSELOC varchar, HIGH varchar, WGH varchar, GOODS_NAME varchar,
     GOODS_SKU varchar, ABLE_NUM numeric, GOODS_MEASURE_ID varchar, GOODS_MEASURE_NAME varchar,
-    GOODSVOLUME numeric, STORAGE_AREA_ID varchar, SORT numeric
+    GOODSVOLUME numeric, STORAGE_AREA_ID varchar
 );
 create table T_MI_STOCK_BACK (
     STOCK_ID varchar, PUTIN_ID varchar, OUT_ID varchar, STORAGE_ID varchar, AREA_ID varchar,
-    LOCATION_ID varchar, GOODS_TYPEID varchar, GOODS_ID varchar, GOODS_NUM varchar, OPERATOR_MAN varchar,
-    OPERATOR_TYPE varchar, REMARK varchar, ORI_NUM varchar, CHANGE_NUM varchar, PRODUCTION_DATE timestamp,
+    LOCATION_ID varchar, GOODS_TYPEID varchar, GOODS_ID varchar, GOODS_NUM numeric, OPERATOR_MAN varchar,
+    OPERATOR_TYPE varchar, REMARK varchar, ORI_NUM numeric, CHANGE_NUM numeric, PRODUCTION_DATE timestamp,
     CUSTOMER_ID varchar, PRODUCLOTID varchar, PICKINGID varchar, BARCODE varchar, GOODS_NAME varchar,
     WHSELOC varchar, HIGH varchar, WGH varchar, WARE_DATE timestamp, CTL varchar, GOODS_NUM_SJ varchar,
-    OPERATOR_DATE varchar, VERSION varchar, ID varchar
+    OPERATOR_DATE timestamp, VERSION varchar, ID varchar
 );
 create table T_MI_STOCK_OCCUPY (
     STOCK_ID varchar, PUTIN_ID varchar, STORAGE_ID varchar, AREA_ID varchar, LOCATION_ID varchar,
     GOODS_ID varchar, DOCCTNUMBER varchar, OCCUPY_NUM numeric
 );
 create table T_ONGOODSSHELF (
-    LOCATION_ID varchar, UPGOODS_ID varchar, PLCID varchar, STATUS numeric, GOODS_ID varchar,
+    LOCATION_ID varchar, UPGOODS_ID varchar, PLCID varchar, STATUS varchar, GOODS_ID varchar,
     STORAGE_ID varchar, GOODSID varchar, CTL varchar, LOT_ID varchar, PROVIDER_ID varchar, STO_NUM numeric,
     ACC_NUM numeric, SHELF_NUM numeric, STOCK_NUM numeric, ONDATE timestamp, ONSHELFUSERID varchar,
     STORAGE_AREA_ID varchar, HASVOLUME numeric, GOODS_TYPEID varchar, STORAGE_MODE varchar,
@@ -522,10 +553,10 @@ create table T_ONGOODSSHELF (
     PRINTDATE timestamp, SYSUSERDATE timestamp, SYSUSER_ID varchar
 );
 create table T_ONGOODSSHELF_BAK (
-    LOT_ID varchar, GOODSID varchar, PROVIDER_ID varchar, LOCATION_ID varchar, STO_NUM varchar,
-    ACC_NUM varchar, SHELF_NUM varchar, STOCK_NUM varchar, ONDATE varchar, ONSHELFUSERID varchar,
-    STORAGE_ID varchar, STORAGE_AREA_ID varchar, PRODUCLOTID varchar, HASVOLUME varchar, BARCODE varchar,
-    CTL varchar, CUSTOMER_ID varchar, PRODUCTION_DATE varchar, UPGOODS_ID varchar, UNIT varchar,
+    LOT_ID varchar, GOODSID varchar, PROVIDER_ID varchar, LOCATION_ID varchar, STO_NUM numeric,
+    ACC_NUM numeric, SHELF_NUM numeric, STOCK_NUM numeric, ONDATE timestamp, ONSHELFUSERID varchar,
+    STORAGE_ID varchar, STORAGE_AREA_ID varchar, PRODUCLOTID varchar, HASVOLUME numeric, BARCODE varchar,
+    CTL varchar, CUSTOMER_ID varchar, PRODUCTION_DATE timestamp, UPGOODS_ID varchar, UNIT varchar,
     BAOZHIQI varchar, HIGH varchar, PLCID varchar, WHSELOC varchar, GOODSNAME varchar, INSTAND varchar,
     STORAGE_MODE varchar, WGH varchar, GOODS_MEASURE_ID varchar, TASKTYPE varchar, PACKING_NUM varchar,
     REMARK varchar
@@ -545,7 +576,12 @@ create table T_RK_ACCEPTANCE (
     SUMPRICE numeric, UNIT_NAME varchar, SCALE_UNIT varchar, SORT numeric
 );
 create table T_RK_ACCEPTANCE_BACK (
-    ID varchar
+    ACCE_ID varchar, LOT_ID varchar, GOODS_ID varchar, PRICE numeric, UNIT varchar, BUY_NUM numeric,
+    ARR_NUM numeric, ACCE_NUM numeric, PASS_NUM numeric, REC_NUM numeric, STO_NUM numeric,
+    NO_REC_NUM numeric, RESULTS_TYPE varchar, ACCE_MAN varchar, ACCE_DATE timestamp, REMARK varchar,
+    VERSION varchar, OPERATORID varchar, OPERATEDATE timestamp, SHIPPERS varchar, ORI_BILL varchar,
+    ACC_STATUS varchar, WAREHOUSING_ID varchar, STORAGE_ID varchar, STORAGE_AREA_ID varchar,
+    SUMPRICE numeric, UNIT_NAME varchar, SCALE_UNIT varchar, SORT numeric
 );
 create table T_RK_BARCODE (
     STS varchar, WAREHOUSING_ID varchar, GOODS_ID varchar, BOXNUM numeric, GOODS_MEASURE_ID varchar
@@ -569,7 +605,10 @@ create table T_RK_LOTGOODS (
     GOODS_NAME varchar, USERID varchar, HASVOLUME numeric, GOODS_TYPE_NAME varchar, BAOZHIQI varchar
 );
 create table T_RK_LOTGOODS_BAK (
-    ID varchar
+    PRODUCLOTID varchar, BARCODE varchar, GOODSID varchar, GOODS_TYPEID varchar, REMARK varchar,
+    UNIT varchar, PRITID varchar, PRODUCTION_DATE timestamp, ONSHELFUSERID varchar, STOCK_NUM numeric,
+    CTL varchar, STS varchar, INDATE timestamp, SHELF_NUM numeric, LOT_ID varchar, WGH numeric,
+    GOODS_NAME varchar, USERID varchar, HASVOLUME numeric, GOODS_TYPE_NAME varchar, BAOZHIQI varchar
 );
 create table T_RK_RECEIVING (
     RECE_ID varchar, NOTICE_ID varchar, TEAM varchar, RECE_DATE timestamp, DRIVER varchar, RECE_MAN varchar,
@@ -588,7 +627,7 @@ create table T_RK_SCLOT (
     PRODUCLOTID varchar
 );
 create table T_RK_SCLOT_BAK (
-    ID varchar
+    PRODUCLOTID varchar
 );
 create table T_RK_STORAGE_LOT (
     ACC_MAN varchar, ACC_NUM_SUM numeric, LOT_ID varchar, RECE_ID varchar, RECE_MAN varchar,
@@ -606,9 +645,9 @@ create table T_RK_STORAGE_LOT_INFO (
 );
 create table T_RK_WARE_NOTICE (
     WAREHOUSING_ID varchar, PURCHASE_ID varchar, STATE numeric, AMOUNT numeric, REAL_DELIVERY_DATE timestamp,
-    RECIPIENTS varchar, CLASS_GROUP varchar, WARE_COUNT numeric, WARE_DATE timestamp, PO_HEADER_ID varchar,
-    ORGANIZATION_ID varchar, ORGANIZATION_CODE varchar, SHIP_TO_ORGANIZATION_CODE varchar,
-    SHIP_TO_ORGANIZATION_ID varchar, PROVIDER_ID varchar, TOTAL_VOLUME numeric, TOTAL_ROUGH_WEIGHT numeric,
+    RECIPIENTS varchar, CLASS_GROUP varchar, WARE_COUNT numeric, WARE_DATE timestamp, PO_HEADER_ID numeric,
+    ORGANIZATION_ID numeric, ORGANIZATION_CODE varchar, SHIP_TO_ORGANIZATION_CODE varchar,
+    SHIP_TO_ORGANIZATION_ID numeric, PROVIDER_ID varchar, TOTAL_VOLUME numeric, TOTAL_ROUGH_WEIGHT numeric,
     TOTAL_NET_WEIGH numeric, TOTAL_MONEY numeric, SHELVES_COUNT numeric, WAYBILL_ID varchar,
     SHIPPERS varchar, CARNO varchar, DRIVER varchar, CONFIRM_PERSON varchar, CONFIRM_DATE timestamp,
     EXPECTED_DELIVERY_DATE timestamp, END_DELIVERY_DATE timestamp, RECORD_PERSON varchar,
@@ -618,31 +657,43 @@ create table T_RK_WARE_NOTICE (
     RECORD_DATE timestamp, CLOSE_DATE timestamp, CLOSE_REASON varchar, ACCE_ID varchar
 );
 create table T_RK_WARE_NOTICE_BACK (
-    WAREHOUSING_ID varchar, PURCHASE_ID varchar, ORDER_DATE timestamp, PROVIDER_ID varchar, AMOUNT numeric,
-    TOTAL_VOLUME numeric, TOTAL_ROUGH_WEIGHT numeric, TOTAL_NET_WEIGH numeric, TOTAL_MONEY numeric,
-    WARE_COUNT numeric, SHELVES_COUNT numeric, ACCE_NUM varchar, PASS_NUM varchar, WAYBILL_ID varchar,
-    SHIPPERS varchar, CARNO varchar, DRIVER varchar, CONFIRM_PERSON varchar, CONFIRM_DATE varchar,
-    EXPECTED_DELIVERY_DATE timestamp, END_DELIVERY_DATE timestamp, REAL_DELIVERY_DATE timestamp,
-    RECIPIENTS varchar, CLASS_GROUP varchar, WARE_DATE varchar, SHELVES_DATE varchar, RECORD_PERSON varchar,
-    RECORD_DATE varchar, CLOSE_PERSON varchar, CLOSE_DATE varchar, CLOSE_REASON varchar, ORDER_MODE varchar,
-    STORAGE_MODE varchar, STATE varchar, TRAY_STATE varchar, DISPATCHING_STATE varchar, REMARK varchar,
-    PALLET_COUNT numeric, PURCHASE_COUNT numeric, STORAGE_ID varchar
+    WAREHOUSING_ID varchar, PURCHASE_ID varchar, STATE numeric, AMOUNT numeric, REAL_DELIVERY_DATE timestamp,
+    RECIPIENTS varchar, CLASS_GROUP varchar, WARE_COUNT numeric, WARE_DATE timestamp, PO_HEADER_ID numeric,
+    ORGANIZATION_ID numeric, ORGANIZATION_CODE varchar, SHIP_TO_ORGANIZATION_CODE varchar,
+    SHIP_TO_ORGANIZATION_ID numeric, PROVIDER_ID varchar, TOTAL_VOLUME numeric, TOTAL_ROUGH_WEIGHT numeric,
+    TOTAL_NET_WEIGH numeric, TOTAL_MONEY numeric, SHELVES_COUNT numeric, WAYBILL_ID varchar,
+    SHIPPERS varchar, CARNO varchar, DRIVER varchar, CONFIRM_PERSON varchar, CONFIRM_DATE timestamp,
+    EXPECTED_DELIVERY_DATE timestamp, END_DELIVERY_DATE timestamp, RECORD_PERSON varchar,
+    CLOSE_PERSON varchar, ORDER_MODE varchar, STORAGE_MODE varchar, TRAY_STATE varchar,
+    DISPATCHING_STATE varchar, REMARK varchar, PALLET_COUNT numeric, PURCHASE_COUNT numeric,
+    ACCE_NUM numeric, PASS_NUM numeric, STORAGE_ID varchar, ORDER_DATE timestamp, SHELVES_DATE timestamp,
+    RECORD_DATE timestamp, CLOSE_DATE timestamp, CLOSE_REASON varchar, ACCE_ID varchar
 );
 create table T_RK_WARE_NOTICE_TAB (
-    LINE_NUM varchar, GOODS_ID varchar, GOODS_NAME varchar, AMOUNT numeric, ARRAMOUNT numeric,
+    LINE_NUM numeric, GOODS_ID varchar, GOODS_NAME varchar, AMOUNT numeric, ARRAMOUNT numeric,
     PACKAGE_ID varchar, WAREHOUSING_ID varchar, PURCHASE_ID varchar, PRINTSTS varchar,
     PRODUCTION_DATE timestamp, GVOLUME numeric, GOODSVOLUME numeric, STORAGE_ID varchar,
     GOODS_MEASURE_ID varchar, PROVIDER_ID varchar, UNIT varchar, DISKSTS varchar, PRINTCS numeric,
     BOXCT numeric, GOODS_TYPE_ID varchar, TOTAL_VOLUME numeric, TOTAL_ROUGH_WEIGHT numeric,
     TOTAL_NET_WEIGH numeric, TOTAL_MONEY numeric, STORAGE_AREA_ID varchar, REMARK varchar,
-    OPERATORID varchar, OPERATEDATE timestamp, PRICE numeric, SCALE_UNIT varchar, PO_HEADER_ID varchar,
-    PO_LINE_ID varchar, LINE_LOCATION_ID varchar, SHIP_TO_ORGANIZATION_CODE varchar,
-    SHIP_TO_ORGANIZATION_ID varchar, SHIPMENT_NUM varchar, PO_DISTRIBUTION_ID varchar,
-    DISTRIBUTION_NUM varchar, CONSIGENED_FLAG varchar, UNIT_NAME varchar, ROUGH_WEIGHT numeric,
+    OPERATORID varchar, OPERATEDATE timestamp, PRICE numeric, SCALE_UNIT varchar, PO_HEADER_ID numeric,
+    PO_LINE_ID numeric, LINE_LOCATION_ID numeric, SHIP_TO_ORGANIZATION_CODE varchar,
+    SHIP_TO_ORGANIZATION_ID numeric, SHIPMENT_NUM numeric, PO_DISTRIBUTION_ID numeric,
+    DISTRIBUTION_NUM numeric, CONSIGENED_FLAG varchar, UNIT_NAME varchar, ROUGH_WEIGHT numeric,
     NET_WEIGH numeric
 );
 create table T_RK_WARE_NOTICE_TAB_BACK (
-    ID varchar
+    LINE_NUM numeric, GOODS_ID varchar, GOODS_NAME varchar, AMOUNT numeric, ARRAMOUNT numeric,
+    PACKAGE_ID varchar, WAREHOUSING_ID varchar, PURCHASE_ID varchar, PRINTSTS varchar,
+    PRODUCTION_DATE timestamp, GVOLUME numeric, GOODSVOLUME numeric, STORAGE_ID varchar,
+    GOODS_MEASURE_ID varchar, PROVIDER_ID varchar, UNIT varchar, DISKSTS varchar, PRINTCS numeric,
+    BOXCT numeric, GOODS_TYPE_ID varchar, TOTAL_VOLUME numeric, TOTAL_ROUGH_WEIGHT numeric,
+    TOTAL_NET_WEIGH numeric, TOTAL_MONEY numeric, STORAGE_AREA_ID varchar, REMARK varchar,
+    OPERATORID varchar, OPERATEDATE timestamp, PRICE numeric, SCALE_UNIT varchar, PO_HEADER_ID numeric,
+    PO_LINE_ID numeric, LINE_LOCATION_ID numeric, SHIP_TO_ORGANIZATION_CODE varchar,
+    SHIP_TO_ORGANIZATION_ID numeric, SHIPMENT_NUM numeric, PO_DISTRIBUTION_ID numeric,
+    DISTRIBUTION_NUM numeric, CONSIGENED_FLAG varchar, UNIT_NAME varchar, ROUGH_WEIGHT numeric,
+    NET_WEIGH numeric
 );
 create table T_SCRAP_REASON (
     ID varchar, REASON varchar
@@ -656,9 +707,12 @@ create table T_SC_GET_MATERIAL (
 create table T_SC_GOODS_MATERIAL (
     GOODS_ID varchar, MATERIAL_ID varchar, STAND_NUM numeric, MAX_NUM numeric, LOSS_PERCENT numeric,
     OPERAT_MAN varchar, OPERAT_DATE timestamp, REMARK varchar, UNIT varchar, PRICE numeric,
-    GOODS_NUM numeric, SCALING varchar, WIP_ENTITY varchar, WIP_ENTITY_ID varchar, GOODS_UNIT varchar,
+    GOODS_NUM numeric, SCALING numeric, WIP_ENTITY varchar, WIP_ENTITY_ID varchar, GOODS_UNIT varchar,
     OUT_NUM numeric, GOODS_UNIT_NAME varchar, UNIT_NAME varchar, SHELVES_NUM numeric, NEED_NUM numeric,
     SC_NUM numeric
+);
+create table T_SC_MATERIAL (
+    MATERIAL_ID varchar, MATERIAL_NAME varchar
 );
 create table T_SC_PLANGOODS (
     PLAN_ID varchar, GOODS_ID varchar, GOODS_NUM numeric, GOODS_COMPLETENUM numeric, COMPLETE_DATE timestamp,
@@ -706,11 +760,13 @@ create table T_STOCK_AREA_REP (
     PUTIN_ID varchar, LOCATION_ID varchar, CTL varchar
 );
 create table T_STOCK_AREA_REP_BACK (
-    AREA_REP_ID varchar, TOTAL_PLAN_NUM varchar, REAL_PLAN_NUM varchar, CREATE_PERSON varchar,
+    AREA_REP_ID varchar, TOTAL_PLAN_NUM numeric, REAL_PLAN_NUM numeric, CREATE_PERSON varchar,
     CONFIRM_PERSON varchar, OUT_PERSON varchar, IN_PERSON varchar, CREATE_TIME timestamp,
     CONFIRM_TIME timestamp, OUT_TIME timestamp, IN_TIME timestamp, STATE varchar, REASON varchar,
-    REMARK varchar, STORAGE_ID varchar, OUT_AREA_ID varchar, IN_AREA_ID varchar, PRINT_COUNT varchar,
-    CREATE_METHOD varchar
+    REMARK varchar, STORAGE_ID varchar, OUT_AREA_ID varchar, IN_AREA_ID varchar, CREATE_METHOD varchar,
+    PRINT_COUNT numeric, COUNT_ID varchar, GOODS_ID varchar, GOODS_NAME varchar, STO_AREA varchar,
+    STO_SEAT varchar, BOOK_NUM numeric, STO_NUM numeric, STATUS varchar, DIFF_NUM numeric, DATASTS varchar,
+    PUTIN_ID varchar, LOCATION_ID varchar, CTL varchar
 );
 create table T_STOCK_AREA_REP_IN (
     AREA_REP_ID varchar, IN_LOC_ID varchar, PLAN_COUNT numeric, REAL_COUNT numeric, GOODS_ID varchar,
@@ -730,8 +786,8 @@ create table T_STOCK_COUNTING (
     ORI_ID varchar
 );
 create table T_STOCK_COUNTING_INFO (
-    COUNT_ID varchar, GOODS_ID varchar, STO_AREA varchar, STO_SEAT varchar, BOOK_NUM varchar,
-    STO_NUM varchar, STATUS varchar, DIFF_NUM varchar
+    COUNT_ID varchar, GOODS_ID varchar, STO_AREA varchar, STO_SEAT varchar, BOOK_NUM numeric,
+    STO_NUM numeric, STATUS varchar, DIFF_NUM numeric
 );
 create table T_STOCK_INVERTORY (
     PLCID varchar, LOCATION_ID varchar, STATION varchar
@@ -743,10 +799,10 @@ create table T_STOCK_MOVELOC (
     AREA_ID varchar, STORAGE_ID varchar, PRINT_COUNT numeric
 );
 create table T_STOCK_MOVELOC_BACK (
-    MOVELOC_ID varchar, MOVELOC_TYPE varchar, TOTAL_PLAN_NUM varchar, TOTAL_REAL_NUM varchar,
+    MOVELOC_ID varchar, MOVELOC_TYPE varchar, TOTAL_PLAN_NUM numeric, TOTAL_REAL_NUM numeric,
     CREATE_PERSON varchar, CONFIRM_PERSON varchar, MOVE_PERSON varchar, CREATE_TIME timestamp,
     CONFIRM_TIME timestamp, MOVE_TIME timestamp, REASON varchar, REMARK varchar, STATE varchar,
-    AREA_ID varchar, PRINT_COUNT varchar, STORAGE_ID varchar
+    AREA_ID varchar, STORAGE_ID varchar, PRINT_COUNT numeric
 );
 create table T_STOCK_MOVELOC_TAB (
     MOVELOC_ID varchar, GOODS_ID varchar, OLD_LOC_ID varchar, NEW_LOC_ID varchar, PLAN_NUM numeric,
@@ -796,8 +852,8 @@ create table T_STR_AREAREP_STORAGE (
     STORAGE_ID varchar, OUT_AREA_ID varchar, IN_AREA_ID varchar, STRATEGY_ID varchar
 );
 create table T_STR_AUTOTASK (
-    STRATEGY_ID varchar, TRAN_TYPE varchar, WORK_TYPE varchar, STRATEGY_NAME varchar, IS_AUTO varchar,
-    IS_AUTOCREATE varchar, TASK_COUNT numeric, AUTO_ACCORDING varchar, REMARK varchar, STATUS varchar,
+    STRATEGY_ID varchar, TRAN_TYPE varchar, WORK_TYPE varchar, STRATEGY_NAME varchar, IS_AUTO numeric,
+    IS_AUTOCREATE numeric, TASK_COUNT numeric, AUTO_ACCORDING varchar, REMARK varchar, STATUS numeric,
     VERSION varchar, USER_ID varchar, CREATE_DATE timestamp
 );
 create table T_STR_PROREP (
@@ -806,8 +862,8 @@ create table T_STR_PROREP (
     OPERATEDATE timestamp, REMARK varchar, VERSION varchar
 );
 create table T_STR_PROREP_GOODS (
-    STRATEGY_ID varchar, STORAGE_ID varchar, PRO_ID varchar, GOODS_ID varchar, STOCK_NUM varchar,
-    COUNT_NUM varchar, UNIT varchar, GOODS_TYPE_ID varchar
+    STRATEGY_ID varchar, STORAGE_ID varchar, PRO_ID varchar, GOODS_ID varchar, STOCK_NUM numeric,
+    COUNT_NUM numeric, UNIT varchar, GOODS_TYPE_ID varchar
 );
 create table T_SYS_DICTIONARYTYPE (
     DICTIONARYTYPE varchar, DICTIONKEY numeric, DICTIONARYNAME varchar, DESCRIPTION varchar,
