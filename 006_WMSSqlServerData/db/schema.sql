@@ -81,7 +81,7 @@ create table PAK_WAIT_IN (
     SHEET_NO varchar, PALLETID varchar, STATUS varchar
 );
 create table PAK_WAIT_IN_BAK (
-    ID varchar
+    SHEET_NO varchar, PALLETID varchar, STATUS varchar
 );
 create table PAK_WAIT_OUT (
     STATUS varchar, LOCATION varchar
@@ -325,10 +325,9 @@ create table T_BASE_STORAGEINFO (
     OPERATEDATE timestamp, AUTOSTS numeric, ID numeric
 );
 create table T_BASE_STORAGE_AREA (
-    STORAGE_AREA_NAME varchar, STORAGE_AREA_ID varchar, STORAGE_AREA_IDWHERE varchar, STORAGE_ID varchar,
-    STORAGE_AREA_SHORT_NAME varchar, PY_NAME varchar, SORT numeric, STATUS varchar, REMARK varchar,
-    VERSION varchar, PARENT_ID varchar, OPERATORID varchar, OPERATEDATE timestamp, EDIT varchar,
-    LOCKFLAG varchar
+    STORAGE_AREA_NAME varchar, STORAGE_AREA_ID varchar, STORAGE_ID varchar, STORAGE_AREA_SHORT_NAME varchar,
+    PY_NAME varchar, SORT numeric, STATUS varchar, REMARK varchar, VERSION varchar, PARENT_ID varchar,
+    OPERATORID varchar, OPERATEDATE timestamp, EDIT varchar, LOCKFLAG varchar
 );
 create table T_BASE_STORAGE_AREA_LOCATION (
     LOCATION_ID varchar, STATUS varchar, OUTSTAND1 varchar, SORT numeric, VOLUME numeric, HASVOLUME numeric,
@@ -336,8 +335,8 @@ create table T_BASE_STORAGE_AREA_LOCATION (
     LOCATION_HEIGHT numeric, LOCATION_LONG numeric, LOCATION_WIDTH numeric, ABC_ID varchar,
     BEARWEIGHT numeric, ROW1 varchar, CLN numeric, LAYER1 varchar, PY_NAME varchar, ISLOCK varchar,
     REMARK varchar, VERSION varchar, OPERATORID varchar, OPERATEDATE timestamp, INSTAND varchar,
-    OUTSTAND varchar, INLINE varchar, OUTLINE varchar, SATUS varchar, OUTSTAND3 numeric, OUTSTAND2 varchar,
-    DEPTH varchar, LOC_ID varchar, LOCATION_NAME varchar
+    OUTSTAND varchar, INLINE varchar, OUTLINE varchar, SATUS varchar, OUTSTAND3 varchar, DEVID varchar,
+    OUTSTAND2 varchar, DEPTH varchar, LOC_ID varchar, LOCATION_NAME varchar
 );
 create table T_BASE_STORAGE_ORDER (
     STORAGE_ID varchar, PROVINCE_ID varchar, CITY_ID varchar, TOWN_ID varchar, REMARK varchar,
@@ -389,7 +388,7 @@ create table T_CG_ORDER (
     STS varchar, READSTS varchar, CGORDERID varchar, PROVIDER_ID varchar, ENDDATE timestamp, ORDERID varchar,
     LATEDATE timestamp, ORDER_PRICE numeric, CONTRACTNUM varchar, ORDER_NOW_PRICE numeric, DISCOUNT numeric,
     FINAN_AUDIT_MAN varchar, AUDIT_MAN varchar, BGSTS varchar, PAY_DATE timestamp, PAY_TYPE varchar,
-    REMARK varchar, CREATE_MAN varchar, STORAGE_ID varchar
+    REMARK varchar, CREATE_MAN varchar, STORAGE_ID varchar, CREATE_DATE timestamp
 );
 create table T_CG_ORDER_INFO (
     GOODS_ID varchar, CGNUM varchar, DHNUM varchar, THNUM varchar, CGJG varchar, BARCODE varchar,
