@@ -1,6 +1,10 @@
+using System.Data;
+using WMS.Model.Base;
+
 namespace WMS.IData.IBase
 {
     public interface IStorageArea
     {
+        DataTable GetAreaInfoDS(StorageAreaModel model);
     }
 }

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using WMS.Common;
+using WMS.IData;
+using WMS.Model.Base;
+using WMS.Model.Stock;
+
+namespace WMS.Business.Stock
+{
+    /// <summary>
+    /// 移位单业务；写操作成功返回空串，否则返回错误信息
+    /// </summary>
+    public class BussMoveLoc
+    {
+        #region 查询
+        public List<MoveLocModel> GetMoveLocList(MoveLocModel model)
+        {
+            return ConvertHelper<MoveLocModel>.ConvertToList(DataProvider.Instance.MoveLoc.GetMoveLocDT(model));
+        }
+        #endregion
+
+        #region 保存
+        /// <summary>
+        /// 新增移位单及明细，单号在此生成
+        /// </summary>
+        public string InsertMoveLocAndTab(MoveLocModel model, List<MoveLocTabModel> tabList, List<SKUTabModel> skuList)
+        {
+            try
+            {
+                model.MOVELOC_ID = "YW" + DateTime.Now.ToString("yyyyMMdd") + DataProvider.Instance.MoveLocTab.GetSerialNum();
+                DataProvider.Instance.MoveLoc.InsertMoveLoc(model);
+                AddTab(model, tabList);
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// 修改(含完成)移位单，明细按传入的重写
+        /// </summary>
+        public string UpdateMoveLocAndTab(MoveLocModel model, List<MoveLocTabModel> tabList, List<SKUTabModel> skuList)
+        {
+            try
+            {
+                DataProvider.Instance.MoveLoc.UpdateMoveLoc(model);
+                DataProvider.Instance.MoveLocTab.DeleteMoveLocTab(model.MOVELOC_ID);
+                AddTab(model, tabList);
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// 审核
+        /// </summary>
+        public string UpdateMoveLocState(MoveLocModel model)
+        {
+            try
+            {
+                DataProvider.Instance.MoveLoc.UpdateMoveLocState(model);
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// 关闭：移位单转入历史表，明细按单号留在明细表
+        /// </summary>
+        public string MoveMoveLocAndTabIntoBack(MoveLocModel model)
+        {
+            try
+            {
+                DataProvider.Instance.MoveLoc.UpdateMoveLocState(model);
+                DataProvider.Instance.MoveLoc.InsertMoveLocBack(model.MOVELOC_ID);
+                DataProvider.Instance.MoveLoc.DeleteMoveLoc(model.MOVELOC_ID);
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// 打印后打印次数加一
+        /// </summary>
+        public string PrintOK(MoveLocModel model)
+        {
+            try
+            {
+                model.PRINT_COUNT++;
+                DataProvider.Instance.MoveLoc.UpdateMoveLoc(model);
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
+            finally
+            {
+                model.PRINT_COUNT--;
+            }
+            return "";
+        }
+
+        private static void AddTab(MoveLocModel model, List<MoveLocTabModel> tabList)
+        {
+            for (int i = 0; i < tabList.Count; i++)
+            {
+                tabList[i].MOVELOC_ID = model.MOVELOC_ID;
+                tabList[i].MOVELOC_TAB_ID = model.MOVELOC_ID + (i + 1).ToString("000");
+                DataProvider.Instance.MoveLocTab.InsertMoveLocTab(tabList[i]);
+            }
+        }
+        #endregion
+    }
+}
