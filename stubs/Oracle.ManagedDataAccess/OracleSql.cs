@@ -19,6 +19,7 @@ namespace Oracle.ManagedDataAccess.Client
         private static readonly Regex NextValueFor = new Regex(@"\bnext\s+value\s+for\s+(\w+)", Opt);
         private static readonly Regex SelectTop = new Regex(@"\b(select(\s+distinct)?)\s+top\s+(\d+)\b", Opt);
         private static readonly Regex BareSysdate = new Regex(@"(?<![\w.$])sysdate(?![\w$])", Opt);
+        private static readonly Regex DeleteWithoutFrom = new Regex(@"\bdelete\s+(?!from\b)(?=[\p{L}_])", Opt);
         private static readonly Regex Convert = new Regex(@"\bconvert\s*\(", Opt);
         private static readonly Dictionary<string, string> DateStyles = new Dictionary<string, string>
         {
@@ -44,6 +45,8 @@ namespace Oracle.ManagedDataAccess.Client
             });
             // "...,:operatorid,sysdate,:UNIT,..." (WareNoticeTabData.cs:123); dual.sysdate stays a column of compat.dual.
             sql = Each(sql, BareSysdate, (s, m, x) => Put(s, x.Index, x.Length, "localtimestamp(0)"));
+            // "delete  pak_wait_in  where  PalletID=..." (AutoRkData.cs:389): Oracle's FROM is optional after DELETE.
+            sql = Each(sql, DeleteWithoutFrom, (s, m, x) => Put(s, x.Index, x.Length, "delete from "));
             // SQL Server convert(type, expr[, style]):
             // "convert(varchar(100),a.CONFIRM_TIME,23) = '...'" (MoveLocData.cs:91) -> to_char(expr, 'YYYY-MM-DD');
             // "between convert(varchar(100),'2020-01-01',20) and ..." (StorageRepData.cs:97) -> the literal itself;
