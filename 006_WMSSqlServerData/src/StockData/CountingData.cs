@@ -221,7 +221,7 @@ namespace WMS.SqlServerData.StockData
                 strSql.Append(" and t.COUNT_TYPE = '" + model.COUNT_TYPE.Replace("'", "''") + "'");
             }
 
-            if (model.PLAN_DATE_STAR != DateTime.MinValue && model.PLAN_DATE_END != DateTime.MinValue)
+            if (model.PLAN_DATE_STAR.Year > 1900 && model.PLAN_DATE_END.Year > 1900)
             {
                 strSql.Append(" and t.PLAN_DATE between convert(varchar(100),'" + model.PLAN_DATE_STAR.ToString("yyyy-MM-dd") + "',20) and convert(varchar(100),'" + model.PLAN_DATE_END.ToString("yyyy-MM-dd") + "',20)");
             }

@@ -283,11 +283,11 @@ namespace WMS.SqlServerData.StockData
                            + "','" + SqlText(model.STORAGE_ID) + "','" + SqlText(model.AREA_ID) + "','" + SqlText(model.LOCATION_ID)
                            + "','" + SqlText(model.GOODS_TYPEID) + "','" + SqlText(model.GOODS_ID)
                            + "','" + SqlText(model.SHELVES_NUM) + "','" + SqlText(model.REMARK) + "','" + SqlText(model.VERSION)
-                           + "','" + SqlText(model.STORAGE_MODE) + "',to_date('" + SqlText(model.PRODUCTION_DATE) + "','YYYY-MM-DD HH24:MI:SS')"
+                           + "','" + SqlText(model.STORAGE_MODE) + "',to_date('" + SqlText(model.PRODUCTION_DATE.ToString("yyyy-MM-dd HH:mm:ss")) + "','YYYY-MM-DD HH24:MI:SS')"
                            + ",'" + SqlText(model.DOCCTNUMBER) + "','" + SqlText(model.PROVIDER_ID) + "','" + SqlText(model.OCCUPY_NUM) + "','" + SqlText(model.NOTICE_ID) + "', '" + SqlText(model.ORI_BILL) + "',"
                            + "'" + SqlText(model.CTL) + "','" + SqlText(model.BARCODE) + "','" + SqlText(model.ProDucLotId) + "','" + SqlText(model.Whseloc) + "','" + SqlText(model.High)
                            + "','" + SqlText(model.WGH) + "','" + SqlText(model.Customer_Id) + "','" + SqlText(model.GOODS_NAME) + "',"
-                           + "to_date('" + SqlText(model.WARE_DATE) + "','YYYY-MM-DD HH24:MI:SS'),'" + SqlText(model.GOODS_SKU) + "')";
+                           + "to_date('" + SqlText(model.WARE_DATE.ToString("yyyy-MM-dd HH:mm:ss")) + "','YYYY-MM-DD HH24:MI:SS'),'" + SqlText(model.GOODS_SKU) + "')";
 
             SystemDataObject.Instance.ExecuteSql(sql);
             return model.STOCK_ID;
