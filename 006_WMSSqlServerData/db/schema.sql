@@ -814,7 +814,7 @@ create table T_STOCK_PROREP (
     OPERATEDATE timestamp, CREATE_DATE timestamp, CONFIRM_DATE timestamp, EXPECT_DATE timestamp,
     PROREP_STATUS varchar, STORAGE_ID varchar, STORAGE_AREA_ID varchar, SHIPPERS varchar, ORI_BILL varchar,
     RESION varchar, PRINT_COUNT numeric, REMARK varchar, PROREP_ID varchar, VERSION varchar,
-    PRO_TYPE varchar, REVIEW_MAN varchar, REVIEW_DATE varchar
+    PRO_TYPE varchar
 );
 create table T_STOCK_PROREP_INFO (
     PROREP_ID varchar, GOODS_ID varchar, PRO_ID varchar, GOODS_COUNT numeric, SHEVL_NUM numeric,
@@ -920,6 +920,7 @@ create sequence SEQ_SCHEDULING;
 create sequence SEQ_SC_PLANGOODS_ID;
 create sequence SEQ_STOCK_ADLISTINFO_ID;
 create sequence SEQ_STOCK_COUNTING;
+create sequence SEQ_STOCK_MOVELOC;
 create sequence SEQ_STOCK_PROVIDEREP_ID;
 create sequence SEQ_STOCK_STORAGEREP_ID;
 create sequence SEQ_STR_AREAREP;
@@ -927,6 +928,8 @@ create sequence SEQ_STR_AUTOTASK;
 create sequence SEQ_STR_PRO_GOODS;
 create sequence SEQ_UPSTRATEGY_ID;
 create sequence SEQ_USER_NUMBER;
+-- MIStockBackData.AddBMiStockack leaves ID to the database; Update and Delete find the row by it
+alter table T_MI_STOCK_BACK alter ID set default nextval('SEQ_MI_STOCK_BACK');
 
 create view T_VIEW_MISTOCKSEARCH as
     select s.*, i.STORAGE_NAME, a.STORAGE_AREA_NAME, l.STATUS, g.PERIOD, g.UNIT, g.SPECIFICATION

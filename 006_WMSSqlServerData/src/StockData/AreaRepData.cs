@@ -133,7 +133,7 @@ namespace WMS.SqlServerData.StockData
                 if (model.CONFIRM_TIME.Day < 10)
                     conTime = conTime + "0";
                 conTime = conTime + model.CONFIRM_TIME.Day.ToString();
-                strBuilder.AppendLine(" and convert(varchar(100),a.CONFIRM_TIME,23)  = '" + conTime + "'");
+                strBuilder.AppendLine(" and convert(varchar(100),a.CONFIRM_TIME,111)  = '" + conTime + "'");
             }
             if (model.CREATE_TIME.Year != 1)
             {
@@ -145,7 +145,7 @@ namespace WMS.SqlServerData.StockData
                 if (model.CREATE_TIME.Day < 10)
                     conTime = conTime + "0";
                 conTime = conTime + model.CREATE_TIME.Day.ToString();
-                strBuilder.AppendLine(" and convert(varchar(100),a.CREATE_TIME,23) = '" + conTime + "'");
+                strBuilder.AppendLine(" and convert(varchar(100),a.CREATE_TIME,111) = '" + conTime + "'");
             }
             if (model.OUT_TIME.Year != 1)
             {
@@ -157,7 +157,7 @@ namespace WMS.SqlServerData.StockData
                 if (model.OUT_TIME.Day < 10)
                     conTime = conTime + "0";
                 conTime = conTime + model.OUT_TIME.Day.ToString();
-                strBuilder.AppendLine(" and convert(varchar(100),a.OUT_TIME,23) = '" + conTime + "'");
+                strBuilder.AppendLine(" and convert(varchar(100),a.OUT_TIME,111) = '" + conTime + "'");
             }
             if (model.IN_TIME.Year != 1)
             {
@@ -169,7 +169,7 @@ namespace WMS.SqlServerData.StockData
                 if (model.IN_TIME.Day < 10)
                     conTime = conTime + "0";
                 conTime = conTime + model.IN_TIME.Day.ToString();
-                strBuilder.AppendLine(" and  convert(varchar(100),a.IN_TIME,23) = '" + conTime + "'");
+                strBuilder.AppendLine(" and  convert(varchar(100),a.IN_TIME,111) = '" + conTime + "'");
             }
             strBuilder.AppendLine(" order by a.STATE,a.AREA_REP_ID desc");
             return SystemDataObject.Instance.GetDataTable(strBuilder.ToString());

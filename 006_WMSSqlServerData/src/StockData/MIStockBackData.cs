@@ -29,9 +29,9 @@ namespace WMS.SqlServerData.StockData
             strSql.Append(" values (");
             strSql.Append("'" + Esc(model.STOCK_ID) + "','" + Esc(model.PUTIN_ID) + "','" + Esc(model.OUT_ID) + "','" + Esc(model.STORAGE_ID) + "','" + Esc(model.AREA_ID) + "','" + Esc(model.LOCATION_ID) + "',");
             strSql.Append("'" + Esc(model.GOODS_TYPEID) + "','" + Esc(model.GOODS_ID) + "','" + Esc(model.GOODS_NUM.ToString()) + "','" + Esc(model.OPERATOR_MAN) + "','" + Esc(model.OPERATOR_TYPE) + "','" + Esc(model.REMARK) + "',");
-            strSql.Append("'" + Esc(model.ORI_NUM.ToString()) + "','" + Esc(model.CHANGE_NUM.ToString()) + "',to_date('" + Esc(model.PRODUCTION_DATE.ToString()) + "','YYYY-MM-DD HH24:MI:SS'),'" + Esc(model.Customer_Id) + "',");
+            strSql.Append("'" + Esc(model.ORI_NUM.ToString()) + "','" + Esc(model.CHANGE_NUM.ToString()) + "',to_date('" + Esc(model.PRODUCTION_DATE.ToString("yyyy-MM-dd HH:mm:ss")) + "','YYYY-MM-DD HH24:MI:SS'),'" + Esc(model.Customer_Id) + "',");
             strSql.Append("'" + Esc(model.ProDucLotId) + "','" + Esc(model.PICKINGID) + "','" + Esc(model.BARCODE) + "','" + Esc(model.GOODS_NAME) + "','" + Esc(model.Whseloc) + "',");
-            strSql.Append("'" + Esc(model.High) + "','" + Esc(model.WGH) + "',to_date('" + Esc(model.WARE_DATE.ToString()) + "','YYYY-MM-DD HH24:MI:SS') ,'" + Esc(model.CTL) + "','" + Esc(model.GOODS_NUM_SJ.ToString()) + "')");
+            strSql.Append("'" + Esc(model.High) + "','" + Esc(model.WGH) + "',to_date('" + Esc(model.WARE_DATE.ToString("yyyy-MM-dd HH:mm:ss")) + "','YYYY-MM-DD HH24:MI:SS') ,'" + Esc(model.CTL) + "','" + Esc(model.GOODS_NUM_SJ.ToString()) + "')");
             WMS.IData.SystemDataObject.Instance.ExecuteSql(strSql.ToString());
         }
 
@@ -153,7 +153,7 @@ namespace WMS.SqlServerData.StockData
 
             if (!string.IsNullOrEmpty(model.ID))
             {
-                strSql.Append(" and ID = '" + Esc(model.ID) + "'");
+                strSql.Append(" and t.ID = '" + Esc(model.ID) + "'");
             }
             if (!string.IsNullOrEmpty(model.STOCK_ID))
             {

@@ -88,7 +88,7 @@ namespace WMS.SqlServerData.StockData
                 }
                 newDate += model.CONFIRM_TIME.Day.ToString();
 
-                strSql.AppendLine(" and convert(varchar(100),a.CONFIRM_TIME,23) = '" + newDate + "'");
+                strSql.AppendLine(" and convert(varchar(100),a.CONFIRM_TIME,111) = '" + newDate + "'");
             }
             if (model.CREATE_TIME.Year != 1)
             {
@@ -105,7 +105,7 @@ namespace WMS.SqlServerData.StockData
                 }
                 newDate += model.CREATE_TIME.Day.ToString();
 
-                strSql.AppendLine(" and  convert(varchar(100),a.CREATE_TIME,23)  = '" + newDate + "'");
+                strSql.AppendLine(" and  convert(varchar(100),a.CREATE_TIME,111)  = '" + newDate + "'");
             }
             if (model.MOVE_TIME.Year != 1)
             {
@@ -122,7 +122,7 @@ namespace WMS.SqlServerData.StockData
                 }
                 newDate += model.MOVE_TIME.Day.ToString();
 
-                strSql.AppendLine(" and  convert(varchar(100),a.MOVE_TIME,23)   = '" + newDate + "'");
+                strSql.AppendLine(" and  convert(varchar(100),a.MOVE_TIME,111)   = '" + newDate + "'");
             }
             //移位类型
             if (!string.IsNullOrEmpty(model.MOVELOC_TYPE))

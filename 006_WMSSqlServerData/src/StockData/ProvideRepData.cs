@@ -87,7 +87,7 @@ namespace WMS.SqlServerData.StockData
             {
                 sql.Append(" and t.CONFIRM_MAN like '%" + proModel.CONFIRM_MAN.Replace("'", "''") + "%'");
             }
-            if (proModel.TIMESTART != DateTime.MinValue && proModel.TIMEEND != DateTime.MinValue)
+            if (proModel.TIMESTART.Year > 1900 && proModel.TIMEEND.Year > 1900)
             {
                 sql.Append(" and   t.create_date between convert(varchar(100),'" + proModel.TIMESTART.ToString("yyyy-MM-dd") + "',20) and convert(varchar(100),'" + proModel.TIMEEND.ToString("yyyy-MM-dd") + "',20)");
             }
@@ -620,9 +620,9 @@ namespace WMS.SqlServerData.StockData
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("insert into T_STOCK_PROREP(");
-            strSql.Append("PROREP_ID,PRO_ID,PRO_TYPE,TOTAL_NUM,CREATE_MAN,CONFIRM_MAN,REVIEW_MAN,CREATE_DATE,CONFIRM_DATE,REVIEW_DATE,EXPECT_DATE,PROREP_STATUS,REMARK,VERSION,RESION,STORAGE_ID,STORAGE_AREA_ID,PRINT_COUNT,SHIPPERS,ORI_BILL,OPERATORID,OPERATEDATE)");
+            strSql.Append("PROREP_ID,PRO_ID,PRO_TYPE,TOTAL_NUM,CREATE_MAN,CONFIRM_MAN,CREATE_DATE,CONFIRM_DATE,EXPECT_DATE,PROREP_STATUS,REMARK,VERSION,RESION,STORAGE_ID,STORAGE_AREA_ID,PRINT_COUNT,SHIPPERS,ORI_BILL,OPERATORID,OPERATEDATE)");
             strSql.Append(" values (");
-            strSql.Append(":PROREP_ID,:PRO_ID,:PRO_TYPE,:TOTAL_NUM,:CREATE_MAN,:CONFIRM_MAN,:REVIEW_MAN,:CREATE_DATE,:CONFIRM_DATE,:REVIEW_DATE,:EXPECT_DATE,:PROREP_STATUS,:REMARK,:VERSION,:RESION,:STORAGE_ID,:STORAGE_AREA_ID,:PRINT_COUNT,:SHIPPERS,:ORI_BILL,:OPERATORID,:OPERATEDATE)");
+            strSql.Append(":PROREP_ID,:PRO_ID,:PRO_TYPE,:TOTAL_NUM,:CREATE_MAN,:CONFIRM_MAN,:CREATE_DATE,:CONFIRM_DATE,:EXPECT_DATE,:PROREP_STATUS,:REMARK,:VERSION,:RESION,:STORAGE_ID,:STORAGE_AREA_ID,:PRINT_COUNT,:SHIPPERS,:ORI_BILL,:OPERATORID,:OPERATEDATE)");
             Oracle.ManagedDataAccess.Client.OracleParameter[] parameters = {
 					new Oracle.ManagedDataAccess.Client.OracleParameter(":PROREP_ID",Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,30),
 					new Oracle.ManagedDataAccess.Client.OracleParameter(":PRO_ID",Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,20),

@@ -92,7 +92,7 @@ namespace WMS.SqlServerData.StockData
                 strSql.Append(" and t.resion like '%" + stoModel.RESION.Replace("'", "''") + "%'");
             }
             
-            if (stoModel.TIMESTART != DateTime.MinValue.Date && stoModel.TIMEEND != DateTime.MinValue.Date)
+            if (stoModel.TIMESTART.Year > 1900 && stoModel.TIMEEND.Year > 1900)
             {
                 strSql.Append(" and   t.create_DATE between convert(varchar(100),'" + stoModel.TIMESTART.ToString("yyyy-MM-dd") + "',20)" +
                     " and convert(varchar(100),'" + stoModel.TIMEEND.ToString("yyyy-MM-dd") + "',20)");

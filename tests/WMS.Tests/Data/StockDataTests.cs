@@ -197,6 +197,289 @@ namespace WMS.Tests.Data
             Assert.Equal(0, stock.GetMIStockDT(new MIStockModel { LOCATION_ID = loc }).Rows.Count);
         }
 
+
+        // the automated warehouse moves a pallet (CTL) between locations and switches location/stock status
+        [Fact]
+        public void MIStock_LocationAndStatusUpdates()
+        {
+            var stock = DataProvider.Instance.MIStock;
+            string loc = NewId(), to = NewId(), goods = NewId();
+            MIStockModel m = Stock(loc, goods);
+            stock.InsertMIStock(m);
+            Exec("insert into T_BASE_STORAGE_AREA_LOCATION (LOCATION_ID, STATUS) values ('" + to + "', '0')");
+            Func<DataRow> row = () => stock.GetMisDataOut(to, goods, "S01").Rows.Cast<DataRow>().Single();
+
+            stock.UpdateMisLocSts(loc, to, "1");
+            Assert.Equal("1", row()["STS"]);
+            Assert.True(stock.UpdateMis(to, "S01"));
+            Assert.Equal("0", row()["STS"]);
+            stock.UpdateMisLoc(to, "2");
+            Assert.Equal("2", row()["STS"]);
+            Assert.True(stock.UpdateMis("6", to, "S01", goods));
+            Assert.False(stock.UpdateMis("6", to, "S01", "nothing"));
+            Assert.Equal(6m, row()["SHELVES_NUM"]);
+            stock.UpdateMisLocData(loc, to, "S01", "");
+            Assert.Equal(1, stock.GetMisDataOut(loc, "", "S01").Rows.Count);
+            stock.UpdateYKLoc(to);
+            Assert.Equal("1", SystemDataObject.Instance.GetDataTable("select STATUS from T_BASE_STORAGE_AREA_LOCATION where LOCATION_ID = '" + to + "'").Rows[0][0]);
+
+            stock.DeleteMIStock("other", loc, goods);
+            Assert.Equal(1, stock.GetMisDataOut(loc, "", "S01").Rows.Count);
+            stock.DeleteMIStock(m.CTL, loc, goods);
+            Assert.Equal(0, stock.GetMisDataOut(loc, "", "S01").Rows.Count);
+            stock.InsertMIStock(Stock(loc, goods));
+            stock.DeleteMIStock(loc);
+            Assert.Equal(0, stock.GetMisDataOut(loc, "", "S01").Rows.Count);
+        }
+
+        // what the stock holds at a location, of a goods, on a pallet, by name or by customer remark
+        [Fact]
+        public void MIStock_QueriesByLocationGoodsPalletAndName()
+        {
+            var stock = DataProvider.Instance.MIStock;
+            string loc = NewId(), goods = NewId(), dev = NewId(), high = NewId();
+            MIStockModel m = Stock(loc, goods);
+            m.REMARK = "cust" + goods;
+            stock.InsertMIStock(m);
+            MIStockModel m2 = Stock(loc, goods);
+            m2.PUTIN_ID = "P2";
+            m2.SHELVES_NUM = 5;
+            stock.InsertMIStock(m2);
+            Exec("insert into T_BASE_GOODS (GOODS_ID, GOODS_NAME, BARCODE) values ('" + goods + "', '名" + goods + "', 'B" + goods + "')");
+            Exec("insert into T_BASE_STORAGE_AREA_LOCATION (LOCATION_ID, DEVID, SORT, OUTSTAND1) values ('" + loc + "', '" + dev + "', 1, 'O1')");
+            Exec("insert into T_MI_STOCK (LOCATION_ID, GOODS_ID, HIGH, STS, PRODUCTION_DATE) values ('" + loc + "', '00000', '" + high + "', '0', '2020-01-01')");
+
+            Assert.Equal(3L, Convert.ToInt64(stock.GetCtMisTable(loc).Rows[0]["A"]));
+            Assert.Equal(2, stock.GetMisDataOut(loc, goods, "S01").Rows.Count);
+            Assert.Equal(2, stock.GetLoctionGoodLtk(goods).Rows.Count);
+            Assert.Single(stock.GetLoctionGoods(loc).Select(), r => r["SHELVES_NUM"].Equals(15m) && r["CTL"].ToString() == m.CTL);
+            Assert.Equal(loc, stock.GetCTlGoods(m.CTL).Rows[0]["LOCALID"]);
+            Assert.Equal(15m, stock.LtkDataMis("B" + goods, "S01", m.AREA_ID).Rows.Cast<DataRow>().Single()["SHELVES_NUM"]);
+            Assert.Equal(loc, stock.GetStockTaskLtk("S01", m.AREA_ID).Rows.Cast<DataRow>().Single()["LOCATION_ID"]);
+            Assert.Equal("O1", stock.GetMisDataNullOut(high).Rows.Cast<DataRow>().Single()["OUTSTAND1"]);
+            Assert.Equal(2, Rows(stock.GetMistockLocData(dev), "GOODS_NAME", "名" + goods).Length);
+            Assert.Equal(3, Rows(stock.GetMistockLocData(), "DEVID", dev).Length);
+            Assert.Equal(2, Rows(stock.GetMistockLocData(""), "GOODS_ID", goods).Length);
+            Assert.Equal(2, stock.GetMiStockForLookUp(new MIStockModel { LOCATION_ID = loc, GOODS_NAME = goods, BARCODE = "B" + goods, STORAGE_ID = "S01" }).Rows.Count);
+            Assert.Equal(15m, stock.GetStockName("名" + goods).Tables[0].Rows.Cast<DataRow>().Single()["SHELVES_NUM"]);
+            Assert.Equal(10m, stock.GetStockUserName("cust" + goods).Tables[0].Rows.Cast<DataRow>().Single()["SHELVES_NUM"]);
+        }
+
+        // where goods may be put: empty locations, the goods' own locations, and those not beside them
+        [Fact]
+        public void MIStock_FreeLocationSearch()
+        {
+            var stock = DataProvider.Instance.MIStock;
+            string sto = NewId(), area = NewId(), goods = NewId(), p = NewId();
+            Exec("insert into T_BASE_STORAGE_AREA_LOCATION (LOCATION_ID, STORAGE_ID, STORAGE_AREA_ID, STATUS, SORT, VOLUME, HASVOLUME) values " +
+                "('" + p + "1', '" + sto + "', '" + area + "', '0', 1, 2, 0), ('" + p + "2', '" + sto + "', '" + area + "', '0', 2, 2, 1), " +
+                "('" + p + "3', '" + sto + "', '" + area + "', '0', 3, 2, 0), ('" + p + "4', '" + sto + "', '" + area + "', '0', 5, 2, 2), " +
+                "('" + p + "5', '" + sto + "', '" + area + "', '0', 6, 2, 0)");
+            Exec("insert into T_BASE_LOC_AREA (LOCATION_ID, STORAGE_AREA_ID, STORAGE_ID) select LOCATION_ID, STORAGE_AREA_ID, STORAGE_ID from T_BASE_STORAGE_AREA_LOCATION where STORAGE_ID = '" + sto + "'");
+            MIStockModel m = Stock(p + "2", goods);
+            m.STORAGE_ID = sto;
+            m.AREA_ID = area;
+            stock.InsertMIStock(m);
+
+            Func<DataTable, string> locs = dt => string.Join(",", dt.Select().Select(r => r["LOCATION_ID"].ToString().Substring(p.Length)).OrderBy(x => x));
+            Assert.Equal("1,3,4,5", locs(stock.GetNullLocal(sto)));
+            Assert.Equal("1,3,5", locs(stock.GetMiStockNullData(sto, area)));
+            Assert.Equal("2", locs(stock.GetMiStockData(goods, sto, area)));
+            Assert.Equal("1,3,5", locs(stock.GetMiStockNotData(goods, sto, area)));
+            Assert.Equal("5", locs(stock.GetStockData(goods, sto, area)));
+        }
+
+        [Fact]
+        public void MIStockBack_AddUpdateDelete()
+        {
+            var back = DataProvider.Instance.MIStockBack;
+            string stockId = NewId();
+            Assert.False(string.IsNullOrEmpty(back.GetSerialNum()));
+            back.AddBMiStockack(new MIStockBackModel { STOCK_ID = stockId, STORAGE_ID = "S01", GOODS_ID = "G1", GOODS_NUM = 4, CHANGE_NUM = -1, OPERATOR_TYPE = "1", PRODUCTION_DATE = new DateTime(2023, 4, 5, 6, 7, 8), WARE_DATE = new DateTime(2023, 5, 6) });
+            DataRow row = back.GetList(new MIStockBackModel { STOCK_ID = stockId, STORAGE_ID = "S01", GOODS_ID = "G1" }).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new DateTime(2023, 4, 5, 6, 7, 8), row["PRODUCTION_DATE"]);
+            Assert.Equal("一号仓库", row["STORAGE_NAME"]);
+            string id = row["ID"].ToString();
+            Assert.NotEqual("", id);
+
+            back.Update(new MIStockBackModel { ID = id, STOCK_ID = stockId, STORAGE_ID = "S01", GOODS_ID = "G1", GOODS_NUM = 9, REMARK = "upd" });
+            row = back.GetList(new MIStockBackModel { ID = id }).Rows.Cast<DataRow>().Single();
+            Assert.Equal(9m, row["GOODS_NUM"]);
+            Assert.Equal("upd", row["REMARK"]);
+
+            back.Delete(new MIStockBackModel { ID = id });
+            Assert.Equal(0, back.GetList(new MIStockBackModel { STOCK_ID = stockId }).Rows.Count);
+        }
+
+        [Fact]
+        public void MIStockOccupy_InsertUpdateDelete()
+        {
+            var occupy = DataProvider.Instance.MIStockOccupy;
+            var m = new MIStockOccupyModel { STOCK_ID = NewId(), PUTIN_ID = "P1", STORAGE_ID = "S01", AREA_ID = "A1", LOCATION_ID = "L1", GOODS_ID = "G1", DOCCTNUMBER = "D1", OCCUPY_NUM = 2 };
+            occupy.InsertMIStockOccupy(m);
+            m.OCCUPY_NUM = 5;
+            occupy.UpdateMIStockOccupy(m);
+            var where = new MIStockOccupyModel { STOCK_ID = m.STOCK_ID, PUTIN_ID = "P1", LOCATION_ID = "L1", GOODS_ID = "G1", STORAGE_ID = "S01", AREA_ID = "A1", DOCCTNUMBER = "D1" };
+            Assert.Equal(5m, occupy.GetMIStockOccupyDT(where).Rows.Cast<DataRow>().Single()["OCCUPY_NUM"]);
+
+            occupy.DeleteMIStockOccupy(where);
+            Assert.Equal(0, occupy.GetMIStockOccupyDT(new MIStockOccupyModel { STOCK_ID = m.STOCK_ID }).Rows.Count);
+        }
+
+        [Fact]
+        public void MIPackStock_AddUpdateWeightDelete()
+        {
+            var pack = DataProvider.Instance.MIPackStock;
+            string order = NewId(), express = NewId();
+            var m = new MIPackStockModel { ORDERS_ID = order, EXPRESSNO = express, GOOD_ID = "G1", STORAGE_ID = "S01", LOCATION_ID = "L1", PUT_ID = "P1", GOOD_NUM = 1, GOOD_WEIGHT = 1.5m };
+            pack.Add(m);
+            pack.Add(new MIPackStockModel { ORDERS_ID = order, EXPRESSNO = express, GOOD_ID = "G2", LOCATION_ID = "L1", PUT_ID = "P1", GOOD_WEIGHT = 2 });
+            m.GOOD_WEIGHT = 2.5m;
+            m.PACK_NUM = 3;
+            pack.Update(m);
+            Assert.Equal("4.5", pack.GetWeight(express));
+            DataRow row = Rows(pack.GetList(new MIPackStockModel { ORDERS_ID = order, EXPRESSNO = express }), "GOOD_ID", "G1").Single();
+            Assert.Equal(3m, row["PACK_NUM"]);
+            Assert.Equal("一号仓库", row["STORAGE_NAME"]);
+
+            pack.Delete(m);
+            Assert.Equal(1, pack.GetList(new MIPackStockModel { ORDERS_ID = order }).Rows.Count);
+        }
+
+        [Fact]
+        public void MIPackStockBack_AddUpdateDelete()
+        {
+            var back = DataProvider.Instance.MIPackStockBack;
+            string log = "LOG" + back.GetSerialNum() + NewId();
+            back.Add(new MIPackStockBackModel { LOG_ID = log, ORDERS_ID = "O1", GOOD_ID = "G1", STORAGE_ID = "S01", OPERATE_MAN = "admin", CHANGE_NUM = 1 });
+            back.Update(new MIPackStockBackModel { LOG_ID = log, ORDERS_ID = "O1", GOOD_ID = "G1", STORAGE_ID = "S01", OPERATE_MAN = "admin", CHANGE_NUM = -2 });
+            DataRow row = back.GetList(new MIPackStockBackModel { LOG_ID = log, ORDERS_ID = "O1" }).Rows.Cast<DataRow>().Single();
+            Assert.Equal(-2m, row["CHANGE_NUM"]);
+            Assert.Equal("管理员", row["OPERATE_MAN_NAME"]);
+
+            back.Delete(new MIPackStockBackModel { LOG_ID = log });
+            Assert.Equal(0, back.GetList(new MIPackStockBackModel { LOG_ID = log }).Rows.Count);
+        }
+
+        #endregion
+
+        #region 移位单 (FrmMoveLoc)
+
+        // the screen lists with a fresh model, whose dates default to today
+        [Fact]
+        public void MoveLoc_SaveListAndEdit()
+        {
+            string id = "YW" + DateTime.Now.ToString("yyyyMMdd") + DataProvider.Instance.MoveLocTab.GetSerialNum() + NewId();
+            var m = new MoveLocModel { MOVELOC_ID = id, MOVELOC_TYPE = "0", STATE = "0", STORAGE_ID = "S01", CREATE_PERSON = "admin", TOTAL_PLAN_NUM = 2 };
+            Assert.Equal(id, DataProvider.Instance.MoveLoc.InsertMoveLoc(m));
+            for (int i = 1; i <= 2; i++)
+                DataProvider.Instance.MoveLocTab.InsertMoveLocTab(new MoveLocTabModel { MOVELOC_ID = id, MOVELOC_TAB_ID = id + i, GOODS_ID = "G" + i, OLD_LOC_ID = "L1", NEW_LOC_ID = "L2", PLAN_NUM = 1 });
+            DataRow row = Rows(DataProvider.Instance.MoveLoc.GetMoveLocDT(new MoveLocModel()), "MOVELOC_ID", id).Single();
+            Assert.Equal("管理员", row["CREATE_PERSON_NAME"]);
+            Assert.Equal("一号仓库", row["STORAGE_NAME"]);
+            Assert.Equal(2, SystemDataObject.Instance.GetDataTable("select * from T_STOCK_MOVELOC_TAB where MOVELOC_ID = '" + id + "'").Rows.Count);
+
+            m.PRINT_COUNT = 1;
+            m.REMARK = "edit";
+            DataProvider.Instance.MoveLoc.UpdateMoveLoc(m);
+            DataProvider.Instance.MoveLocTab.DeleteMoveLocTab(id);
+            row = DataProvider.Instance.MoveLoc.GetMoveLocDT(new MoveLocModel { MOVELOC_ID = id, STATE = "0", REMARK = "edit", CREATE_PERSON = "admin", STORAGE_ID = "S01", MOVELOC_TYPE = "0" }).Rows.Cast<DataRow>().Single();
+            Assert.Equal(1m, row["PRINT_COUNT"]);
+            Assert.Equal(0, SystemDataObject.Instance.GetDataTable("select * from T_STOCK_MOVELOC_TAB where MOVELOC_ID = '" + id + "'").Rows.Count);
+        }
+
+        // approve (1) records the approver; finish (3) moves the order into the history table the list reads for states >= 2
+        [Fact]
+        public void MoveLoc_ApproveAndFinish()
+        {
+            string id = "YW" + NewId();
+            var m = new MoveLocModel { MOVELOC_ID = id, STATE = "0", STORAGE_ID = "S01" };
+            DataProvider.Instance.MoveLoc.InsertMoveLoc(m);
+            m.STATE = "1";
+            m.CONFIRM_PERSON = "admin";
+            DataProvider.Instance.MoveLoc.UpdateMoveLocState(m);
+            Assert.Equal("管理员", Rows(DataProvider.Instance.MoveLoc.GetMoveLocDT(new MoveLocModel { STATE = "1" }), "MOVELOC_ID", id).Single()["CONFIRM_PERSON_NAME"]);
+
+            m.STATE = "3";
+            DataProvider.Instance.MoveLoc.UpdateMoveLocState(m);
+            DataProvider.Instance.MoveLoc.InsertMoveLocBack(id);
+            DataProvider.Instance.MoveLoc.DeleteMoveLoc(id);
+            Assert.Empty(Rows(DataProvider.Instance.MoveLoc.GetMoveLocDT(new MoveLocModel()), "MOVELOC_ID", id));
+            Assert.Single(Rows(DataProvider.Instance.MoveLoc.GetMoveLocDT(new MoveLocModel { STATE = "3" }), "MOVELOC_ID", id));
+        }
+
+        #endregion
+
+        #region 供应商补货单 (FrmProviderREP)
+
+        private static List<ProvideRepInfoModel> ProInfos(string id, params string[] goods)
+        {
+            return goods.Select(g => new ProvideRepInfoModel { PROREP_ID = id, GOODS_ID = g, PRO_ID = "V1", GOODS_COUNT = 2, PRICE = 3, SUMPRICE = 6, UNIT = "01" }).ToList();
+        }
+
+        // the screen lists with a fresh model (TIMESTART/TIMEEND at 1900-01-01), saves a head with its lines, edits them
+        [Fact]
+        public void ProvideRep_SaveListEditDelete()
+        {
+            var rep = DataProvider.Instance.ProvideRep;
+            string id = rep.GetNextValNum() + NewId();
+            Assert.StartsWith("GB" + DateTime.Now.ToString("yyyyMMdd"), id);
+            var m = new ProvideRepModel { PROREP_ID = id, PRO_ID = "V1", TOTAL_NUM = 4, CREATE_MAN = "admin", PROREP_STATUS = "0", STORAGE_ID = "S01", CREATE_DATE = new DateTime(2021, 5, 10) };
+            rep.InsertProvideRepData(m, ProInfos(id, "G1", "G2"));
+            DataRow row = Rows(rep.GetProvideRepData(new ProvideRepModel()), "PROREP_ID", id).Single();
+            Assert.Equal("管理员", row["CREATE_MAN_NAME"]);
+            Assert.Equal("一号仓库", row["STORAGE_NAME"]);
+            Assert.Single(Rows(rep.GetProvideRepData(new ProvideRepModel { PROREP_ID = id, CREATE_MAN = "admin", TIMESTART = new DateTime(2021, 5, 1), TIMEEND = new DateTime(2021, 6, 1) }), "PROREP_ID", id));
+            Assert.Empty(Rows(rep.GetProvideRepData(new ProvideRepModel { PROREP_ID = id, TIMESTART = new DateTime(2021, 6, 1), TIMEEND = new DateTime(2021, 7, 1) }), "PROREP_ID", id));
+            Assert.Equal(2, rep.GetProvideRepInfoData(id).Rows.Count);
+
+            m.PROREP_STATUS = "1";
+            List<ProvideRepInfoModel> lines = ProInfos(id, "G1");
+            lines[0].GOODS_COUNT = 5;
+            rep.UpdateProvideRepData(m, lines);
+            rep.NewProvideRepInfoFuc(m, ProInfos(id, "G2"), ProInfos(id, "G3"), ProInfos(id, "G1"));
+            DataTable info = rep.GetProvideRepInfoData(id);
+            Assert.Equal("G2,G3", string.Join(",", info.Select().Select(r => r["GOODS_ID"].ToString()).OrderBy(g => g)));
+            Assert.Equal("1", Rows(rep.GetProvideRepData(new ProvideRepModel { PROREP_ID = id }), "PROREP_ID", id).Single()["PROREP_STATUS"]);
+
+            rep.DeleteProvideRepData(new List<string> { id });
+            Assert.Empty(Rows(rep.GetProvideRepData(new ProvideRepModel { PROREP_ID = id }), "PROREP_ID", id));
+            Assert.Equal(0, rep.GetProvideRepInfoData(id).Rows.Count);
+        }
+
+        // the head and lines one by one
+        [Fact]
+        public void ProvideRep_HeadAndLinesSeparately()
+        {
+            var rep = DataProvider.Instance.ProvideRep;
+            string id = "GB" + NewId(), id2 = "GB" + NewId();
+            Func<string, int> lines = x => rep.GetProvideRepInfoData(x).Rows.Count;
+            Func<string, DataRow[]> head = x => Rows(rep.GetProvideRepData(new ProvideRepModel { PROREP_ID = x }), "PROREP_ID", x);
+            rep.InsertProvideRep(new ProvideRepModel { PROREP_ID = id, PRO_ID = "V1", PRO_TYPE = "1", PROREP_STATUS = "0" });
+            rep.InsertProvideRep(new ProvideRepModel { PROREP_ID = id2, PROREP_STATUS = "0" });
+            rep.InsertProvideRepInfo(ProInfos(id, "G1"));
+            rep.Add(ProInfos(id, "G2", "G3"));
+            rep.UpdateProvideRep(new ProvideRepModel { PROREP_ID = id, PRO_ID = "V2", PROREP_STATUS = "1" });
+            List<ProvideRepInfoModel> upd = ProInfos(id, "G1");
+            upd[0].GOODS_COUNT = 7;
+            rep.UpdateProvideRepInfo(upd);
+            Assert.Equal("V2", head(id).Single()["PRO_ID"]);
+            Assert.Equal(7m, Rows(rep.GetProvideRepInfoData(id), "GOODS_ID", "G1").Single()["GOODS_COUNT"]);
+
+            rep.Delete(ProInfos(id, "G3"));
+            Assert.Equal(2, lines(id));
+            rep.DeleteProvideRepInfo(new List<ProvideRepInfoModel> { new ProvideRepInfoModel { PROREP_ID = id } });
+            rep.DeleteProvideRep(new List<ProvideRepModel> { new ProvideRepModel { PROREP_ID = id } });
+            Assert.Equal(0, lines(id));
+            Assert.Empty(head(id));
+
+            rep.Add(ProInfos(id2, "G1"));
+            rep.DeleteProvideRepInfo(new List<string> { id2 });
+            rep.DeleteProvideRep(new List<string> { id2 });
+            Assert.Equal(0, lines(id2));
+            Assert.Empty(head(id2));
+        }
+
         #endregion
     }
 }
