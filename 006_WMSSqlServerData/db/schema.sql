@@ -9,16 +9,16 @@ create table CUX_WMS_ASN_HEADES_ITF_ZH (
     CREATION_DATE timestamp
 );
 create table CUX_WMS_ASN_LINES_ITF_ZH (
-    ASN_HEADER_ID varchar
+    ASN_HEADER_ID numeric
 );
 create table CUX_WMS_COMPLETE_HEADERS_ITF_ZH (
     STATUS numeric
 );
 create table CUX_WMS_COMPLETE_LINES_ITF_ZH (
-    MAT_REQ_HEADER_ID varchar
+    MAT_REQ_HEADER_ID numeric
 );
 create table CUX_WMS_COMPLETE_LOT_ITF_ZH (
-    MAT_REQ_HEADER_ID varchar
+    MAT_REQ_HEADER_ID numeric
 );
 create table CUX_WMS_FIX_FINISH_ITF (
     ID varchar
@@ -38,7 +38,7 @@ create table CUX_WMS_ISSUE_HEADER_ITF_ZH (
     CREATED_BY varchar, STATUS numeric
 );
 create table CUX_WMS_ISSUE_LINE_ITF_ZH (
-    MAT_REQ_HEADER_ID varchar
+    MAT_REQ_HEADER_ID numeric
 );
 create table CUX_WMS_MOVE_ORDER_FINISH_ITF (
     STATUS numeric
@@ -47,13 +47,13 @@ create table CUX_WMS_MOVE_ORDER_ISSU_ITF (
     STATUS numeric
 );
 create table CUX_WMS_MOVE_ORDER_LOT_ITF (
-    REQUEST_NUMBER varchar, LINE_NUMBER varchar
+    REQUEST_NUMBER numeric, LINE_NUMBER numeric
 );
 create table CUX_WMS_PO_HEADES_ITF_ZH (
     CLOSED_CODE varchar, CREATION_DATE timestamp
 );
 create table CUX_WMS_PO_LINES_ITF_ZH (
-    PO_HEADER_ID varchar
+    PO_HEADER_ID numeric
 );
 create table CUX_WMS_PO_RETURN_ITF_ZH (
     CREATION_DATE timestamp

@@ -59,7 +59,7 @@ on a.storage_id = b.storage_id");
                 strSql.Append(" and  a.GOODS_ID = '" + Esc(model.GOODS_ID) + "'");
             if (!string.IsNullOrEmpty(model.MATERIAL_ID))
                 strSql.Append(" and  a.MATERIAL_ID = '" + Esc(model.MATERIAL_ID) + "'");
-            if (!string.IsNullOrEmpty(model.RECORD_DATE.ToString()) && model.RECORD_DATE.ToString() != "0001/1/1 0:00:00")
+            if (!string.IsNullOrEmpty(model.RECORD_DATE.ToString()) && model.RECORD_DATE != DateTime.MinValue)
                 strSql.Append(" and  a.RECORD_DATE = '" + model.RECORD_DATE.ToString() + "'");
             return WMS.IData.SystemDataObject.Instance.GetDataTable(strSql.ToString());
         }

@@ -118,7 +118,7 @@ model.STORAGE_ID, model.PLAN_ENDDATE, Esc(model.PLAN_ID));
                 strSql.Append(" and t.STATUS='" + Esc(model.STATUS) + "' ");
             }
 
-            if (model.DATESTAR != DateTime.MinValue && model.DATEEND != DateTime.MinValue)
+            if (model.DATESTAR.Year > 1900 && model.DATEEND.Year > 1900)
             {
                 strSql.Append(string.Format(" and  convert(date,t.PLAN_CREATETIME) between '{0}' and '{1}'", model.DATESTAR.ToString("yyyy-MM-dd"), model.DATEEND.ToString("yyyy-MM-dd")));
             }

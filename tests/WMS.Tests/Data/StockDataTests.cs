@@ -481,5 +481,109 @@ namespace WMS.Tests.Data
         }
 
         #endregion
+
+        #region 仓库间调拨单
+
+        private static List<StorageRepInfoModel> StoInfos(string id, params string[] goods)
+        {
+            return goods.Select(g => new StorageRepInfoModel { STOREP_ID = id, GOODS_ID = g, GOODSOUT_COUNT = 2, PRICE = 3, SUMPRICE = 6, UNIT = "01" }).ToList();
+        }
+
+        [Fact]
+        public void StorageRep_SaveListEditDelete()
+        {
+            var rep = DataProvider.Instance.StorageRep;
+            string id = rep.GetNextValNum() + NewId();
+            Assert.StartsWith("CB" + DateTime.Now.ToString("yyyyMMdd"), id);
+            var m = new StorageRepModel { STOREP_ID = id, STOSTART_ID = "S01", STOEND_ID = "S01", CREATE_MAN = "admin", STOREP_STATUS = "0", CREATE_DATE = new DateTime(2021, 5, 10) };
+            rep.InsertStorageRepData(m, StoInfos(id, "G1", "G2"));
+            DataRow row = Rows(rep.GetStorageRepData(new StorageRepModel()), "STOREP_ID", id).Single();
+            Assert.Equal("管理员", row["CREATE_MAN_NAME"]);
+            Assert.Equal("一号仓库", row["STOEND_NAME"]);
+            Assert.Single(Rows(rep.GetStorageRepData(new StorageRepModel { STOREP_ID = id, CREATE_MAN = "admin", TIMESTART = new DateTime(2021, 5, 1), TIMEEND = new DateTime(2021, 6, 1) }), "STOREP_ID", id));
+            Assert.Empty(Rows(rep.GetStorageRepData(new StorageRepModel { STOREP_ID = id, TIMESTART = new DateTime(2021, 6, 1), TIMEEND = new DateTime(2021, 7, 1) }), "STOREP_ID", id));
+            Assert.Equal("个", rep.GetStorageRepInfoData(id).Rows[0]["UNIT_NAME"]);
+
+            m.STOREP_STATUS = "1";
+            List<StorageRepInfoModel> lines = StoInfos(id, "G1");
+            lines[0].GOODSOUT_COUNT = 5;
+            rep.UpdateStorageRepData(m, lines);
+            Assert.Equal(5m, Rows(rep.GetStorageRepInfoData(id), "GOODS_ID", "G1").Single()["GOODSOUT_COUNT"]);
+            rep.NewStorageRepInfoFuc(m, StoInfos(id, "G2"), StoInfos(id, "G3"), StoInfos(id, "G1"));
+            Assert.Equal("G2,G3", string.Join(",", rep.GetStorageRepInfoData(id).Select().Select(r => r["GOODS_ID"].ToString()).OrderBy(g => g)));
+            Assert.Equal("1", Rows(rep.GetStorageRepData(new StorageRepModel { STOREP_ID = id }), "STOREP_ID", id).Single()["STOREP_STATUS"]);
+
+            rep.DeleteStorageRepData(new List<string> { id });
+            Assert.Empty(Rows(rep.GetStorageRepData(new StorageRepModel { STOREP_ID = id }), "STOREP_ID", id));
+            Assert.Equal(0, rep.GetStorageRepInfoData(id).Rows.Count);
+        }
+
+        [Fact]
+        public void StorageRep_HeadAndLinesSeparately()
+        {
+            var rep = DataProvider.Instance.StorageRep;
+            string id = "CB" + NewId(), id2 = "CB" + NewId();
+            Func<string, int> lines = x => rep.GetStorageRepInfoData(x).Rows.Count;
+            Func<string, DataRow[]> head = x => Rows(rep.GetStorageRepData(new StorageRepModel { STOREP_ID = x }), "STOREP_ID", x);
+            rep.InsertStorageRep(new StorageRepModel { STOREP_ID = id, STOSTART_ID = "S01", STOREP_STATUS = "0" });
+            rep.InsertStorageRep(new StorageRepModel { STOREP_ID = id2, STOREP_STATUS = "0" });
+            rep.InsertStorageRepInfo(StoInfos(id, "G1"));
+            rep.Add(StoInfos(id, "G2", "G3"));
+            rep.UpdateStorageRep(new StorageRepModel { STOREP_ID = id, STOSTART_ID = "S01", REMARK = "upd", STOREP_STATUS = "1" });
+            List<StorageRepInfoModel> upd = StoInfos(id, "G1");
+            upd[0].GOODSOUT_COUNT = 7;
+            rep.UpdateStorageRepInfo(upd);
+            Assert.Equal("upd", head(id).Single()["REMARK"]);
+            Assert.Equal(7m, Rows(rep.GetStorageRepInfoData(id), "GOODS_ID", "G1").Single()["GOODSOUT_COUNT"]);
+
+            rep.Delete(StoInfos(id, "G3"));
+            Assert.Equal(2, lines(id));
+            rep.DeleteStorageRepInfo(StoInfos(id, "G1"));
+            rep.DeleteStorageRep(new List<StorageRepModel> { new StorageRepModel { STOREP_ID = id } });
+            Assert.Equal(0, lines(id));
+            Assert.Empty(head(id));
+
+            rep.Add(StoInfos(id2, "G1"));
+            rep.DeleteStorageRepInfo(new List<string> { id2 });
+            rep.DeleteStorageRep(new List<string> { id2 });
+            Assert.Equal(0, lines(id2));
+            Assert.Empty(head(id2));
+        }
+
+        #endregion
+
+        #region 库区间调拨单
+
+        // a fresh model carries today's create/confirm times and 1900-01-01 out/in times, as InsertAreaRep writes them
+        [Fact]
+        public void AreaRep_SaveListConfirmFinish()
+        {
+            var rep = DataProvider.Instance.AreaRep;
+            string id = "KQ" + NewId();
+            var m = new AreaRepModel { AREA_REP_ID = id, STATE = "0", STORAGE_ID = "S01", CREATE_PERSON = "admin", TOTAL_PLAN_NUM = 3, CREATE_METHOD = "0" };
+            Assert.Equal(id, rep.InsertAreaRep(m));
+            DataRow row = Rows(rep.GetAreaRepDT(new AreaRepModel()), "AREA_REP_ID", id).Single();
+            Assert.Equal("管理员", row["CREATE_PERSON_NAME"]);
+            Assert.Equal("一号仓库", row["STORAGE_NAME"]);
+
+            m.REMARK = "upd";
+            m.PRINT_COUNT = 1;
+            rep.UpdateAreaRep(m);
+            m.STATE = "1";
+            m.CONFIRM_PERSON = "admin";
+            rep.UpdateAreaRepState(m);
+            row = rep.GetAreaRepDT(new AreaRepModel { AREA_REP_ID = id, STATE = "1", STORAGE_ID = "S01", CREATE_PERSON = "admin", CONFIRM_PERSON = "admin", REMARK = "upd", CREATE_METHOD = "0" }).Rows.Cast<DataRow>().Single();
+            Assert.Equal("管理员", row["CONFIRM_PERSON_NAME"]);
+            Assert.Equal(1m, row["PRINT_COUNT"]);
+
+            m.STATE = "3";
+            rep.UpdateAreaRepState(m);
+            rep.InsertAreaRepBack(id);
+            rep.DeleteAreaRep(id);
+            Assert.Empty(Rows(rep.GetAreaRepDT(new AreaRepModel()), "AREA_REP_ID", id));
+            Assert.Single(Rows(rep.GetAreaRepDT(new AreaRepModel { STATE = "3" }), "AREA_REP_ID", id));
+        }
+
+        #endregion
     }
 }
