@@ -928,8 +928,10 @@ create sequence SEQ_STR_AUTOTASK;
 create sequence SEQ_STR_PRO_GOODS;
 create sequence SEQ_UPSTRATEGY_ID;
 create sequence SEQ_USER_NUMBER;
--- MIStockBackData.AddBMiStockack leaves ID to the database; Update and Delete find the row by it
+-- MIStockBackData.AddBMiStockack leaves ID and OPERATOR_DATE to the database: Update and Delete find the row by ID,
+-- FrmCounting's dynamic count takes the rows of today's OPERATOR_DATE
 alter table T_MI_STOCK_BACK alter ID set default nextval('SEQ_MI_STOCK_BACK');
+alter table T_MI_STOCK_BACK alter OPERATOR_DATE set default localtimestamp(0);
 
 create view T_VIEW_MISTOCKSEARCH as
     select s.*, i.STORAGE_NAME, a.STORAGE_AREA_NAME, l.STATUS, g.PERIOD, g.UNIT, g.SPECIFICATION

@@ -289,15 +289,17 @@ namespace WMS.Tests.Data
             Assert.Equal("5", locs(stock.GetStockData(goods, sto, area)));
         }
 
+        // FrmCounting's dynamic count reads the stock log of the storage and keeps today's rows
         [Fact]
         public void MIStockBack_AddUpdateDelete()
         {
             var back = DataProvider.Instance.MIStockBack;
             string stockId = NewId();
             Assert.False(string.IsNullOrEmpty(back.GetSerialNum()));
-            back.AddBMiStockack(new MIStockBackModel { STOCK_ID = stockId, STORAGE_ID = "S01", GOODS_ID = "G1", GOODS_NUM = 4, CHANGE_NUM = -1, OPERATOR_TYPE = "1", PRODUCTION_DATE = new DateTime(2023, 4, 5, 6, 7, 8), WARE_DATE = new DateTime(2023, 5, 6) });
-            DataRow row = back.GetList(new MIStockBackModel { STOCK_ID = stockId, STORAGE_ID = "S01", GOODS_ID = "G1" }).Rows.Cast<DataRow>().Single();
+            back.AddBMiStockack(new MIStockBackModel { STOCK_ID = stockId, STORAGE_ID = "S01", AREA_ID = "A1", LOCATION_ID = "L1", GOODS_ID = "G1", GOODS_NUM = 4, CHANGE_NUM = -1, OPERATOR_TYPE = "1", PRODUCTION_DATE = new DateTime(2023, 4, 5, 6, 7, 8), WARE_DATE = new DateTime(2023, 5, 6) });
+            DataRow row = back.GetList(new MIStockBackModel { STOCK_ID = stockId, STORAGE_ID = "S01", GOODS_ID = "G1", AREA_ID = "A1", LOCATION_ID = "L1" }).Rows.Cast<DataRow>().Single();
             Assert.Equal(new DateTime(2023, 4, 5, 6, 7, 8), row["PRODUCTION_DATE"]);
+            Assert.Equal(DateTime.Today, ((DateTime)row["OPERATOR_DATE"]).Date);
             Assert.Equal("一号仓库", row["STORAGE_NAME"]);
             string id = row["ID"].ToString();
             Assert.NotEqual("", id);
