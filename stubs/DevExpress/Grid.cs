@@ -783,8 +783,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     {
                         var c = vis[i];
                         c.SetVisibleIndex(i);
-                        DataGridViewColumn dc = c.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn { ReadOnly = true }
-                            : c.ColumnEdit is RepositoryItemHyperLinkEdit ? new DataGridViewLinkColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                        DataGridViewColumn dc = c.ColumnEdit is RepositoryItemHyperLinkEdit ? new DataGridViewLinkColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                         dc.Name = c.Name;
                         dc.HeaderText = c.OptionsColumn.ShowCaption ? c.GetTextCaption() : "";
                         dc.Width = Math.Max(c.Width, 5);
@@ -878,8 +877,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (e.RowIndex < 0 || e.RowIndex >= rows.Count || e.ColumnIndex < 0) return;
                 var c = (GridColumn)g.Columns[e.ColumnIndex].Tag;
-                var ck = c.ColumnEdit as RepositoryItemCheckEdit;
-                e.Value = ck != null ? (object)ck.IsChecked(GetRowCellValue(e.RowIndex, c)) : GetRowCellDisplayText(e.RowIndex, c);
+                e.Value = c.ColumnEdit is RepositoryItemCheckEdit ? "" : GetRowCellDisplayText(e.RowIndex, c);
                 e.FormattingApplied = true;
                 if (OptionsView.EnableAppearanceEvenRow && e.RowIndex % 2 == 1 && !Appearance.EvenRow.BackColor.IsEmpty)
                     e.CellStyle.BackColor = Appearance.EvenRow.BackColor;
@@ -892,6 +890,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             g.CellPainting += (s, e) =>
             {
+                var ck = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? ((GridColumn)g.Columns[e.ColumnIndex].Tag).ColumnEdit as RepositoryItemCheckEdit : null;
+                if (ck != null)
+                {
+                    var r = e.CellBounds;
+                    e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
+                    bool on = ck.IsChecked(GetRowCellValue(e.RowIndex, (GridColumn)g.Columns[e.ColumnIndex].Tag));
+                    ControlPaint.DrawCheckBox(e.Graphics, r.X + (r.Width - 13) / 2, r.Y + (r.Height - 13) / 2, 13, 13, on ? ButtonState.Checked : ButtonState.Normal);
+                    e.Handled = true;
+                }
                 if (e.RowIndex != -1 || e.ColumnIndex < 0 || CustomDrawColumnHeader == null) return;
                 var a = new ColumnHeaderCustomDrawEventArgs(e, g.Columns[e.ColumnIndex].Tag as GridColumn);
                 CustomDrawColumnHeader(this, a);
@@ -912,7 +919,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.CellBeginEdit += (s, e) =>
             {
                 var c = (GridColumn)g.Columns[e.ColumnIndex].Tag;
-                if (syncing || !CanEdit(c))
+                if (syncing || !CanEdit(c) || c.ColumnEdit is RepositoryItemCheckEdit || c.ColumnEdit is RepositoryItemHyperLinkEdit)
                 {
                     e.Cancel = true;
                     return;
