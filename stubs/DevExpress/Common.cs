@@ -34,7 +34,6 @@ namespace DevExpress.Utils
         public bool UseTextOptions { get; set; }
         public bool UseImage { get; set; }
         public bool UseImageAlign { get; set; }
-        public bool UseBorderColor { get; set; }
     }
 
     public class TextOptions
@@ -55,9 +54,7 @@ namespace DevExpress.Utils
             return a;
         }
         public Color BackColor { get; set; }
-        public Color BackColor2 { get; set; }
         public Color ForeColor { get; set; }
-        public Color BorderColor { get; set; }
         public Font Font { get; set; }
         public Image Image { get; set; }
         public ContentAlignment ImageAlign { get; set; }
@@ -228,7 +225,6 @@ namespace DevExpress.LookAndFeel
     public class UserLookAndFeel
     {
         public string SkinName { get; set; }
-        public bool UseDefaultLookAndFeel { get; set; } = true;
         public float FormTouchScaleFactor { get; set; } = 1f;
     }
 

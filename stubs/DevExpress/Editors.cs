@@ -26,9 +26,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
-        public EditorButton() { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class EditorButtonCollection : List<EditorButton>
@@ -57,9 +55,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ChangingEventArgs : CancelEventArgs
     {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
-        public object NewValue { get; set; }
     }
 
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
@@ -73,7 +68,6 @@ namespace DevExpress.XtraEditors.Mask
     {
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; }
-        public bool UseMaskAsDisplayFormat { get; set; }
     }
 }
 
@@ -368,16 +362,7 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        public int ItemIndex
-        {
-            get { return SelectedIndex; }
-            set { EditValue = value >= 0 && value < rows.Count ? Properties.ValueOf(rows[value]) : null; }
-        }
-
-        public object GetColumnValue(string fieldName)
-        {
-            return SelectedIndex >= 0 ? DataHelper.GetValue(rows[SelectedIndex], fieldName) : null;
-        }
+        public int ItemIndex => SelectedIndex;
 
         private void Fill()
         {
@@ -413,7 +398,7 @@ namespace DevExpress.XtraEditors
             if (filling) return;
             object v = SelectedIndex >= 0 && SelectedIndex < rows.Count ? Properties.ValueOf(rows[SelectedIndex]) : null;
             if (DataHelper.SameValue(v, editValue)) return;
-            var ce = new ChangingEventArgs(editValue, v);
+            var ce = new ChangingEventArgs();
             EditValueChanging?.Invoke(this, ce);
             if (ce.Cancel)
             {
@@ -521,7 +506,6 @@ namespace DevExpress.XtraWaitForm
 
         public virtual void SetCaption(string caption) { SetText(caption, description); }
         public virtual void SetDescription(string description) { SetText(caption, description); }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
 
         private void SetText(string c, string d)
         {

@@ -77,9 +77,6 @@ namespace DevExpress.XtraTab
 
     public class TabPageChangedEventArgs : EventArgs
     {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; }
-        public XtraTabPage Page { get; }
     }
 
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
@@ -111,7 +108,6 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : TabControl, ISupportInitialize
     {
         private ClosePageButtonShowMode closeMode;
-        private XtraTabPage previous;
 
         public XtraTabControl() { TabPages = new XtraTabPageCollection(base.TabPages); }
 
@@ -173,9 +169,7 @@ namespace DevExpress.XtraTab
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
-            var old = previous;
-            previous = SelectedTabPage;
-            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(old, previous));
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs());
         }
 
         public void BeginInit() { }

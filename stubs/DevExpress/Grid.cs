@@ -57,7 +57,6 @@ namespace DevExpress.XtraGrid
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public EmbeddedNavigatorHolder EmbeddedNavigator { get; } = new EmbeddedNavigatorHolder();
-        public bool UseEmbeddedNavigator { get; set; }
         internal bool Initializing => init > 0;
 
         public BaseView MainView
@@ -123,26 +122,15 @@ namespace DevExpress.XtraGrid
     {
         public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
         public string RelationName { get; set; }
-        public BaseView LevelTemplate { get; set; }
     }
 
     public class GridSummaryItem
     {
-        public GridSummaryItem() { }
-        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
-        {
-            SummaryType = summaryType;
-            FieldName = fieldName;
-            DisplayFormat = displayFormat;
-        }
-        public SummaryItemType SummaryType { get; set; }
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
+        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) { }
     }
 
     public class GridColumnSummaryItem : GridSummaryItem
     {
-        public GridColumnSummaryItem() { }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
     }
 
@@ -171,7 +159,6 @@ namespace DevExpress.XtraGrid.Columns
         public int MinWidth { get; set; }
         public int MaxWidth { get; set; }
         public OptionsHolder OptionsColumn { get; } = new OptionsHolder();
-        public OptionsHolder OptionsFilter { get; } = new OptionsHolder();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
@@ -216,7 +203,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
         public GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => c.FieldName == fieldName); }
-        public GridColumn ColumnByName(string name) { return this.FirstOrDefault(c => c.Name == name); }
 
         protected override void InsertItem(int index, GridColumn item)
         {
@@ -292,29 +278,22 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText, int listSourceRowIndex)
+        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText)
         {
             Column = column;
             Value = value;
             DisplayText = displayText;
-            ListSourceRowIndex = listSourceRowIndex;
         }
         public GridColumn Column { get; }
         public object Value { get; }
         public string DisplayText { get; set; }
-        public int ListSourceRowIndex { get; }
     }
 
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
-        public int PrevFocusedRowHandle { get; }
+        public FocusedRowChangedEventArgs(int focusedRowHandle) { FocusedRowHandle = focusedRowHandle; }
         public int FocusedRowHandle { get; }
     }
 
@@ -328,10 +307,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; internal set; }
         public bool InRowCell { get; internal set; }
-        public bool InRow { get; internal set; }
         public bool InColumn { get; internal set; }
-        public bool InColumnPanel => InColumn;
-        public Point HitPoint { get; internal set; }
     }
 }
 
@@ -419,7 +395,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public PopupMenuShowingEventArgs(GridHitInfo hitInfo) { HitInfo = hitInfo; }
         public GridHitInfo HitInfo { get; }
-        public bool Allow { get; set; } = true;
     }
 
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
@@ -447,7 +422,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public OptionsHolder OptionsView { get; } = new OptionsHolder();
         public OptionsHolder OptionsBehavior { get; } = new OptionsHolder();
         public OptionsHolder OptionsSelection { get; } = new OptionsHolder();
-        public OptionsHolder OptionsCustomization { get; } = new OptionsHolder();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public object DataSource => GridControl?.DataSource;
         public int RowCount => rows.Count;
@@ -513,10 +487,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         #region rows and values
         public object GetRow(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count ? rows[rowHandle] : null; }
         public object GetFocusedRow() { return GetRow(focused); }
-        public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
-        public DataRow GetFocusedDataRow() { return GetDataRow(focused); }
-        public int GetDataSourceRowIndex(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count ? sourceIndex[rowHandle] : -1; }
-        public int GetFocusedDataSourceRowIndex() { return GetDataSourceRowIndex(focused); }
+        public DataRow GetFocusedDataRow() { return (GetFocusedRow() as DataRowView)?.Row; }
+        private int SourceIndex(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count ? sourceIndex[rowHandle] : -1; }
+        public int GetFocusedDataSourceRowIndex() { return SourceIndex(focused); }
 
         public object GetRowCellValue(int rowHandle, string fieldName) { return DataHelper.GetValue(GetRow(rowHandle), fieldName); }
         public object GetRowCellValue(int rowHandle, GridColumn column) { return GetRowCellValue(rowHandle, column?.FieldName); }
@@ -532,11 +505,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             G?.Invalidate();
         }
 
-        public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focused, fieldName, value); }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focused, column, value); }
-
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName)); }
+        public void SetFocusedRowCellValue(string fieldName, object value)
+        {
+            SetRowCellValue(focused, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value);
+        }
 
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
@@ -544,7 +516,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             object v = GetRowCellValue(rowHandle, column);
             string text = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(v, column.DisplayFormat) : column.DisplayFormat.Format(v);
             if (CustomColumnDisplayText == null) return text;
-            var e = new CustomColumnDisplayTextEventArgs(column, v, text, sourceIndex[rowHandle]);
+            var e = new CustomColumnDisplayTextEventArgs(column, v, text);
             CustomColumnDisplayText(this, e);
             return e.DisplayText;
         }
@@ -561,8 +533,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             return rowHandle >= 0 && rowHandle < rows.Count && (rowHandle == focused || (G != null && rowHandle < G.RowCount && G.Rows[rowHandle].Selected));
         }
 
-        public int SelectedRowsCount => GetSelectedRows().Length;
-        public int[] GetSelectedRows() { return Enumerable.Range(0, rows.Count).Where(IsRowSelected).ToArray(); }
+        public int SelectedRowsCount => SelectedRows().Length;
+        private int[] SelectedRows() { return Enumerable.Range(0, rows.Count).Where(IsRowSelected).ToArray(); }
 
         public void SelectRow(int rowHandle)
         {
@@ -571,7 +543,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void DeleteRow(int rowHandle)
         {
-            int i = GetDataSourceRowIndex(rowHandle);
+            int i = SourceIndex(rowHandle);
             if (i < 0 || source.IsFixedSize || source.IsReadOnly) return;
             source.RemoveAt(i);
             RefreshData();
@@ -579,7 +551,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void DeleteSelectedRows()
         {
-            foreach (int i in GetSelectedRows().Select(GetDataSourceRowIndex).OrderByDescending(i => i).ToArray())
+            foreach (int i in SelectedRows().Select(SourceIndex).OrderByDescending(i => i).ToArray())
                 if (!source.IsFixedSize && !source.IsReadOnly) source.RemoveAt(i);
             RefreshData();
         }
@@ -593,18 +565,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CopyToClipboard()
         {
             var vis = VisibleColumns();
-            string text = string.Join(Environment.NewLine, GetSelectedRows().Select(h => string.Join("\t", vis.Select(c => GetRowCellDisplayText(h, c)))));
+            string text = string.Join(Environment.NewLine, SelectedRows().Select(h => string.Join("\t", vis.Select(c => GetRowCellDisplayText(h, c)))));
             if (text.Length > 0) Clipboard.SetText(text);
         }
 
         public GridHitInfo CalcHitInfo(Point pt)
         {
-            var hi = new GridHitInfo { HitPoint = pt };
+            var hi = new GridHitInfo();
             if (G == null) return hi;
             var ht = G.HitTest(pt.X, pt.Y);
             hi.Column = ht.ColumnIndex >= 0 ? G.Columns[ht.ColumnIndex].Tag as GridColumn : null;
             hi.RowHandle = ht.RowIndex >= 0 ? ht.RowIndex : GridControl.InvalidRowHandle;
-            hi.InRow = ht.RowIndex >= 0;
             hi.InRowCell = ht.Type == DataGridViewHitTestType.Cell;
             hi.InColumn = ht.Type == DataGridViewHitTestType.ColumnHeader;
             return hi;
@@ -622,9 +593,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 new XAttribute("Fixed", c.Fixed)))).Save(xmlFile);
         }
 
-        public void RestoreLayoutFromXml(string xmlFile) { RestoreLayoutFromXml(xmlFile, OptionsLayoutBase.FullLayout); }
-
-        public void RestoreLayoutFromXml(string xmlFile, OptionsLayoutBase options)
+        public void RestoreLayoutFromXml(string xmlFile)
         {
             foreach (var x in XElement.Load(xmlFile).Elements("Column"))
             {
@@ -825,7 +794,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (old == rowHandle) return;
             var bs = GridControl?.DataSource as BindingSource;
             if (bs != null && rowHandle >= 0 && sourceIndex[rowHandle] < bs.Count) bs.Position = sourceIndex[rowHandle];
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(old, rowHandle));
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(rowHandle));
         }
 
         private bool CanEdit(GridColumn c)
@@ -879,6 +848,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var c = (GridColumn)g.Columns[e.ColumnIndex].Tag;
                 e.Value = c.ColumnEdit is RepositoryItemCheckEdit ? "" : GetRowCellDisplayText(e.RowIndex, c);
                 e.FormattingApplied = true;
+                if (!Appearance.Row.BackColor.IsEmpty) e.CellStyle.BackColor = Appearance.Row.BackColor;
                 if (OptionsView.EnableAppearanceEvenRow && e.RowIndex % 2 == 1 && !Appearance.EvenRow.BackColor.IsEmpty)
                     e.CellStyle.BackColor = Appearance.EvenRow.BackColor;
                 if (RowCellStyle == null) return;
