@@ -140,7 +140,14 @@ namespace DevExpress.XtraTab
                 closeMode = value;
                 DrawMode = value == ClosePageButtonShowMode.Default ? TabDrawMode.Normal : TabDrawMode.OwnerDrawFixed;
                 Padding = new Point(value == ClosePageButtonShowMode.Default ? 6 : 16, 3);
+                OnFontChanged(EventArgs.Empty);
             }
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            if (DrawMode == TabDrawMode.OwnerDrawFixed) ItemSize = new Size(ItemSize.Width, Font.Height + 8);
         }
 
         private bool Closable(int i) { return closeMode != ClosePageButtonShowMode.Default && TabPages[i].ShowCloseButton != DefaultBoolean.False; }

@@ -188,9 +188,10 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
 
-        public Type ColumnType => View?.FieldType(FieldName) ?? typeof(object);
+        public Type ColumnType => View?.Field(FieldName)?.PropertyType ?? typeof(object);
 
-        public string GetTextCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
+        /// <summary>The caption, else the field's display name in the data source, else the field name.</summary>
+        public string GetTextCaption() { return !string.IsNullOrEmpty(Caption) ? Caption : View?.Field(FieldName)?.DisplayName ?? FieldName; }
 
         private void Changed() { View?.LayoutChanged(); }
     }
@@ -521,9 +522,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             return e.DisplayText;
         }
 
-        internal Type FieldType(string fieldName)
+        internal PropertyDescriptor Field(string fieldName)
         {
-            return DataHelper.Properties(source).Find(fieldName ?? "", true)?.PropertyType;
+            return DataHelper.Properties(source).Find(fieldName ?? "", true);
         }
         #endregion
 
@@ -639,7 +640,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (watched != null) watched.ListChanged += OnListChanged;
             if (Columns.Count == 0)
                 foreach (PropertyDescriptor pd in DataHelper.Properties(source))
-                    Columns.Add(new GridColumn { Name = "col" + pd.Name, FieldName = pd.Name, Caption = pd.DisplayName, VisibleIndex = Columns.Count });
+                    Columns.Add(new GridColumn { Name = "col" + pd.Name, FieldName = pd.Name, VisibleIndex = Columns.Count });
+            columnsDirty |= changed;
             if (changed) DataSourceChanged?.Invoke(this, EventArgs.Empty);
             Refresh(changed);
         }
