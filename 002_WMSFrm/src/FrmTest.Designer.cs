@@ -91,13 +91,13 @@ namespace WMS.Frm
             this.ctrlDictonary1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ctrlDictonary1.Cursor = System.Windows.Forms.Cursors.Default;
             this.ctrlDictonary1.DataBindings.Add(new System.Windows.Forms.Binding("Tag", this.bindUser, "USER_ID", true));
-            this.ctrlDictonary1.DictonaryTableName = WMS.Ctrl.DictonaryType.User;
+            this.ctrlDictonary1.DictonaryTableName = WMS.Ctrl.DictonaryType.人员信息t_Base_UserInfo;
             this.ctrlDictonary1.ErrText = "无数据重新查询";
             this.ctrlDictonary1.IsSqlWhere = false;
             this.ctrlDictonary1.Location = new System.Drawing.Point(560, 27);
             this.ctrlDictonary1.Name = "ctrlDictonary1";
             this.ctrlDictonary1.Number = 0;
-            this.ctrlDictonary1.SelectType = WMS.Ctrl.DataSlectType.Single;
+            this.ctrlDictonary1.SelectType = WMS.Ctrl.DataSlectType.RadioSelect;
             this.ctrlDictonary1.ShowColumns.AddRange(new WMS.Ctrl.ColumnsItem[] {
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("ctrlDictonary1.ShowColumns"))),
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("ctrlDictonary1.ShowColumns1"))),
@@ -139,7 +139,7 @@ namespace WMS.Frm
             this.wmsCtrlTextBox1.Size = new System.Drawing.Size(130, 22);
             this.wmsCtrlTextBox1.StrLen = 0;
             this.wmsCtrlTextBox1.TabIndex = 1;
-            this.wmsCtrlTextBox1.Valatt = WMS.Ctrl.ValidationAttribute.None;
+            this.wmsCtrlTextBox1.Valatt = WMS.Ctrl.ValidationAttribute.无;
             this.wmsCtrlTextBox1.ValText = "";
             // 
             // ctrlButtons1

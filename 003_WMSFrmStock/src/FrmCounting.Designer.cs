@@ -935,13 +935,13 @@ namespace WMS.FrmStock
             // 
             // DicCount
             // 
-            this.DicCount.DictonaryTableName = WMS.Ctrl.DictonaryType.UserInfo;
+            this.DicCount.DictonaryTableName = WMS.Ctrl.DictonaryType.人员信息t_Base_UserInfo;
             this.DicCount.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.DicCount.IsSqlWhere = false;
             this.DicCount.Location = new System.Drawing.Point(358, 121);
             this.DicCount.Name = "DicCount";
             this.DicCount.Number = 0;
-            this.DicCount.SelectType = WMS.Ctrl.DataSlectType.Single;
+            this.DicCount.SelectType = WMS.Ctrl.DataSlectType.RadioSelect;
             this.DicCount.ShowColumns.AddRange(new WMS.Ctrl.ColumnsItem[] {
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("DicCount.ShowColumns"))),
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("DicCount.ShowColumns1")))});
@@ -1004,7 +1004,7 @@ namespace WMS.FrmStock
             this.noteData1.FormattingEnabled = true;
             this.noteData1.Location = new System.Drawing.Point(78, 147);
             this.noteData1.Name = "noteData1";
-            this.noteData1.NoteTypes = WMS.Ctrl.DateType.Counting;
+            this.noteData1.NoteTypes = WMS.Ctrl.DateType.库存备注;
             this.noteData1.Size = new System.Drawing.Size(493, 22);
             this.noteData1.TabIndex = 160;
             this.noteData1.ValueMember = "CONTENT";
@@ -1044,13 +1044,13 @@ namespace WMS.FrmStock
             // 
             // DicConfirmMan
             // 
-            this.DicConfirmMan.DictonaryTableName = WMS.Ctrl.DictonaryType.UserInfo;
+            this.DicConfirmMan.DictonaryTableName = WMS.Ctrl.DictonaryType.人员信息t_Base_UserInfo;
             this.DicConfirmMan.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.DicConfirmMan.IsSqlWhere = false;
             this.DicConfirmMan.Location = new System.Drawing.Point(358, 94);
             this.DicConfirmMan.Name = "DicConfirmMan";
             this.DicConfirmMan.Number = 0;
-            this.DicConfirmMan.SelectType = WMS.Ctrl.DataSlectType.Single;
+            this.DicConfirmMan.SelectType = WMS.Ctrl.DataSlectType.RadioSelect;
             this.DicConfirmMan.ShowColumns.AddRange(new WMS.Ctrl.ColumnsItem[] {
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("DicConfirmMan.ShowColumns"))),
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("DicConfirmMan.ShowColumns1")))});
@@ -1062,13 +1062,13 @@ namespace WMS.FrmStock
             // 
             // DicPlanMan
             // 
-            this.DicPlanMan.DictonaryTableName = WMS.Ctrl.DictonaryType.UserInfo;
+            this.DicPlanMan.DictonaryTableName = WMS.Ctrl.DictonaryType.人员信息t_Base_UserInfo;
             this.DicPlanMan.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.DicPlanMan.IsSqlWhere = false;
             this.DicPlanMan.Location = new System.Drawing.Point(358, 68);
             this.DicPlanMan.Name = "DicPlanMan";
             this.DicPlanMan.Number = 0;
-            this.DicPlanMan.SelectType = WMS.Ctrl.DataSlectType.Single;
+            this.DicPlanMan.SelectType = WMS.Ctrl.DataSlectType.RadioSelect;
             this.DicPlanMan.ShowColumns.AddRange(new WMS.Ctrl.ColumnsItem[] {
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("DicPlanMan.ShowColumns"))),
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("DicPlanMan.ShowColumns1")))});
@@ -1225,7 +1225,7 @@ namespace WMS.FrmStock
             this.txtCountID.Size = new System.Drawing.Size(213, 22);
             this.txtCountID.StrLen = 0;
             this.txtCountID.TabIndex = 130;
-            this.txtCountID.Valatt = WMS.Ctrl.ValidationAttribute.None;
+            this.txtCountID.Valatt = WMS.Ctrl.ValidationAttribute.无;
             // 
             // labelControl10
             // 

@@ -626,7 +626,7 @@ namespace WMS.FrmStock
             this.noteData1.FormattingEnabled = true;
             this.noteData1.Location = new System.Drawing.Point(75, 32);
             this.noteData1.Name = "noteData1";
-            this.noteData1.NoteTypes = WMS.Ctrl.DateType.Reason;
+            this.noteData1.NoteTypes = WMS.Ctrl.DateType.库存备注;
             this.noteData1.Size = new System.Drawing.Size(491, 22);
             this.noteData1.TabIndex = 167;
             this.noteData1.ValueMember = "CONTENT";
@@ -639,7 +639,7 @@ namespace WMS.FrmStock
             // 
             this.DicCountMan.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.DicCountMan.Cursor = System.Windows.Forms.Cursors.Default;
-            this.DicCountMan.DictonaryTableName = WMS.Ctrl.DictonaryType.Staff;
+            this.DicCountMan.DictonaryTableName = WMS.Ctrl.DictonaryType.人员信息t_Base_UserInfo;
             this.DicCountMan.ErrText = "无数据重新查询";
             this.DicCountMan.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.DicCountMan.IsSqlWhere = false;
@@ -647,7 +647,7 @@ namespace WMS.FrmStock
             this.DicCountMan.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.DicCountMan.Name = "DicCountMan";
             this.DicCountMan.Number = 0;
-            this.DicCountMan.SelectType = WMS.Ctrl.DataSlectType.Normal;
+            this.DicCountMan.SelectType = WMS.Ctrl.DataSlectType.RadioSelect;
             this.DicCountMan.Size = new System.Drawing.Size(213, 22);
             this.DicCountMan.SqlStr = null;
             this.DicCountMan.TabIndex = 166;

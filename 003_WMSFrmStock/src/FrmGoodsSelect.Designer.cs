@@ -138,12 +138,12 @@ namespace WMS.FrmStock
             // 
             // DicGoods
             // 
-            this.DicGoods.DictonaryTableName = WMS.Ctrl.DictonaryType.Goods;
+            this.DicGoods.DictonaryTableName = WMS.Ctrl.DictonaryType.商品资料t_Base_Goods;
             this.DicGoods.IsSqlWhere = false;
             this.DicGoods.Location = new System.Drawing.Point(58, 68);
             this.DicGoods.Name = "DicGoods";
             this.DicGoods.Number = 0;
-            this.DicGoods.SelectType = WMS.Ctrl.DataSlectType.Multi;
+            this.DicGoods.SelectType = WMS.Ctrl.DataSlectType.MultiSelect;
             this.DicGoods.ShowColumns.AddRange(new WMS.Ctrl.ColumnsItem[] {
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("DicGoods.ShowColumns"))),
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("DicGoods.ShowColumns1"))),

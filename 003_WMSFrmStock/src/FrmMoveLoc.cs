@@ -646,7 +646,7 @@ namespace WMS.FrmStock
                 try
                 {
 
-                    List<StorageAreaLocationModel> list = IBussFactory<BussStorageAreaLocation>.Instance().GetLocationInfoDS(model, out Locs);
+                    List<StorageAreaLocationModel> list = IBussFactory<BussStorageAreaLocation>.Instance().GetLocationInfoDS(model, ref Locs);
                     if (list != null)
                     {
                         this.lueLoc.DataSource = list;
@@ -2295,7 +2295,7 @@ namespace WMS.FrmStock
             this.txtRemark.Location = new System.Drawing.Point(100, 210);
             this.txtRemark.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.txtRemark.Name = "txtRemark";
-            this.txtRemark.NoteTypes = WMS.Ctrl.DateType.MoveLoc;
+            this.txtRemark.NoteTypes = WMS.Ctrl.DateType.库存备注;
             this.txtRemark.Size = new System.Drawing.Size(1006, 28);
             this.txtRemark.TabIndex = 113;
             this.txtRemark.ValueMember = "CONTENT";
@@ -2304,7 +2304,7 @@ namespace WMS.FrmStock
             // 
             this.dicMove.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.dicMove.Cursor = System.Windows.Forms.Cursors.Default;
-            this.dicMove.DictonaryTableName = WMS.Ctrl.DictonaryType.UserInfo;
+            this.dicMove.DictonaryTableName = WMS.Ctrl.DictonaryType.人员信息t_Base_UserInfo;
             this.dicMove.ErrText = "无数据重新查询";
             this.dicMove.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dicMove.IsSqlWhere = true;
@@ -2312,7 +2312,7 @@ namespace WMS.FrmStock
             this.dicMove.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
             this.dicMove.Name = "dicMove";
             this.dicMove.Number = 0;
-            this.dicMove.SelectType = WMS.Ctrl.DataSlectType.Single;
+            this.dicMove.SelectType = WMS.Ctrl.DataSlectType.RadioSelect;
             this.dicMove.ShowColumns.AddRange(new WMS.Ctrl.ColumnsItem[] {
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("dicMove.ShowColumns"))),
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("dicMove.ShowColumns1")))});
@@ -2326,7 +2326,7 @@ namespace WMS.FrmStock
             // 
             this.dicConfirm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.dicConfirm.Cursor = System.Windows.Forms.Cursors.Default;
-            this.dicConfirm.DictonaryTableName = WMS.Ctrl.DictonaryType.UserInfo;
+            this.dicConfirm.DictonaryTableName = WMS.Ctrl.DictonaryType.人员信息t_Base_UserInfo;
             this.dicConfirm.ErrText = "无数据重新查询";
             this.dicConfirm.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dicConfirm.IsSqlWhere = false;
@@ -2334,7 +2334,7 @@ namespace WMS.FrmStock
             this.dicConfirm.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
             this.dicConfirm.Name = "dicConfirm";
             this.dicConfirm.Number = 0;
-            this.dicConfirm.SelectType = WMS.Ctrl.DataSlectType.Single;
+            this.dicConfirm.SelectType = WMS.Ctrl.DataSlectType.RadioSelect;
             this.dicConfirm.ShowColumns.AddRange(new WMS.Ctrl.ColumnsItem[] {
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("dicConfirm.ShowColumns"))),
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("dicConfirm.ShowColumns1")))});
@@ -2348,7 +2348,7 @@ namespace WMS.FrmStock
             // 
             this.dicCreate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.dicCreate.Cursor = System.Windows.Forms.Cursors.Default;
-            this.dicCreate.DictonaryTableName = WMS.Ctrl.DictonaryType.UserInfo;
+            this.dicCreate.DictonaryTableName = WMS.Ctrl.DictonaryType.人员信息t_Base_UserInfo;
             this.dicCreate.ErrText = "无数据重新查询";
             this.dicCreate.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dicCreate.IsSqlWhere = false;
@@ -2356,7 +2356,7 @@ namespace WMS.FrmStock
             this.dicCreate.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
             this.dicCreate.Name = "dicCreate";
             this.dicCreate.Number = 0;
-            this.dicCreate.SelectType = WMS.Ctrl.DataSlectType.Single;
+            this.dicCreate.SelectType = WMS.Ctrl.DataSlectType.RadioSelect;
             this.dicCreate.ShowColumns.AddRange(new WMS.Ctrl.ColumnsItem[] {
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("dicCreate.ShowColumns"))),
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("dicCreate.ShowColumns1")))});
@@ -2370,7 +2370,7 @@ namespace WMS.FrmStock
             // 
             this.ctrlDicGoods.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ctrlDicGoods.Cursor = System.Windows.Forms.Cursors.Default;
-            this.ctrlDicGoods.DictonaryTableName = WMS.Ctrl.DictonaryType.GoodsInfo;
+            this.ctrlDicGoods.DictonaryTableName = WMS.Ctrl.DictonaryType.商品资料t_Base_Goods;
             this.ctrlDicGoods.Enabled = false;
             this.ctrlDicGoods.ErrText = "无数据重新查询";
             this.ctrlDicGoods.Font = new System.Drawing.Font("宋体", 10F);
@@ -2379,7 +2379,7 @@ namespace WMS.FrmStock
             this.ctrlDicGoods.Margin = new System.Windows.Forms.Padding(6, 6, 6, 6);
             this.ctrlDicGoods.Name = "ctrlDicGoods";
             this.ctrlDicGoods.Number = 0;
-            this.ctrlDicGoods.SelectType = WMS.Ctrl.DataSlectType.Multiple;
+            this.ctrlDicGoods.SelectType = WMS.Ctrl.DataSlectType.MultiSelect;
             this.ctrlDicGoods.ShowColumns.AddRange(new WMS.Ctrl.ColumnsItem[] {
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("ctrlDicGoods.ShowColumns"))),
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("ctrlDicGoods.ShowColumns1"))),
@@ -2500,7 +2500,7 @@ namespace WMS.FrmStock
             this.txtID.Size = new System.Drawing.Size(266, 26);
             this.txtID.StrLen = 50;
             this.txtID.TabIndex = 101;
-            this.txtID.Valatt = WMS.Ctrl.ValidationAttribute.None;
+            this.txtID.Valatt = WMS.Ctrl.ValidationAttribute.无;
             this.txtID.ValText = "";
             // 
             // label1

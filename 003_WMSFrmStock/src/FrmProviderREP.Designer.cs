@@ -953,7 +953,7 @@ namespace WMS.FrmStock
             this.txtRemark.FormattingEnabled = true;
             this.txtRemark.Location = new System.Drawing.Point(66, 83);
             this.txtRemark.Name = "txtRemark";
-            this.txtRemark.NoteTypes = WMS.Ctrl.DateType.note_defined;
+            this.txtRemark.NoteTypes = WMS.Ctrl.DateType.库存备注;
             this.txtRemark.Size = new System.Drawing.Size(1059, 22);
             this.txtRemark.TabIndex = 1368;
             this.txtRemark.ValueMember = "CONTENT";
@@ -964,13 +964,13 @@ namespace WMS.FrmStock
             // 
             // dicConfirm
             // 
-            this.dicConfirm.DictonaryTableName = WMS.Ctrl.DictonaryType.user;
+            this.dicConfirm.DictonaryTableName = WMS.Ctrl.DictonaryType.人员信息t_Base_UserInfo;
             this.dicConfirm.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (134)));
             this.dicConfirm.IsSqlWhere = false;
             this.dicConfirm.Location = new System.Drawing.Point(347, 31);
             this.dicConfirm.Name = "dicConfirm";
             this.dicConfirm.Number = 0;
-            this.dicConfirm.SelectType = WMS.Ctrl.DataSlectType.vc_userSelect;
+            this.dicConfirm.SelectType = WMS.Ctrl.DataSlectType.RadioSelect;
             this.dicConfirm.ShowColumns.AddRange(new WMS.Ctrl.ColumnsItem[] {           ((WMS.Ctrl.ColumnsItem)(resources.GetObject("dicConfirm.ShowColumns"))),           ((WMS.Ctrl.ColumnsItem)(resources.GetObject("dicConfirm.ShowColumns1")))});
             this.dicConfirm.Size = new System.Drawing.Size(213, 22);
             this.dicConfirm.SqlStr = null;
@@ -980,13 +980,13 @@ namespace WMS.FrmStock
             // 
             // dicCreate
             // 
-            this.dicCreate.DictonaryTableName = WMS.Ctrl.DictonaryType.user;
+            this.dicCreate.DictonaryTableName = WMS.Ctrl.DictonaryType.人员信息t_Base_UserInfo;
             this.dicCreate.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (134)));
             this.dicCreate.IsSqlWhere = false;
             this.dicCreate.Location = new System.Drawing.Point(66, 32);
             this.dicCreate.Name = "dicCreate";
             this.dicCreate.Number = 0;
-            this.dicCreate.SelectType = WMS.Ctrl.DataSlectType.vc_userSelect;
+            this.dicCreate.SelectType = WMS.Ctrl.DataSlectType.RadioSelect;
             this.dicCreate.ShowColumns.AddRange(new WMS.Ctrl.ColumnsItem[] {           ((WMS.Ctrl.ColumnsItem)(resources.GetObject("dicCreate.ShowColumns"))),           ((WMS.Ctrl.ColumnsItem)(resources.GetObject("dicCreate.ShowColumns1")))});
             this.dicCreate.Size = new System.Drawing.Size(213, 22);
             this.dicCreate.SqlStr = null;
@@ -1039,7 +1039,7 @@ namespace WMS.FrmStock
             this.txtTotalNum.Size = new System.Drawing.Size(92, 22);
             this.txtTotalNum.StrLen = 0;
             this.txtTotalNum.TabIndex = 12;
-            this.txtTotalNum.Valatt = WMS.Ctrl.ValidationAttribute.None;
+            this.txtTotalNum.Valatt = WMS.Ctrl.ValidationAttribute.无;
             this.txtTotalNum.Visible = false;
             // 
             // lkpResion
@@ -1058,13 +1058,13 @@ namespace WMS.FrmStock
             // 
             // ctrGoods
             // 
-            this.ctrGoods.DictonaryTableName = WMS.Ctrl.DictonaryType.goods;
+            this.ctrGoods.DictonaryTableName = WMS.Ctrl.DictonaryType.商品资料t_Base_Goods;
             this.ctrGoods.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (134)));
             this.ctrGoods.IsSqlWhere = false;
             this.ctrGoods.Location = new System.Drawing.Point(66, 6);
             this.ctrGoods.Name = "ctrGoods";
             this.ctrGoods.Number = 0;
-            this.ctrGoods.SelectType = WMS.Ctrl.DataSlectType.vc_goodsSelect;
+            this.ctrGoods.SelectType = WMS.Ctrl.DataSlectType.MultiSelect;
             this.ctrGoods.ShowColumns.AddRange(new WMS.Ctrl.ColumnsItem[] {           ((WMS.Ctrl.ColumnsItem)(resources.GetObject("ctrGoods.ShowColumns"))),           ((WMS.Ctrl.ColumnsItem)(resources.GetObject("ctrGoods.ShowColumns1")))});
             this.ctrGoods.Size = new System.Drawing.Size(213, 22);
             this.ctrGoods.SqlStr = null;
@@ -1170,7 +1170,7 @@ namespace WMS.FrmStock
             this.txtID.Size = new System.Drawing.Size(213, 22);
             this.txtID.StrLen = 50;
             this.txtID.TabIndex = 1;
-            this.txtID.Valatt = WMS.Ctrl.ValidationAttribute.None;
+            this.txtID.Valatt = WMS.Ctrl.ValidationAttribute.无;
             // 
             // label1
             // 

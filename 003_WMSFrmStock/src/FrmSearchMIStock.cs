@@ -500,7 +500,7 @@ namespace WMS.FrmStock
             wmsCtrlTextBox1.Size = new System.Drawing.Size(213, 22);
             wmsCtrlTextBox1.StrLen = 0;
             wmsCtrlTextBox1.TabIndex = 109;
-            wmsCtrlTextBox1.Valatt = WMS.Ctrl.ValidationAttribute.None;
+            wmsCtrlTextBox1.Valatt = WMS.Ctrl.ValidationAttribute.无;
             // 
             // bgsConditions
             // 
@@ -568,7 +568,7 @@ namespace WMS.FrmStock
             txtGoods_barCode.Size = new System.Drawing.Size(213, 22);
             txtGoods_barCode.StrLen = 0;
             txtGoods_barCode.TabIndex = 11;
-            txtGoods_barCode.Valatt = WMS.Ctrl.ValidationAttribute.None;
+            txtGoods_barCode.Valatt = WMS.Ctrl.ValidationAttribute.无;
             // 
             // lueStorage
             // 
@@ -602,7 +602,7 @@ namespace WMS.FrmStock
             txtGoods_Name.Size = new System.Drawing.Size(213, 22);
             txtGoods_Name.StrLen = 0;
             txtGoods_Name.TabIndex = 10;
-            txtGoods_Name.Valatt = WMS.Ctrl.ValidationAttribute.None;
+            txtGoods_Name.Valatt = WMS.Ctrl.ValidationAttribute.无;
             // 
             // txtGoods_ID
             // 
@@ -619,7 +619,7 @@ namespace WMS.FrmStock
             txtGoods_ID.Size = new System.Drawing.Size(213, 22);
             txtGoods_ID.StrLen = 0;
             txtGoods_ID.TabIndex = 9;
-            txtGoods_ID.Valatt = WMS.Ctrl.ValidationAttribute.None;
+            txtGoods_ID.Valatt = WMS.Ctrl.ValidationAttribute.无;
             // 
             // labelControl6
             // 

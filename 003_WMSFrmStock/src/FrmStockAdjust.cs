@@ -2183,7 +2183,7 @@ namespace WMS.FrmStock
             this.txt_remark.FormattingEnabled = true;
             this.txt_remark.Location = new System.Drawing.Point(97, 83);
             this.txt_remark.Name = "txt_remark";
-            this.txt_remark.NoteTypes = WMS.Ctrl.DateType.USERWORK;
+            this.txt_remark.NoteTypes = WMS.Ctrl.DateType.库存调整备注;
             this.txt_remark.Size = new System.Drawing.Size(584, 21);
             this.txt_remark.TabIndex = 28;
             this.txt_remark.ValueMember = "CONTENT";
@@ -2197,7 +2197,7 @@ namespace WMS.FrmStock
             this.ctr_CreatPeople.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ctr_CreatPeople.Cursor = System.Windows.Forms.Cursors.Default;
             this.ctr_CreatPeople.DataBindings.Add(new System.Windows.Forms.Binding("Tag", this.bg_Adjust, "List_createper", true));
-            this.ctr_CreatPeople.DictonaryTableName = WMS.Ctrl.DictonaryType.PEOPLE;
+            this.ctr_CreatPeople.DictonaryTableName = WMS.Ctrl.DictonaryType.人员信息t_Base_UserInfo;
             this.ctr_CreatPeople.ErrText = "无数据重新查询";
             this.ctr_CreatPeople.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ctr_CreatPeople.IsSqlWhere = true;
@@ -2205,7 +2205,7 @@ namespace WMS.FrmStock
             this.ctr_CreatPeople.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.ctr_CreatPeople.Name = "ctr_CreatPeople";
             this.ctr_CreatPeople.Number = 0;
-            this.ctr_CreatPeople.SelectType = WMS.Ctrl.DataSlectType.SINGLE;
+            this.ctr_CreatPeople.SelectType = WMS.Ctrl.DataSlectType.RadioSelect;
             this.ctr_CreatPeople.Size = new System.Drawing.Size(213, 22);
             this.ctr_CreatPeople.SqlStr = "";
             this.ctr_CreatPeople.TabIndex = 27;
@@ -2217,7 +2217,7 @@ namespace WMS.FrmStock
             // 
             this.ctr_MIStock.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ctr_MIStock.Cursor = System.Windows.Forms.Cursors.Default;
-            this.ctr_MIStock.DictonaryTableName = WMS.Ctrl.DictonaryType.MISTOCK;
+            this.ctr_MIStock.DictonaryTableName = WMS.Ctrl.DictonaryType.仓库信息t_BASE_STORAGEINFO;
             this.ctr_MIStock.ErrText = "无数据重新查询";
             this.ctr_MIStock.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ctr_MIStock.IsSqlWhere = true;
@@ -2225,7 +2225,7 @@ namespace WMS.FrmStock
             this.ctr_MIStock.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.ctr_MIStock.Name = "ctr_MIStock";
             this.ctr_MIStock.Number = 0;
-            this.ctr_MIStock.SelectType = WMS.Ctrl.DataSlectType.SINGLE;
+            this.ctr_MIStock.SelectType = WMS.Ctrl.DataSlectType.RadioSelect;
             this.ctr_MIStock.Size = new System.Drawing.Size(213, 22);
             this.ctr_MIStock.SqlStr = "";
             this.ctr_MIStock.TabIndex = 27;
@@ -2250,14 +2250,14 @@ namespace WMS.FrmStock
             this.txt_ListID.Size = new System.Drawing.Size(213, 22);
             this.txt_ListID.StrLen = 0;
             this.txt_ListID.TabIndex = 25;
-            this.txt_ListID.Valatt = WMS.Ctrl.ValidationAttribute.Required;
+            this.txt_ListID.Valatt = WMS.Ctrl.ValidationAttribute.非空;
             this.txt_ListID.ValText = "";
             // 
             // ctrDicCountid
             // 
             this.ctrDicCountid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ctrDicCountid.Cursor = System.Windows.Forms.Cursors.Default;
-            this.ctrDicCountid.DictonaryTableName = WMS.Ctrl.DictonaryType.COUNTING;
+            this.ctrDicCountid.DictonaryTableName = WMS.Ctrl.DictonaryType.盘点单t_STOCK_COUNTING;
             this.ctrDicCountid.ErrText = "无数据重新查询";
             this.ctrDicCountid.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ctrDicCountid.IsSqlWhere = true;
@@ -2265,7 +2265,7 @@ namespace WMS.FrmStock
             this.ctrDicCountid.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.ctrDicCountid.Name = "ctrDicCountid";
             this.ctrDicCountid.Number = 0;
-            this.ctrDicCountid.SelectType = WMS.Ctrl.DataSlectType.SINGLE;
+            this.ctrDicCountid.SelectType = WMS.Ctrl.DataSlectType.RadioSelect;
             this.ctrDicCountid.Size = new System.Drawing.Size(213, 22);
             this.ctrDicCountid.SqlStr = "";
             this.ctrDicCountid.TabIndex = 23;
