@@ -23,5 +23,13 @@ namespace WMS.Business.Base
         {
             return DataProvider.Instance.Goods.GetGoodsUnit(goodsId);
         }
+
+        /// <summary>
+        /// 商品档案(含分类、单位、货商名称)，商品信息卡片用
+        /// </summary>
+        public DataTable GetGoodsDTByIDList(List<string> goodsIdList)
+        {
+            return DataProvider.Instance.Goods.GetGoodsDTByIDList(goodsIdList);
+        }
     }
 }
