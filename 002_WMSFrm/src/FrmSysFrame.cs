@@ -440,7 +440,7 @@ namespace WMS.Frm
                 string targetAddress = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName);
 
                 //加载导入了接口的DLL
-                o = (FormBase)Assembly.LoadFile(targetAddress + "\\" + nameForm + ".dll").GetType(nameForm + "." + className).GetConstructor(Type.EmptyTypes).Invoke(null);
+                o = (FormBase)Assembly.LoadFile(System.IO.Path.Combine(targetAddress, nameForm + ".dll")).GetType(nameForm + "." + className).GetConstructor(Type.EmptyTypes).Invoke(null);
             }
             catch (Exception ex)
             {

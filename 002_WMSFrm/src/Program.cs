@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using WMS.Business;
 using WMS.Business.Base;
+using WMS.Frm.Base;
 
 namespace WMS.Frm
 {
@@ -15,7 +16,7 @@ namespace WMS.Frm
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            FrmSysFrame.userData = IBussFactory<BussSystemUser>.Instance().GetUserData(args[0]);
+            FormBase.LoginUser = FrmSysFrame.userData = IBussFactory<BussSystemUser>.Instance().GetUserData(args[0]);
             Application.Run(new FrmSysFrame());
         }
     }

@@ -1,4 +1,6 @@
 using System.Data;
+using WMS.Common;
+using WMS.Model.Base;
 using WMS.IData;
 
 namespace WMS.Business.Base
@@ -14,6 +16,14 @@ namespace WMS.Business.Base
         public DataSet GetUserRole(string userId)
         {
             return DataProvider.Instance.SystemUser.GetUserRole(userId);
+        }
+
+        /// <summary>
+        /// 登录用户（含仓库名称）
+        /// </summary>
+        public UserDataModel GetUserData(string userId)
+        {
+            return ConvertHelper<UserDataModel>.ConvertToList(DataProvider.Instance.SystemUser.GetUserData(userId))[0];
         }
 
         public DataTable GetSameDepUserInfo(string userId)
