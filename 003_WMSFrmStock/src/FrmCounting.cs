@@ -316,7 +316,7 @@ namespace WMS.FrmStock
             }
         }
 
-        public void Add()
+        public override void Add()
         {
             this.PageWork.PageEnabled = true;
             this.xtraTabCounting.SelectedTabPage = PageWork;
@@ -338,12 +338,12 @@ namespace WMS.FrmStock
             this.DicConfirmMan.Enabled = false;
         }
 
-        public void Save()
+        public override void Save()
         {
             FrmOperator(workflag);
         }
 
-        public void Del()
+        public override void Del()
         {
             if (countingSelModel.COUNT_STATUS == "2")
             {
@@ -370,7 +370,7 @@ namespace WMS.FrmStock
             frmButtonItem["Audit"].Enabled = false;
         }
 
-        public void Edit()
+        public override void Edit()
         {
             if (countingSelModel.COUNT_STATUS == "2")
             {
@@ -398,7 +398,7 @@ namespace WMS.FrmStock
             frmButtonItem["Audit"].Enabled = false;
         }
 
-        public void Refresh()
+        public override void Refresh()
         {
             if (SystemCommon.ShowMessageBoxResult("是否确定刷新数据?") == DialogResult.OK)
             {
@@ -439,7 +439,7 @@ namespace WMS.FrmStock
             frmButtonItem["Confirm"].Enabled = false;
         }
 
-        public void Search()
+        public override void Search()
         {
             FrmSelect frmselect = new FrmSelect(FrmSelectModle);
             if (frmselect.ShowDialog()==DialogResult.OK)
@@ -452,7 +452,7 @@ namespace WMS.FrmStock
         {
         }
 
-        public void Print()
+        public override void Print()
         {
            
             LoadForm loadform = new LoadForm();

@@ -247,7 +247,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// 添加
         /// </summary>
-        public void Add()
+        public override void Add()
         {
             workflag = 0;
             frmButtonItem["Save"].Enabled = true;
@@ -260,7 +260,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// 保存
         /// </summary>
-        public void Save()
+        public override void Save()
         {
             FrmOperator(workflag);
         }
@@ -270,7 +270,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// del
         /// </summary>
-        public void Del()
+        public override void Del()
         {
         }
         #endregion
@@ -279,7 +279,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// Edit
         /// </summary>
-        public void Edit()
+        public override void Edit()
         {
             if (countingModel.COUNT_STATUS != "2")
             {
@@ -314,7 +314,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// 查询
         /// </summary>
-        public void Search()
+        public override void Search()
         {
             FrmSelect frmSelect = new FrmSelect(this.FrmSelectModle);
             if (frmSelect.ShowDialog() == DialogResult.OK)

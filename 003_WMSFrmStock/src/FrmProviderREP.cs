@@ -119,7 +119,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// 新增
         /// </summary>
-        public void Add()
+        public override void Add()
         {
             flag = 0;
             this.xtraTabControl1.SelectedTabPageIndex = 1;
@@ -223,7 +223,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// 编辑单据
         /// </summary>
-        public void Edit()
+        public override void Edit()
         {
             //单据信息
             gridViewProvideMain_DoubleClick(null, null);
@@ -232,7 +232,7 @@ namespace WMS.FrmStock
         /// <summary>
         ///删除
         /// </summary>
-        public void Del()
+        public override void Del()
         {
             if (this.gridViewProvideInfo.RowCount > 0 && this.frmButtonItem["Confirm"].Enabled)
             {
@@ -251,7 +251,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// 查询
         /// </summary>
-        public void Search()
+        public override void Search()
         {
             LoadForm lodFrm = new LoadForm();
             SplashScreenManager.ShowForm(lodFrm, lodFrm.GetType(), false, true, false, 30);
@@ -263,7 +263,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// 刷新
         /// </summary>
-        public void Refresh()
+        public override void Refresh()
         {
             imp = true;
             BindProvideRepData();
@@ -332,7 +332,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// 打印
         /// </summary>
-        public void Print()
+        public override void Print()
         {
             if (proModel.PROREP_STATUS == "0")
             {
@@ -426,7 +426,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// 保存
         /// </summary>
-        public void Save()
+        public override void Save()
         {
             #region 存SKU代码
 
@@ -502,7 +502,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// 删除补货记录
         /// </summary>
-        public void Clear()
+        public override void Clear()
         {
             if (this.gridViewProvideInfo.FocusedRowHandle < 0)
             {

@@ -84,7 +84,7 @@ namespace WMS.FrmStock
         }
 
         //刷新
-        public void Refresh()
+        public override void Refresh()
         {
             BindMiStockData(miStockModel);
         }
@@ -359,14 +359,14 @@ namespace WMS.FrmStock
         }
 
         //清空
-        public void Clear()
+        public override void Clear()
         {
             miStockModel = new MIStockModel();
             bgsConditions.DataSource = miStockModel;
         }
 
         //查询
-        public void Search()
+        public override void Search()
         {
             GCMiStock.Focus();
             BindMiStockData(miStockModel);

@@ -570,7 +570,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// 删除
         /// </summary>
-        public void Del()
+        public override void Del()
         {
             if (xtraTabControl1.SelectedTabPageIndex == 1)
             {
@@ -693,7 +693,7 @@ namespace WMS.FrmStock
 
 
 
-        public void Select()
+        public override void Select()
         {
             if (ctr_MIStock.SelectTable.Rows.Count == 0 && ctr_MIStock.TextBoxValue == "")
             {
@@ -781,7 +781,7 @@ namespace WMS.FrmStock
 
 
 
-        public void Clear()
+        public override void Clear()
         {
             list_info = this.bs_StAdjustList_Info.DataSource as List<AdjustListInfoModel>;
             if(list_info.Count>0)
