@@ -18,21 +18,6 @@ namespace WMS.Ctrl
         private ComplexItems showColumns = new ComplexItems();
         private string textBoxFlag = string.Empty;
         private DataTable selectTable = new DataTable();
-
-        //设计器里用的英文名称对应带表名的字典类型
-        private static readonly Dictionary<DictonaryType, DictonaryType> tableTypes = new Dictionary<DictonaryType, DictonaryType>
-        {
-            { DictonaryType.UserInfo, DictonaryType.人员信息t_Base_UserInfo },
-            { DictonaryType.Staff, DictonaryType.人员信息t_Base_UserInfo },
-            { DictonaryType.User, DictonaryType.人员信息t_Base_UserInfo },
-            { DictonaryType.user, DictonaryType.人员信息t_Base_UserInfo },
-            { DictonaryType.PEOPLE, DictonaryType.人员信息t_Base_UserInfo },
-            { DictonaryType.goods, DictonaryType.商品资料t_Base_Goods },
-            { DictonaryType.Goods, DictonaryType.商品资料t_Base_Goods },
-            { DictonaryType.GoodsInfo, DictonaryType.商品资料t_Base_Goods },
-            { DictonaryType.MISTOCK, DictonaryType.仓库信息t_BASE_STORAGEINFO },
-            { DictonaryType.COUNTING, DictonaryType.盘点单t_STOCK_COUNTING }
-        };
         #endregion
 
         public CtrlDictonary()
@@ -119,12 +104,7 @@ namespace WMS.Ctrl
         /// </summary>
         public void t_dictonary_ButtonClick(object sender, EventArgs e)
         {
-            DictonaryType tableType = this.DictonaryTableName;
-            if (tableTypes.ContainsKey(tableType))
-            {
-                tableType = tableTypes[tableType];
-            }
-            FormDictonary frm = new FormDictonary(this.showColumns, new List<ColumnsItem>(), tableType, this.SelectType,
+            FormDictonary frm = new FormDictonary(this.showColumns, new List<ColumnsItem>(), this.DictonaryTableName, this.SelectType,
                 this.t_dictonary.Text.Trim(), this.IsSqlWhere, this.SqlStr ?? string.Empty, this.selSql);
             frm.ErrText = this.ErrText;
             //唯一匹配时FormDictonary不建界面，直接返回tableSelect

@@ -6,9 +6,6 @@ namespace WMS.Ctrl
     public enum DataSlectType
     {
         MultiSelect,
-        RadioSelect,
-        //设计器使用的名称
-        Single = RadioSelect, SINGLE = RadioSelect, Normal = RadioSelect, vc_userSelect = RadioSelect,
-        Multi = MultiSelect, Multiple = MultiSelect, vc_goodsSelect = MultiSelect
+        RadioSelect
     }
 }

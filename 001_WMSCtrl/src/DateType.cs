@@ -21,8 +21,6 @@ namespace WMS.Ctrl
         派工备注,
         排班备注,
 
-        //设计器使用的名称
-        Reason = 库存备注, Counting = 库存备注, MoveLoc = 库存备注, note_defined = 库存备注, USERWORK = 库存调整备注,
     }
     #endregion
 }

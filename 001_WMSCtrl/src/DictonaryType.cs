@@ -35,7 +35,5 @@ namespace WMS.Ctrl
        计划t_sc_process_plan,
        车辆t_BASE_CAPACITY,
        出库通知单t_ck_orders,
-       //设计器使用的名称，CtrlDictonary对应到上面带表名的类型
-       UserInfo, Staff, User, user, PEOPLE, goods, Goods, GoodsInfo, MISTOCK, COUNTING,
     }
 }
