@@ -122,6 +122,7 @@ insert into T_SYS_DICTIONARY_TAB (VC_DICTIONARY_TYPE, VC_DICTIONARY_ID, VC_DICTI
     ('COUNT_TYPE', '1', '动盘', '1', 2, 2, '1'),
     ('COUNT_TYPE', '2', '自定义', '2', 3, 3, '1');
 insert into T_BASE_REMARK_DICTIONARY (ID, CONTENT, REMARK_TYPE) values ('1', '按计划执行', '0'), ('2', '加急处理', '0');
+insert into T_BASE_REMARK_DICTIONARY (ID, CONTENT, REMARK_TYPE) values ('3', '按时盘点', '3'), ('4', '盘点差异调整', '9');
 
 -- a little stock so the screens have data
 insert into T_BASE_GOODS_TYPE (GOODS_TYPE_ID, GOODS_TYPE_NAME, STATUS) values ('T01', '成品', '1');
