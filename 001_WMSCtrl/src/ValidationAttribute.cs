@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using WMS.BLLFactory;
 using WMS.Model;
 using WMS.Common;
 using WMS.Ctrl.DevExpressCustom;
