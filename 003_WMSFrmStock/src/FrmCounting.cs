@@ -357,7 +357,7 @@ namespace WMS.FrmStock
             }         
             this.xtraTabCounting.SelectedTabPage = PageWork;
             this.BSCountingWork.DataSource = countingSelModel;
-            GCCountInfoWork.DataSource = infoList;
+            GCCountInfoWork.DataSource = infoList = new List<CountingInfoModel>(selList);
             GVCountInfoWork.RefreshData();
             workflag = 2;
             frmButtonItem["Save"].Enabled = true;
@@ -385,7 +385,7 @@ namespace WMS.FrmStock
             this.PageWork.PageEnabled = true;
             this.xtraTabCounting.SelectedTabPage = PageWork;     
             this.BSCountingWork.DataSource = countingSelModel;
-            GCCountInfoWork.DataSource = infoList;
+            GCCountInfoWork.DataSource = infoList = new List<CountingInfoModel>(selList);
             GVCountInfoWork.RefreshData();            
             workflag = 1;
             frmButtonItem["Save"].Enabled = true;
@@ -432,6 +432,7 @@ namespace WMS.FrmStock
             countingSelModel.CONFIRM_MAN = userData.USER_ID;
             countingSelModel.COUNT_STATUS = "1";//已确认
             this.BSCountingWork.DataSource = countingSelModel;
+            infoList = new List<CountingInfoModel>(selList);
             this.DicConfirmMan.TextBoxFlag = userData.USER_ID;
             this.DicConfirmMan.TextBoxValue = userData.NAME;
             workflag = 1;
@@ -459,7 +460,7 @@ namespace WMS.FrmStock
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(loadform, loadform.GetType(), false, true, false, 50);
             DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription("正在加载打印数据,请稍等....");
             string jsonstr = JsonConvert.SerializeObject(countingSelModel);
-            string infostr = JsonConvert.SerializeObject(infoList);
+            string infostr = JsonConvert.SerializeObject(selList);
             WMS.FrmStock.ReportCount report = new ReportCount(jsonstr, infostr);
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
             report.ShowPreviewDialog();
@@ -570,7 +571,7 @@ namespace WMS.FrmStock
                 if (tFormBase != null)
                 {
                     FrmCountingDet frm = tFormBase as FrmCountingDet;
-                    frm.pdsheet = countingWorkModel.COUNT_ID;
+                    frm.pdsheet = count.COUNT_ID;
                     if (!base.OpenTabAddFrm("1001", "FrmCountingDet", "盘点确认-" + count.COUNT_ID))
                     {
                         frm.FrmCountingDet_Load(null,null);
@@ -588,7 +589,7 @@ namespace WMS.FrmStock
                 SystemCommon.ShowInfoMessageBox("该单据无差异不需库存调整！");
                 return;
             }
-            if (countingSelModel.COUNT_STATUS != "3")
+            if (countingSelModel.COUNT_STATUS == "3")
             {
                 SystemCommon.ShowInfoMessageBox("该单据已生成复盘单，请根据复盘单调整库存！");
                 return;
@@ -596,8 +597,8 @@ namespace WMS.FrmStock
             frmButtonItem["Adjust"].Enabled = false;
             FormBase tFormBase = base.OpenFrmTable("WMS.FrmStock", "FrmStockAdjust");
             FrmStockAdjust frmold = tFormBase as FrmStockAdjust;
-            frmold.pdsheet = countingWorkModel.COUNT_ID;
-            if (!base.OpenTabAddFrm("1002", "FrmStockAdjust", "库存调整-" + countingWorkModel.COUNT_ID))
+            frmold.pdsheet = countingSelModel.COUNT_ID;
+            if (!base.OpenTabAddFrm("1002", "FrmStockAdjust", "库存调整-" + countingSelModel.COUNT_ID))
             {
                 frmold.FrmStockAdjust_Load(null,null);
             }
@@ -621,6 +622,7 @@ namespace WMS.FrmStock
             try
             {                
                 string msg = "";
+                this.ValidateChildren();
                 this.BSCountingWork.EndEdit();
                 this.GVCountInfoWork.CloseEditor();
                 this.GVCountInfoWork.UpdateCurrentRow();
@@ -795,8 +797,7 @@ namespace WMS.FrmStock
                 else if (this.LEPCountType.EditValue.ToString() == "2")
                 {
                     FrmGoodsSelect goodsSelect = new FrmGoodsSelect(this.LEPStoWork.EditValue.ToString());
-                    goodsSelect.ShowDialog();
-                    if (goodsSelect.miStockModelList.Count > 0)
+                    if (goodsSelect.ShowDialog() == DialogResult.OK && goodsSelect.miStockModelList.Count > 0)
                     {
                         foreach (MIStockModel mmodel in goodsSelect.miStockModelList)
                         {
@@ -849,7 +850,7 @@ namespace WMS.FrmStock
             this.DicConfirmMan.TextBoxValue = countingSelModel.CONFIRM_MAN_NAME;
             this.DicCount.TextBoxFlag = countingSelModel.COUNT_MAN;
             this.DicCount.TextBoxValue = countingSelModel.COUNT_MAN_NAME;
-            GCCountInfoWork.DataSource = infoList;
+            GCCountInfoWork.DataSource = selList;
             GVCountInfoWork.RefreshData();
         }
 
@@ -863,7 +864,7 @@ namespace WMS.FrmStock
             this.DicConfirmMan.TextBoxValue = countingSelModel.CONFIRM_MAN_NAME;
             this.DicCount.TextBoxFlag = countingSelModel.COUNT_MAN;
             this.DicCount.TextBoxValue = countingSelModel.COUNT_MAN_NAME;
-            GCCountInfoWork.DataSource = infoList;
+            GCCountInfoWork.DataSource = selList;
             GVCountInfoWork.RefreshData();
         }
 

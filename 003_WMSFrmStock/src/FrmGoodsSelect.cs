@@ -103,6 +103,7 @@ namespace WMS.FrmStock
         private void btnCommit_Click(object sender, EventArgs e)
         {
             miStockModelList = miStockModelList.FindAll(r => r.IsCheckRec);
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
 
