@@ -154,7 +154,7 @@ namespace WMS.Tests.Data
 
         #endregion
 
-        #region 实物库存 (FrmSearchMIStock, FrmMoveLoc)
+        #region 实物库存 (FrmStockAdjust, FrmMoveLoc, FrmCounting, FrmGoodsSelect)
 
         private static MIStockModel Stock(string loc, string goods)
         {
@@ -166,7 +166,7 @@ namespace WMS.Tests.Data
             };
         }
 
-        // the import of FrmSearchMIStock writes rows that the search reads back, dates included
+        // FrmStockAdjust's import writes stock rows that the screens' stock lists read back, dates included
         [Fact]
         public void MIStock_InsertUpdateDelete()
         {
