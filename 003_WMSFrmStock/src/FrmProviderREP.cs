@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Data;
@@ -168,6 +169,8 @@ namespace WMS.FrmStock
             }
             //列表可编辑
             this.gridViewProvideInfo.OptionsBehavior.Editable = true;
+            splitContainerControl1.Panel1.Enabled = true;
+            splitContainerControl1.Panel2.Enabled = true;
             listSKU = new List<SKUTabModel>();
         }
 
@@ -381,6 +384,8 @@ namespace WMS.FrmStock
             string my = JsonConvert.SerializeObject(proModel);
             try
             {
+                proModel.PRINT_COUNT++;
+                res = IBussFactory<BussProvideRep>.Instance().UpdateProvideRepData(proModel, new List<ProvideRepInfoModel>());
             }
             catch (Exception ex)
             {
@@ -527,6 +532,7 @@ namespace WMS.FrmStock
             if (UpList.Contains(rModel))
             {
                 UpList.Remove(rModel);
+                DelList.Add(rModel);
             }
             this.gridControlCustomProInfo.DataSource = CopyList;
             this.gridViewProvideInfo.RefreshData();
@@ -561,7 +567,9 @@ namespace WMS.FrmStock
             foreach (JWGoodsInfoModel item in lmodel)
             {
                 stockModel = new MIStockModel();
+                stockModel.GOODS_ID = item.GOODS_ID;
                 lm = IBussFactory<WMS.Business.Stock.BussMIStock>.Instance().GetMIStockList(stockModel);
+                bindInfoList.Add(new ProvideRepInfoModel { PROREP_ID = proModel.PROREP_ID, GOODS_ID = item.GOODS_ID, GOODS_NAME = item.GOODS_NAME, SHEVL_NUM = lm.Sum(r => r.SHELVES_NUM), PRICE = lm.Count > 0 ? lm[0].COST_PRICE : 0 });
 
                 stockList.AddRange(lm); lm = new List<MIStockModel>();
             }
@@ -719,7 +727,7 @@ namespace WMS.FrmStock
             }
             if (frmButtonItem.ContainsKey("Review"))
             {
-                frmButtonItem["Review"].Enabled = false;
+                frmButtonItem["Review"].Enabled = (gridViewProvideMain.GetFocusedRow() as ProvideRepModel)?.PROREP_STATUS == "1";
             }
             if (frmButtonItem.ContainsKey("Save"))
             {
@@ -803,6 +811,8 @@ namespace WMS.FrmStock
                 }
                 dicConfirm.Enabled = true;
                 daConfirmDate.Enabled = true;
+                splitContainerControl1.Panel1.Enabled = true;
+                splitContainerControl1.Panel2.Enabled = true;
                 dicCreate.TextBoxFlag = proModel.CREATE_MAN;
                 dicCreate.TextBoxValue = proModel.CREATE_MAN_NAME;
                 dicConfirm.TextBoxFlag = userData.USER_ID;
@@ -1048,7 +1058,7 @@ namespace WMS.FrmStock
                 else
                 {
                     ProvideRepModel Pmodel = (ProvideRepModel)this.bgsProvide.DataSource;
-                    List<ProvideRepInfoModel> models = (List<ProvideRepInfoModel>)this.bgsProvideInfo.DataSource;
+                    List<ProvideRepInfoModel> models = this.bgsProvideInfo.DataSource as List<ProvideRepInfoModel> ?? bindInfoList;
                     ss = IBussFactory<WMS.Business.Stock.BussProvideRep>.Instance().UpdateProvideRepData(Pmodel, models);
                 }
 
@@ -1134,6 +1144,7 @@ namespace WMS.FrmStock
             {
                 ProvideRepInfoModel infoModel = new ProvideRepInfoModel();
                 infoModel = this.gridViewProvideInfo.GetFocusedRow() as ProvideRepInfoModel;
+                this.lueUnits.DataSource = IBussFactory<BussGoods>.Instance().GetGoodsUnit(infoModel.GOODS_ID);
                 e.RepositoryItem = (DevExpress.XtraEditors.Repository.RepositoryItem)this.lueUnits;
             }
         }
@@ -1162,7 +1173,7 @@ namespace WMS.FrmStock
                 }
                 decimal sumPrice = GOODS_COST_PRICE * Count;
                 gridViewProvideInfo.SetRowCellValue(gridViewProvideInfo.FocusedRowHandle, colSUMPRICE1, sumPrice);
-                foreach (ProvideRepInfoModel r in bindInfoList)
+                foreach (ProvideRepInfoModel r in (List<ProvideRepInfoModel>)this.gridControlCustomProInfo.DataSource)
                 {
                     sumCountAdd += r.GOODS_COUNT;
                 }
