@@ -109,8 +109,8 @@ insert into T_SYS_DICTIONARY_TAB (VC_DICTIONARY_TYPE, VC_DICTIONARY_ID, VC_DICTI
     ('vc_uom', '02', '箱', '02', 2, 2, '1'),
     ('vc_uom', '03', '件', '03', 3, 3, '1'),
     ('vc_uom', '04', '千克', '04', 4, 4, '1'),
-    ('Rep_reason', '0', '库存不足', '0', 1, 1, '1'),
-    ('Rep_reason', '1', '计划补货', '1', 2, 2, '1'),
+    ('Rep_reason', 'REP01', '库存不足', '0', 1, 1, '1'),
+    ('Rep_reason', 'REP02', '计划补货', '1', 2, 2, '1'),
     ('REMARK_TYPE', '0', '常用备注', '0', 1, 1, '1'),
     ('moveloc_type', '0', '普通移位', '0', 1, 1, '1'),
     ('moveloc_type', '1', '整理移位', '1', 2, 2, '1'),
@@ -140,3 +140,6 @@ insert into T_BASE_STORAGE_AREA_LOCATION (LOCATION_ID, STORAGE_ID, STORAGE_AREA_
 insert into T_MI_STOCK (STOCK_ID, PUTIN_ID, STORAGE_ID, AREA_ID, LOCATION_ID, GOODS_ID, GOODS_NAME, BARCODE, GOODS_TYPEID, SHELVES_NUM, OCCUPY_NUM, ABLE_NUM, STS, CTL, PROVIDER_ID, PRODUCTION_DATE, WARE_DATE) values
     ('1', 'B001', 'S01', 'A01', 'L01-01', 'G001', '矿泉水', '6900000000011', 'T01', 20, 0, 20, '0', '0', 'P01', localtimestamp - interval '30 days', localtimestamp - interval '20 days'),
     ('2', 'B002', 'S01', 'A01', 'L01-02', 'G002', '方便面', '6900000000028', 'T01', 10, 0, 10, '0', '0', 'P01', localtimestamp - interval '10 days', localtimestamp - interval '5 days');
+
+-- supplier replenishment: 矿泉水 also counted in bottles (24 to a case), for the line unit editor
+insert into T_BASE_GOODS_MEASURE (GOODS_ID, UNIT_ID, CONVERSION_RATIO) values ('G001', '01', 24);
