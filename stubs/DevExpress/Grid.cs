@@ -449,7 +449,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int FocusedRowHandle
         {
             get { return focused; }
-            set { SetFocused(value < 0 || rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Min(value, rows.Count - 1), true); }
+            set
+            {
+                // no group rows here: a negative handle other than InvalidRowHandle names no row and leaves the focus
+                if (value < 0 && value != GridControl.InvalidRowHandle) return;
+                SetFocused(value < 0 || rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Min(value, rows.Count - 1), true);
+            }
         }
 
         public GridColumn FocusedColumn
@@ -795,7 +800,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (old == rowHandle) return;
             var bs = GridControl?.DataSource as BindingSource;
-            if (bs != null && rowHandle >= 0 && sourceIndex[rowHandle] < bs.Count) bs.Position = sourceIndex[rowHandle];
+            try
+            {
+                if (bs != null && rowHandle >= 0 && sourceIndex[rowHandle] < bs.Count) bs.Position = sourceIndex[rowHandle];
+            }
+            catch (IndexOutOfRangeException)
+            {
+                // Mono's BindingSource refuses a position while it announces a new list (PropertyDescriptorChanged)
+            }
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(rowHandle));
         }
 
