@@ -136,14 +136,14 @@ namespace WMS.Ctrl
                     if (number.Length > 0)
                     {
                         if (m_sqlStr.Trim().Length > 0)
-                            number = number + " and " + m_sqlStr.Replace("where", " ");
+                            number = number + " and " + System.Text.RegularExpressions.Regex.Replace(m_sqlStr, @"^\s*where", " ");
 
                     }
 
                     else
                     {
                         if (m_sqlStr.Trim().Length > 0)
-                            number = " where " + m_sqlStr.Replace("where", " ");
+                            number = " where " + System.Text.RegularExpressions.Regex.Replace(m_sqlStr, @"^\s*where", " ");
                     }
 
                 }
