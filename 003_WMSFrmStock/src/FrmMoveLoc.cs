@@ -239,6 +239,7 @@ namespace WMS.FrmStock
 
             try
             {
+                listMoveLocTabModel = IBussFactory<BussMoveLoc>.Instance().GetMoveLocTabList(model);
             }
             catch (Exception)
             {
@@ -564,11 +565,11 @@ namespace WMS.FrmStock
         /// <param name="e"></param>
         private void lueStorage_EditValueChanged(object sender, EventArgs e)
         {
-            if (this.lueStorage.Properties.KeyMember != null && !string.IsNullOrEmpty(this.lueStorage.Properties.KeyMember.ToString()))
+            if (this.lueStorage.EditValue != null && !string.IsNullOrEmpty(this.lueStorage.EditValue.ToString()))
             {
                 string tempString = string.Empty;
                 StorageAreaModel model = new StorageAreaModel();
-                model.STORAGE_ID = this.lueStorage.Properties.KeyMember.ToString();
+                model.STORAGE_ID = this.lueStorage.EditValue.ToString();
                 List<StorageAreaModel> modelList = new List<StorageAreaModel>();
                 try
                 {
@@ -627,9 +628,9 @@ namespace WMS.FrmStock
         string area = string.Empty;
         private void lueArea_EditValueChanged(object sender, EventArgs e)
         {
-            if (this.lueArea.Properties.KeyMember != null && !string.IsNullOrEmpty(this.lueArea.Properties.KeyMember.ToString())&&area!=this.lueArea.Properties.KeyMember.ToString())
+            if (this.lueArea.EditValue != null && !string.IsNullOrEmpty(this.lueArea.EditValue.ToString())&&area!=this.lueArea.EditValue.ToString())
             {
-                moveLocModel.AREA_ID=this.lueArea.Properties.KeyMember.ToString();
+                moveLocModel.AREA_ID=this.lueArea.EditValue.ToString();
                 BindMIStock();
                 string areaId = moveLocModel.AREA_ID.Replace("'", "''");
                 //商品下拉框
@@ -641,7 +642,7 @@ namespace WMS.FrmStock
                 List<LocAreaModel> Locs = new List<LocAreaModel>();
                 List<StorageAreaLocationModel> modelList = new List<StorageAreaLocationModel>();
                 StorageAreaLocationModel model = new StorageAreaLocationModel();
-                model.STORAGE_AREA_ID = this.lueArea.Properties.KeyMember.ToString();
+                model.STORAGE_AREA_ID = this.lueArea.EditValue.ToString();
                 model.STATUS = "0";
                 try
                 {
@@ -666,7 +667,7 @@ namespace WMS.FrmStock
 
         private void lueArea_EditValueChanging(object sender, ChangingEventArgs e)
         {
-            area=this.lueArea.Properties.KeyMember.ToString();
+            area=Convert.ToString(this.lueArea.EditValue);
         }
 
         #region  控制打开窗体的事件触发 增删改
@@ -717,7 +718,7 @@ namespace WMS.FrmStock
             ctrlDicGoods.SqlStr = "where 0 = 1";
             this.lueArea.Properties.DataSource=new DataTable();
             moveLocModel.STATE = "0";
-            this.lueState.Properties.KeyMember = "0";
+            this.lueState.EditValue = "0";
             moveLocModel.CREATE_PERSON = userData.USER_ID;
             dicCreate.TextBoxFlag = userData.USER_ID;
             dicCreate.TextBoxValue = userData.NAME;
@@ -900,7 +901,7 @@ namespace WMS.FrmStock
                 lueType.Enabled = true;
                 moveLocModel.STATE = "2";
 
-                this.lueState.Properties.KeyMember = "2";
+                this.lueState.EditValue = "2";
                 moveLocModel.MOVE_PERSON = userData.USER_ID;
                 dicMove.TextBoxFlag = userData.USER_ID;
                 dicMove.TextBoxValue = userData.NAME;
@@ -1529,7 +1530,7 @@ namespace WMS.FrmStock
 
             JWGoodsInfoModel jwGoods = new JWGoodsInfoModel();
 
-            jwGoods = IBussFactory<BussGoods>.Instance().GetGoodsList(mode.GOODS_ID, "", "", "")[0];
+            jwGoods = IBussFactory<BussGoods>.Instance().GetGoodsList(mode.GOODS_ID, "", "", "").FirstOrDefault();
 
             if (jwGoods!=null)
             {
@@ -1598,6 +1599,11 @@ namespace WMS.FrmStock
             foreach (JWGoodsInfoModel model in listModel)
             {
                 MoveLocTabModel tabModel = new MoveLocTabModel();
+                tabModel.GOODS_ID = model.GOODS_ID;
+                tabModel.GOODS_NAME = model.GOODS_NAME;
+                tabModel.SPECIFICATION = model.SPECIFICATION;
+                tabModel.UNIT = model.UNIT;
+                tabModel.MISTOCK_NUM = MIStockList.FindAll(p => p.GOODS_ID == model.GOODS_ID).Sum(p => p.ABLE_NUM);
                 if (flag == 1)
                 {
                     tabModel.MOVELOC_ID = moveLocModel.MOVELOC_ID;
@@ -1722,7 +1728,7 @@ namespace WMS.FrmStock
                     BindUnit();
                     e.RepositoryItem = lueUnits;
                 }
-                if (e.Column.Name == "colOlD_LOC_ID")
+                if (e.Column.Name == "colOLD_LOC_ID")
                 {
                     string goodsID=string.Empty;
                     if (this.GVMoveLocTab.GetFocusedRowCellValue("GOODS_ID") != null)

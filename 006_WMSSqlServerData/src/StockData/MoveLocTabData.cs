@@ -79,5 +79,21 @@ namespace WMS.SqlServerData.StockData
             parameters[0].Value = moveLocId;
             SystemDataObject.Instance.ExecuteSql("delete from T_STOCK_MOVELOC_TAB where MOVELOC_ID=:MOVELOC_ID", parameters);
         }
+
+        /// <summary>
+        /// 移位单的明细，带商品名称和供应商名称
+        /// </summary>
+        public DataTable GetMoveLocTabDT(MoveLocTabModel model)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select t.*,g.GOODS_NAME,p.PROVIDER_NAME from T_STOCK_MOVELOC_TAB t");
+            strSql.Append(" left join T_BASE_GOODS g on t.GOODS_ID = g.GOODS_ID");
+            strSql.Append(" left join T_BASE_PROVIDER_DICTIONARY p on t.PROVIDER_ID = p.PROVIDER_ID");
+            strSql.Append(" where t.MOVELOC_ID=:MOVELOC_ID order by t.MOVELOC_TAB_ID");
+            OracleParameter[] parameters = {
+                    new OracleParameter(":MOVELOC_ID", OracleDbType.Varchar2)};
+            parameters[0].Value = model.MOVELOC_ID;
+            return SystemDataObject.Instance.GetDataTable(strSql.ToString(), parameters);
+        }
     }
 }

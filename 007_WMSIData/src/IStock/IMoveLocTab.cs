@@ -1,3 +1,4 @@
+using System.Data;
 using WMS.Model.Stock;
 
 namespace WMS.IData.IStock
@@ -7,5 +8,6 @@ namespace WMS.IData.IStock
         string GetSerialNum();
         void InsertMoveLocTab(MoveLocTabModel model);
         void DeleteMoveLocTab(string moveLocId);
+        DataTable GetMoveLocTabDT(MoveLocTabModel model);
     }
 }

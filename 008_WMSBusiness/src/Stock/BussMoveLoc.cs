@@ -17,6 +17,11 @@ namespace WMS.Business.Stock
         {
             return ConvertHelper<MoveLocModel>.ConvertToList(DataProvider.Instance.MoveLoc.GetMoveLocDT(model));
         }
+
+        public List<MoveLocTabModel> GetMoveLocTabList(MoveLocTabModel model)
+        {
+            return ConvertHelper<MoveLocTabModel>.ConvertToList(DataProvider.Instance.MoveLocTab.GetMoveLocTabDT(model));
+        }
         #endregion
 
         #region 保存
