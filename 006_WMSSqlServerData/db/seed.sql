@@ -140,3 +140,6 @@ insert into T_BASE_STORAGE_AREA_LOCATION (LOCATION_ID, STORAGE_ID, STORAGE_AREA_
 insert into T_MI_STOCK (STOCK_ID, PUTIN_ID, STORAGE_ID, AREA_ID, LOCATION_ID, GOODS_ID, GOODS_NAME, BARCODE, GOODS_TYPEID, SHELVES_NUM, OCCUPY_NUM, ABLE_NUM, STS, CTL, PROVIDER_ID, PRODUCTION_DATE, WARE_DATE) values
     ('1', 'B001', 'S01', 'A01', 'L01-01', 'G001', '矿泉水', '6900000000011', 'T01', 20, 0, 20, '0', '0', 'P01', localtimestamp - interval '30 days', localtimestamp - interval '20 days'),
     ('2', 'B002', 'S01', 'A01', 'L01-02', 'G002', '方便面', '6900000000028', 'T01', 10, 0, 10, '0', '0', 'P01', localtimestamp - interval '10 days', localtimestamp - interval '5 days');
+-- the area of each location, as the location lookups by area read it (StorageAreaLocationData.GetLocationInfoDS)
+insert into T_BASE_LOC_AREA (STORAGE_AREA_ID, LOCATION_ID, STORAGE_ID, STORAGE_AREA_NAME) values
+    ('A01', 'L01-01', 'S01', '常温区'), ('A01', 'L01-02', 'S01', '常温区'), ('A01', 'L01-03', 'S01', '常温区'), ('A01', 'L01-04', 'S01', '常温区');
