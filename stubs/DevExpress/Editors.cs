@@ -431,9 +431,11 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class SplitGroupPanel : Panel
+    public class SplitGroupPanel : Panel, ISupportInitialize
     {
         public new BorderStyles BorderStyle { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     /// <summary>Two panels with a splitter between them: side by side when Horizontal, else stacked.</summary>
