@@ -272,6 +272,13 @@ namespace DevExpress.Data
     /// <summary>Rows of any data source, field values by name, and file exports.</summary>
     internal static class DataHelper
     {
+        /// <summary>Runs on the control's thread (the code sets some controls from worker threads).</summary>
+        public static void Ui(Control c, Action a)
+        {
+            if (c != null && c.IsHandleCreated && c.InvokeRequired) c.BeginInvoke(a);
+            else a();
+        }
+
         public static IList ToList(object source)
         {
             if (source == null) return new object[0];

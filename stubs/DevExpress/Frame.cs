@@ -43,12 +43,6 @@ namespace DevExpress.Utils
             base.ClearItems();
             Changed?.Invoke();
         }
-
-        internal static void Ui(Control c, Action a)
-        {
-            if (c != null && c.IsHandleCreated && c.InvokeRequired) c.BeginInvoke(a);
-            else a();
-        }
     }
 }
 
@@ -228,7 +222,7 @@ namespace DevExpress.XtraBars
         private void Update()
         {
             var b = button;
-            if (b != null) DxCollection<BarItem>.Ui(b.Owner, () => { b.Text = caption; b.Enabled = enabled; });
+            if (b != null) DataHelper.Ui(b.Owner, () => { b.Text = caption; b.Enabled = enabled; });
         }
     }
 
@@ -357,7 +351,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         internal void Rebuild()
         {
-            DxCollection<BarItem>.Ui(this, () =>
+            DataHelper.Ui(this, () =>
             {
                 base.Items.Clear();
                 foreach (var link in Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks))
@@ -644,7 +638,7 @@ namespace DevExpress.XtraSplashScreen
         {
             var f = form;
             form = null;
-            if (f != null && !f.IsDisposed) DxCollection<Form>.Ui(f, f.Dispose);
+            if (f != null && !f.IsDisposed) DataHelper.Ui(f, f.Dispose);
         }
 
         public void SetWaitFormCaption(string caption) { (form as XtraWaitForm.WaitForm)?.SetCaption(caption); }

@@ -648,8 +648,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType == ListChangedType.ItemChanged && string.IsNullOrEmpty(filter) && SortInfo.Count == 0) G?.Invalidate();
-            else RefreshData();
+            DataHelper.Ui(G, () =>
+            {
+                if (e.ListChangedType == ListChangedType.ItemChanged && string.IsNullOrEmpty(filter) && SortInfo.Count == 0) G?.Invalidate();
+                else RefreshData();
+            });
         }
 
         public void RefreshData() { Refresh(false); }
@@ -657,6 +660,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void Refresh(bool newSource)
         {
             if (Initializing) return;
+            if (G.IsHandleCreated && G.InvokeRequired)
+            {
+                G.Invoke(new Action(() => Refresh(newSource)));
+                return;
+            }
             int oldCount = rows.Count;
             var r = new List<object>();
             var idx = new List<int>();
