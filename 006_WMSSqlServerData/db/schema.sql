@@ -9,16 +9,16 @@ create table CUX_WMS_ASN_HEADES_ITF_ZH (
     CREATION_DATE timestamp
 );
 create table CUX_WMS_ASN_LINES_ITF_ZH (
-    ASN_HEADER_ID varchar
+    ASN_HEADER_ID numeric
 );
 create table CUX_WMS_COMPLETE_HEADERS_ITF_ZH (
     STATUS numeric
 );
 create table CUX_WMS_COMPLETE_LINES_ITF_ZH (
-    MAT_REQ_HEADER_ID varchar
+    MAT_REQ_HEADER_ID numeric
 );
 create table CUX_WMS_COMPLETE_LOT_ITF_ZH (
-    MAT_REQ_HEADER_ID varchar
+    MAT_REQ_HEADER_ID numeric
 );
 create table CUX_WMS_FIX_FINISH_ITF (
     ID varchar
@@ -38,7 +38,7 @@ create table CUX_WMS_ISSUE_HEADER_ITF_ZH (
     CREATED_BY varchar, STATUS numeric
 );
 create table CUX_WMS_ISSUE_LINE_ITF_ZH (
-    MAT_REQ_HEADER_ID varchar
+    MAT_REQ_HEADER_ID numeric
 );
 create table CUX_WMS_MOVE_ORDER_FINISH_ITF (
     STATUS numeric
@@ -47,13 +47,13 @@ create table CUX_WMS_MOVE_ORDER_ISSU_ITF (
     STATUS numeric
 );
 create table CUX_WMS_MOVE_ORDER_LOT_ITF (
-    REQUEST_NUMBER varchar, LINE_NUMBER varchar
+    REQUEST_NUMBER numeric, LINE_NUMBER numeric
 );
 create table CUX_WMS_PO_HEADES_ITF_ZH (
     CLOSED_CODE varchar, CREATION_DATE timestamp
 );
 create table CUX_WMS_PO_LINES_ITF_ZH (
-    PO_HEADER_ID varchar
+    PO_HEADER_ID numeric
 );
 create table CUX_WMS_PO_RETURN_ITF_ZH (
     CREATION_DATE timestamp
@@ -814,7 +814,7 @@ create table T_STOCK_PROREP (
     OPERATEDATE timestamp, CREATE_DATE timestamp, CONFIRM_DATE timestamp, EXPECT_DATE timestamp,
     PROREP_STATUS varchar, STORAGE_ID varchar, STORAGE_AREA_ID varchar, SHIPPERS varchar, ORI_BILL varchar,
     RESION varchar, PRINT_COUNT numeric, REMARK varchar, PROREP_ID varchar, VERSION varchar,
-    PRO_TYPE varchar, REVIEW_MAN varchar, REVIEW_DATE varchar
+    PRO_TYPE varchar
 );
 create table T_STOCK_PROREP_INFO (
     PROREP_ID varchar, GOODS_ID varchar, PRO_ID varchar, GOODS_COUNT numeric, SHEVL_NUM numeric,
@@ -920,6 +920,7 @@ create sequence SEQ_SCHEDULING;
 create sequence SEQ_SC_PLANGOODS_ID;
 create sequence SEQ_STOCK_ADLISTINFO_ID;
 create sequence SEQ_STOCK_COUNTING;
+create sequence SEQ_STOCK_MOVELOC;
 create sequence SEQ_STOCK_PROVIDEREP_ID;
 create sequence SEQ_STOCK_STORAGEREP_ID;
 create sequence SEQ_STR_AREAREP;
@@ -927,6 +928,10 @@ create sequence SEQ_STR_AUTOTASK;
 create sequence SEQ_STR_PRO_GOODS;
 create sequence SEQ_UPSTRATEGY_ID;
 create sequence SEQ_USER_NUMBER;
+-- MIStockBackData.AddBMiStockack leaves ID and OPERATOR_DATE to the database: Update and Delete find the row by ID,
+-- FrmCounting's dynamic count takes the rows of today's OPERATOR_DATE
+alter table T_MI_STOCK_BACK alter ID set default nextval('SEQ_MI_STOCK_BACK');
+alter table T_MI_STOCK_BACK alter OPERATOR_DATE set default localtimestamp(0);
 
 create view T_VIEW_MISTOCKSEARCH as
     select s.*, i.STORAGE_NAME, a.STORAGE_AREA_NAME, l.STATUS, g.PERIOD, g.UNIT, g.SPECIFICATION
