@@ -122,7 +122,7 @@ namespace WMS.SqlServerData.BaseData
                                 OPERATORID       =:OPERATORID,
                                 OPERATEDATE      =:OPERATEDATE,
                                 VC_DICTIONARY_ID =:VC_DICTIONARY_ID,
-                                CTL_PALLET_ID    =:CTL_PALLET_ID
+                                CTL_PALLET_ID    =:PALLET_NEWID
                                 where
                                 CTL_PALLET_ID    =:CTL_PALLET_ID 
                                 and GOODS_ID     =:GOODS_ID";
@@ -131,7 +131,7 @@ namespace WMS.SqlServerData.BaseData
                         new OracleParameter(":OPERATORID",OracleDbType.Varchar2),
                         new OracleParameter(":OPERATEDATE",OracleDbType.Date),
                         new OracleParameter(":VC_DICTIONARY_ID",OracleDbType.Varchar2), 
-                        new OracleParameter(":CTL_PALLET_ID",OracleDbType.Varchar2),
+                        new OracleParameter(":PALLET_NEWID",OracleDbType.Varchar2),
                         new OracleParameter(":CTL_PALLET_ID",OracleDbType.Varchar2),
                         new OracleParameter(":GOODS_ID",OracleDbType.Varchar2)
 					};

@@ -64,7 +64,7 @@ namespace WMS.SqlServerData.BaseData
         public string GetStandNext()
         {
             string res = "1";
-            string pStr = "select NEXT VALUE FOR SEQ_LTK_STAND";
+            string pStr = "select NEXT VALUE FOR SEQ_LTK_STAND val";
             DataTable dt = SystemDataObject.Instance.GetDataTable(pStr);
             if (dt != null && dt.Rows.Count > 0)
             {
