@@ -18,6 +18,7 @@ namespace Oracle.ManagedDataAccess.Client
         private static readonly Regex SeqDotNextval = new Regex(@"\b(\w+)\.nextval\b", Opt);
         private static readonly Regex NextValueFor = new Regex(@"\bnext\s+value\s+for\s+(\w+)", Opt);
         private static readonly Regex SelectTop = new Regex(@"\b(select(\s+distinct)?)\s+top\s+(\d+)\b", Opt);
+        private static readonly Regex AndRownum = new Regex(@"\band\s+rownum\s*<=\s*(\d+)", Opt);
         private static readonly Regex BareSysdate = new Regex(@"(?<![\w.$])sysdate(?![\w$])", Opt);
         private static readonly Regex DeleteWithoutFrom = new Regex(@"\bdelete\s+(?!from\b)(?=[\p{L}_])", Opt);
         private static readonly Regex Convert = new Regex(@"\bconvert\s*\(", Opt);
@@ -42,6 +43,14 @@ namespace Oracle.ManagedDataAccess.Client
                 int end = StatementEnd(m, x.Index + x.Length);
                 s = s.Insert(end, " LIMIT " + x.Groups[3].Value);
                 return Put(s, x.Index, x.Length, x.Groups[1].Value);
+            });
+            // "where 1 = 1 ... and rownum <= 1000 " (GoodsData.cs:133): Oracle's row cap becomes LIMIT N at the end of
+            // the (sub)query.
+            sql = Each(sql, AndRownum, (s, m, x) =>
+            {
+                int end = StatementEnd(m, x.Index + x.Length);
+                s = s.Insert(end, " LIMIT " + x.Groups[1].Value);
+                return Put(s, x.Index, x.Length, "");
             });
             // "...,:operatorid,sysdate,:UNIT,..." (WareNoticeTabData.cs:123); dual.sysdate stays a column of compat.dual.
             sql = Each(sql, BareSysdate, (s, m, x) => Put(s, x.Index, x.Length, "localtimestamp(0)"));

@@ -39,7 +39,7 @@ namespace WMS.SqlServerData.BaseData
 
             if (strComName != "")
             {
-                strSql += " and com_name like '%" + SqlValue(strComName) + "%' ";
+                strSql += " and t.com_name like '%" + SqlValue(strComName) + "%' ";
             }
 
             if (strComShortName != "")

@@ -50,10 +50,10 @@ namespace WMS.SqlServerData.BaseData
         {
             string strSql = "";
 
-            strSql = @" Update  T_BASE_GOODS_MEASURE(
+            strSql = @" Update  T_BASE_GOODS_MEASURE set (
                         GOODS_ID,UNIT_ID,CONVERSION_RATIO,
                STORAGE_LOCATION,CASES_STORED,BOX_CASES_STORED,GLONG,GWIDTH,GHEIGHT,GVOLUME,REMARK,UPDATE_MAN,UPDATE_DATE,VERSION )";
-            strSql += " values (";
+            strSql += " = (";
             strSql = strSql + "'" + Literal(Measure.GOODS_ID) + "',";
             strSql = strSql + "'" + Literal(Measure.UNIT_ID) + "',";
             strSql = strSql + "'" + Literal(Measure.CONVERSION_RATIO.ToString()) + "',";
@@ -68,7 +68,7 @@ namespace WMS.SqlServerData.BaseData
             strSql = strSql + "'" + Literal(Measure.UPDATE_MAN) + "',";
             strSql += "getdate(),";
             strSql = strSql + "'" + Literal(Measure.VERSION) + "'";
-            strSql += ")";
+            strSql += ") where GOODS_ID = '" + Literal(Measure.GOODS_ID) + "' and UNIT_ID = '" + Literal(Measure.UNIT_ID) + "'";
             Instance.ExecuteSql(strSql);
         }
 

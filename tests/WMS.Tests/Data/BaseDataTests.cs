@@ -135,5 +135,209 @@ namespace WMS.Tests.Data
             data.Delete(id);
             Assert.Equal(0, data.GetList(new CapacityModel { CAR_ID = id }).Rows.Count);
         }
+
+        [Fact]
+        public void Company_AddUpdateStateDelete()
+        {
+            string id = Id(), group = Id();
+            var data = P.Company;
+            Assert.Equal(1, data.OperateAddCompany(new CompanyModel { COM_ID = group, GROUP_ID = "-1", COM_NAME = "集团" + group, COM_DATE = "2020-01-02", COM_STATUS = "1" }));
+            Assert.Equal(1, data.OperateAddCompany(new CompanyModel { COM_ID = id, GROUP_ID = group, COM_NAME = "甲" + id, SHORT = "s" + id, COM_DATE = "2020-01-02", COM_ORDER = 2, COM_STATUS = "1" }));
+            Assert.Equal("1", data.GetComPanyId(id));
+            Assert.Equal("1", data.Exists(id));
+
+            Assert.Equal(1, data.OperateUpdateCompany(new CompanyModel { COM_ID = id, GROUP_ID = group, COM_NAME = "乙" + id, SHORT = "s" + id, COM_DATE = "2020-01-03", COM_STATUS = "1" }));
+            data.UpdateCompanyState(new CompanyModel { COM_ID = id, COM_STATUS = "0" });
+            DataRow row = data.GetCompanyData(new CompanyModel { COM_ID = id, GROUP_ID = group }).Rows[0];
+            Assert.Equal("集团" + group, row["GROUP_NAME"]);
+            Assert.Equal("停用", row["STATUSNAME"]);
+            Assert.Contains(data.GetCompanyData("", "").Select(), r => r["COM_ID"].ToString() == id);
+            CompanyModel listed = data.GetCompanytDataSet("乙" + id, "s" + id).Single(m => m.COM_ID == id);
+            Assert.Equal("集团" + group, listed.GROUP_NAME);
+            Assert.Equal(group, data.getCompanytByComID(id).Tables[0].Rows[0]["GROUP_ID"]);
+            Assert.Equal(group, data.deleteCompanytByComID(id).Tables[0].Rows[0]["GROUP_ID"]);
+
+            Assert.Equal(1, data.CompanyDel(id));
+            data.DeleteCompanyData(group);
+            Assert.Equal("0", data.Exists(group));
+        }
+
+        [Fact]
+        public void Company_AddDataUpdateByRowIdAndGroupSequence()
+        {
+            string id = Id();
+            var data = P.Company;
+            data.AddCompanyData(new CompanyModel { COM_ID = id, GROUP_ID = "-1", COM_NAME = "丙", COM_ORDER = 1, COM_STATUS = "1" });
+            var model = new CompanyModel { ID = Convert.ToInt32(data.GetCompanyData(new CompanyModel { COM_ID = id }).Rows[0]["ID"]), COM_ID = id, GROUP_ID = "-1", COM_NAME = "丁", COM_ORDER = 3 };
+            data.UpdateCompanyData(model);
+            Assert.Equal("丁", data.GetCompanyData(new CompanyModel { COM_ID = id }).Rows[0]["COM_NAME"]);
+
+            int first = int.Parse(data.GetGroupId());
+            Assert.Equal(first + 1, int.Parse(data.GetGroupId()));
+            data.DeleteCompanyData(id);
+        }
+
+        [Fact]
+        public void Company_RolesAndChildNodesOfAUser()
+        {
+            string com = Id(), user = Id(), role = Id();
+            Exec("insert into T_BASE_COMPANY (COM_ID, COM_NAME, GROUP_ID) values ('" + com + "', 'x', 'C01')");
+            Exec("insert into T_BASE_USERDEPART (USER_ID, DEP_ID) values ('" + user + "', '" + com + "')");
+            Exec("insert into T_BASE_ROLEDICTIONARY (ROLE_ID, ROLE_NAME) values ('" + role + "', 'r')");
+            Exec("insert into T_BASE_ROLEDEPART (ROLE_ID, DEP_ID) values ('" + role + "', '" + com + "')");
+
+            Assert.Equal(new[] { role }, Col(P.Company.GetRoleDataByComID(com), "ROLE_ID"));
+            DataTable nodes = P.Company.GetChildrenNodeCompanyData(user);
+            Assert.Equal("1", nodes.Select("COM_ID = '" + com + "'")[0]["SELECTED"].ToString());
+            Assert.Empty(nodes.Select("COM_ID = 'C01'"));
+        }
+
+        [Fact]
+        public void CustomerType_AddUpdateListDelete()
+        {
+            string id = Id();
+            var data = P.CustomerType;
+            Assert.Equal(1, data.execCustomerTypeAddUpdate(new CustomerTypeModel { Cus_type_id = id, Cus_type_name = "零售", Sort = "1", Status = "1" }, 0));
+            Assert.Equal(1, data.execCustomerTypeAddUpdate(new CustomerTypeModel { Cus_type_id = id, Cus_type_name = "批发", Sort = "2", Status = "1" }, 1));
+            Assert.Equal("批发", data.GetCustomerType(" and CUS_TYPE_ID = '" + id + "'").Tables[0].Rows[0]["CUS_TYPE_NAME"]);
+            Assert.Equal(1, data.execCustomerTypeDel(id));
+        }
+
+        [Fact]
+        public void DecSts_ConveyorsLocationsAndErrors()
+        {
+            string dec = Id(), plc = Id(), ip = Id();
+            Exec("insert into T_CONVEYORSTATUS (CONVEYORID, PLCID, DESCIPTION) values ('" + dec + "', '" + plc + "', 'd')");
+            Exec("insert into T_DEVMESSAGE (DEVID, DEVERRID) values ('" + dec + "', 'E1')");
+            Exec("insert into T_ERRORINFOR (ERRORID) values ('E1')");
+            Exec("insert into T_BASE_STORAGE_AREA_LOCATION (LOCATION_ID, DECID, ROW, LAYER, SORT) values ('" + dec + "', '" + dec + "', '01', '02', 1)");
+            var data = P.DecStsData;
+            Assert.Equal(1, data.UpdateDecStsSet(dec, "10.0.0.9", ip, "出口" + dec, "1"));
+            data.WriteCayMode("2", dec);
+
+            Assert.Equal("2", data.GetStationRk(dec).Rows[0]["WRITEMODE"]);
+            Assert.Equal(new[] { dec }, Col(data.GetStationErpCong("出口" + dec), "CONVEYORID"));
+            Assert.Equal("10.0.0.9", data.GetDecIPDecData(ip).Rows[0]["LEDIP"]);
+            Assert.Single(data.GetDecDataTable().Select("CONVEYORID = '" + dec + "'"));
+            Assert.Single(data.GetDecStsData().Select("DEVID = '" + dec + "'"));
+            Assert.Equal("E1", data.GetDecSts(dec).Rows[0]["ERRORID"]);
+            DataSet layers = data.GetDecLocSts(dec, "01");
+            Assert.Equal(6, layers.Tables.Count);
+            Assert.Equal(dec, layers.Tables[1].Rows[0]["LOC"]);
+            Assert.NotNull(data.GetLogError("S01"));
+        }
+
+        [Fact]
+        public void Goods_QueriesByIdsBarcodeAndUnits()
+        {
+            string id = Id();
+            Exec("insert into T_BASE_GOODS (GOODS_ID, GOODS_NAME, BARCODE, GOODS_TYPE_ID, PROVIDER_ID, UNIT, HAZARDOUS) values ('" + id + "', '茶" + id + "', 'B" + id + "', 'T01', 'P01', '02', '1')");
+            Exec("insert into T_BASE_GOODS_PROVIDER (GOODS_ID, PROVIDER_ID) values ('" + id + "', 'P01')");
+            var data = P.Goods;
+            data.AddMeaureGoodsInfo(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "01", CONVERSION_RATIO = 24 });
+
+            DataRow row = data.GetGoodsDTByIDList(new List<string> { id }).Rows[0];
+            Assert.Equal(new object[] { "成品", "箱", "华东供应商", "是" }, new[] { row["GOODS_TYPE_NAME"], row["UNIT_NAME"], row["PROVIDER_NAME"], row["HAZARDOUS_NAME"] });
+            Assert.Equal(id, data.GetGoodsBarCode("B" + id).Rows[0]["GOODS_ID"]);
+            Assert.Equal("茶" + id, data.GetGoodsData(id).Rows[0]["GOODS_NAME"]);
+            Assert.Equal("个", data.GetGoodsMeasureDataTable(id).Rows[0]["UNIT_NAME"]);
+            Assert.Equal(new[] { "个:24", "箱:1" }, data.GetGoodsUnit(id).Rows.Cast<DataRow>().Select(r => r["UNIT_NAME"] + ":" + Convert.ToInt32(r["CONVERSION_RATIO"])).OrderBy(s => s).ToArray());
+            Assert.Equal("华东供应商", data.GetGoodsPrividerDataTale(id).Rows[0]["PROVIDER_NAME"]);
+        }
+
+        [Fact]
+        public void Goods_MarkBackUpAndDelete()
+        {
+            string id = Id();
+            Exec("insert into T_BASE_GOODS (GOODS_ID, GOODS_NAME) values ('" + id + "', 'x')");
+            Exec("insert into T_SC_GOODS_MATERIAL (GOODS_ID, MATERIAL_ID) values ('" + id + "', 'M" + id + "')");
+            var data = P.Goods;
+            data.UpGoodsCtData(id);
+            data.AddGoodsDataBak(id);
+            data.InsertGoodsBak(id);
+            data.AddMeaureGoodsInfo(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "01" });
+            data.AddMeaureGoodsInfo(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "02" });
+
+            Assert.Contains(id, Col(data.GetGoodsSts(), "GOODS_ID"));
+            Assert.Equal("1", Rows("select SEMISTS from T_BASE_GOODS_BACK where GOODS_ID = '" + id + "'").Rows[0][0]);
+            Assert.Equal(1, Rows("select * from T_BASE_GOODS_BAK where GOODS_ID = '" + id + "'").Rows.Count);
+            data.DeleteGoodsMeasure(id);
+            Assert.Equal(0, data.GetGoodsMeasureDataTable(id).Rows.Count);
+            data.DeleteGoods(id);
+            Assert.Equal(0, data.GetGoodsData(id).Rows.Count);
+        }
+
+        // the goods picker (BussGoods) lists at most 1000 ERP items
+        [Fact]
+        public void Goods_ErpItemsFilteredAndCapped()
+        {
+            string org = Id();
+            Exec("insert into CUX_WMS_SYSTEM_ITEMS_INTERFACE (ORGANIZATION_ID, ORGANIZATION_CODE, ITEM_TYPE, ITEM_DESCRIPTION) select '" + org + "', 'C', 'T', 'D' || g from generate_series(1, 1001) g");
+
+            Assert.Equal(1000, P.Goods.GetGoodsDataTable(org, "C", "T", "D").Rows.Count);
+            Assert.Equal(1, P.Goods.GetGoodsDataTable(org, "", "", "D1001").Rows.Count);
+        }
+
+        [Fact]
+        public void GoodsMeasure_AddBackUpDeleteAndMaterialUse()
+        {
+            string id = Id();
+            Exec("insert into T_SC_GOODS_MATERIAL (GOODS_ID, MATERIAL_ID) values ('X', '" + id + "'), ('Y', '" + id + "')");
+            var data = P.GoodsMeasure;
+            data.AddGoodsMeasure(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "01", GOODS_MEASURE_ID = "M1", CONVERSION_RATIO = 6 });
+            data.AddGoodsMeasure(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "02", GOODS_MEASURE_ID = "M2" });
+            data.AddGoodsMeasure(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "03", GOODS_MEASURE_ID = "M3" });
+            data.UpGoodsMeaSure(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "01", CONVERSION_RATIO = 12, UPDATE_MAN = "admin" });
+            data.AddGoodsMeaSureBak(id);
+
+            Assert.Equal(12, Convert.ToInt32(Rows("select CONVERSION_RATIO from T_BASE_GOODS_MEASURE where GOODS_ID = '" + id + "' and UNIT_ID = '01'").Rows[0][0]));
+            Assert.Equal(3, Rows("select * from T_BASE_GOODS_MEASURE_BACK where GOODS_ID = '" + id + "'").Rows.Count);
+            Assert.Equal(2, Convert.ToInt32(data.GetCtGoodsMeaSure(id).Rows[0]["A"]));
+            data.DelGoodsOneMeaSure(id, "01");
+            P.Goods.DeleteMeasure(id, "M2");
+            Assert.Equal(new[] { "03" }, Col(P.Goods.GetGoodsMeasureDataTable(id), "UNIT_ID"));
+            data.DelGoodsMeaSure(id);
+            P.Goods.DeleteGoodsInfoMeasure(id);
+            Assert.Equal(0, P.Goods.GetGoodsMeasureDataTable(id).Rows.Count);
+        }
+
+        [Fact]
+        public void GoodsType_AddWithGeneratedIdUpdateDelete()
+        {
+            string name = Id();
+            var data = P.GoodsType;
+            data.AddGoodsTypeInfo(new GoodsTypeModel { GOODS_TYPE_NAME = name, PARENT_ID = "0", SORT = 1, STATUS = "1" });
+            DataRow row = data.GetGoodsTypeDataTable(new GoodsTypeModel { GOODS_TYPE_NAME = name, PARENT_ID = "0", STATUS = "1" }).Rows[0];
+            string id = row["GOODS_TYPE_ID"].ToString();
+            Assert.StartsWith("SPFL", id);
+
+            data.UpdateGoodsTypeInfo(new GoodsTypeModel { GOODS_TYPE_ID = id, GOODS_TYPE_NAME = name, PARENT_ID = "0", STATUS = "0", REMARK = "停" });
+            Assert.DoesNotContain(id, Col(data.GetGoodsTypeData(), "GOODS_TYPE_ID"));
+            Assert.Equal("停", data.GetGoodsTypeDataTable(new GoodsTypeModel { GOODS_TYPE_ID = id }).Rows[0]["REMARK"]);
+            data.DeleteGoodsTypeInfo(id);
+            Assert.Equal(0, data.GetGoodsTypeDataTable(new GoodsTypeModel { GOODS_TYPE_ID = id }).Rows.Count);
+        }
+
+        [Fact]
+        public void LocArea_InsertListDelete()
+        {
+            string loc = Id();
+            var data = P.LocArea;
+            data.InsertLocArea(new LocAreaModel { STORAGE_AREA_ID = "A01", LOCATION_ID = loc, STORAGE_ID = "S01" });
+            Assert.Equal("常温区", data.GetLocAreaDT(new LocAreaModel { LOCATION_ID = loc, STORAGE_AREA_ID = "A01" }).Rows[0]["STORAGE_AREA_NAME"]);
+            data.DeleteLocArea(new LocAreaModel { LOCATION_ID = loc, STORAGE_AREA_ID = "A01" });
+            Assert.Equal(0, data.GetLocAreaDT(new LocAreaModel { LOCATION_ID = loc }).Rows.Count);
+        }
+
+        [Fact]
+        public void ErrLog_InsertsEachEntry()
+        {
+            string content = Id();
+            var log = new LogDataModel { Operator_id = "admin", Content = content, Function = "f", Operator = "管理员" };
+            Assert.Equal("", P.ErrLog.InsertLog(new List<LogDataModel> { log, log }));
+            Assert.Equal("", P.ErrLog.InsertLog(log));
+            Assert.Equal(3, Rows("select * from T_BASE_DATALOG where CONTENT = '" + content + "'").Rows.Count);
+        }
+
     }
 }
