@@ -255,7 +255,7 @@ create table T_BASE_PALLET_BACK (
     OPERATEDATE timestamp
 );
 create table T_BASE_PALLET_PRINT (
-    BARCODETIME varchar, SEQID varchar, STORAGE_ID varchar, BARCODE varchar
+    BARCODETIME numeric, SEQID numeric, STORAGE_ID numeric, BARCODE varchar
 );
 create table T_BASE_PALLET_STATUS (
     PALLET_STATUS_ID varchar, PALLET_ID varchar, VC_DICTIONARY_ID varchar, STORAGE_ID varchar,
@@ -316,14 +316,14 @@ create table T_BASE_SKU (
     SCALE_UNIT varchar, PROVIDER_ID varchar, HSNUMBER varchar, ABC varchar, HAZARDOUS varchar,
     GSTORED varchar, PERIOD numeric, PERIODUNIT varchar, ADDTAX numeric, SEASON varchar, TARIFFRATE numeric,
     GIFT_FLAG varchar, SC_FLAG varchar, STATUS varchar, REMARK varchar, CREATE_MAN varchar,
-    CREATE_DATE timestamp, UPDATE_MAN varchar, UPDATE_DATE timestamp, IMG varchar
+    CREATE_DATE timestamp, UPDATE_MAN varchar, UPDATE_DATE timestamp, IMG bytea
 );
 create table T_BASE_STORAGEINFO (
     STORAGE_NAME varchar, STORAGE_ID varchar, STORAGE_SHORT_NAME varchar, PY_NAME varchar,
     STORAGE_TYPE_ID varchar, LINKMAN varchar, PHONE varchar, FAX varchar, ADDRESS varchar, POSTCODE varchar,
     RFMODEL varchar, GOODSFLAG varchar, BATCHFLAG varchar, STATUS varchar, REMARK varchar, VERSION varchar,
     SORT numeric, PROVINCE_ID varchar, CITY_ID varchar, TOWN_ID varchar, OPERATORID varchar,
-    OPERATEDATE timestamp, AUTOSTS numeric, ID numeric
+    OPERATEDATE timestamp, AUTOSTS varchar, ID numeric
 );
 create table T_BASE_STORAGE_AREA (
     STORAGE_AREA_NAME varchar, STORAGE_AREA_ID varchar, STORAGE_ID varchar, STORAGE_AREA_SHORT_NAME varchar,
@@ -369,7 +369,7 @@ create table T_BASE_USERINFO (
     NAME varchar, USER_ID varchar, COM_ID varchar, PHONE varchar, PASSWORD varchar, QQ varchar,
     EMAIL varchar, IP varchar, USER_NUMBER varchar, USER_STATUS varchar, USRINFO_STATUS varchar,
     USER_ENTRY timestamp, USER_DRIVING timestamp, NAMESHORT varchar, GROUP_ID varchar, ROLE_ID varchar,
-    STORAGE_ID varchar, ISDRIVER varchar, SEX varchar, IMG varchar, USER_DESC varchar, INFO_USER varchar,
+    STORAGE_ID varchar, ISDRIVER varchar, SEX varchar, IMG bytea, USER_DESC varchar, INFO_USER varchar,
     INFO_DATE timestamp, DRIVE_ID varchar, DRIVE_STATUS varchar, DRIVE_ACTIVE_TIME numeric,
     DRIVE_LEVEL varchar, USERNAME varchar, DEP_ID varchar, STORAGE_AREA_ID varchar, LIST_STORAGE_ID varchar,
     LIST_DEP_ID varchar

@@ -168,7 +168,7 @@ namespace WMS.SqlServerData.BaseData
             strSql.Append(" where 1=1 ");
             if (!string.IsNullOrEmpty(model.ID))
             {
-                strSql.Append(" and ID='" + EscapeLiteral(model.ID) + "'");
+                strSql.Append(" and t.ID='" + EscapeLiteral(model.ID) + "'");
             }
             strSql.Append(" order by t.MESS_DATE desc");
             return SystemDataObject.Instance.GetDataTable(strSql.ToString());
@@ -225,7 +225,7 @@ namespace WMS.SqlServerData.BaseData
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update T_BASE_MESSAGE set ");
             strSql.Append("MESS_CONTENT=:MESS_CONTENT,");
-            strSql.Append("MESS_STATUS=:MESS_STATUS,");
+            strSql.Append("MESS_STATUS=:NEW_STATUS,");
             strSql.Append("MENU_FORM=:MENU_FORM");
             strSql.Append(" where ");
             strSql.Append("MESS_CONTENT=:MESS_CONTENT ");
@@ -233,7 +233,7 @@ namespace WMS.SqlServerData.BaseData
             strSql.Append("and MENU_FORM=:MENU_FORM ");
             OracleParameter[] parameters = {
 					new OracleParameter(":MESS_CONTENT", OracleDbType.Varchar2),
-					new OracleParameter(":MESS_STATUS", OracleDbType.Varchar2),
+					new OracleParameter(":NEW_STATUS", OracleDbType.Varchar2),
 					new OracleParameter(":MENU_FORM", OracleDbType.Varchar2),
                     new OracleParameter(":MESS_CONTENT", OracleDbType.Varchar2),
 					new OracleParameter(":MESS_STATUS", OracleDbType.Varchar2),

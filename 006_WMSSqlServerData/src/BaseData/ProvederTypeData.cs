@@ -23,7 +23,7 @@ namespace WMS.SqlServerData.BaseData
                                     a.PRO_SHORT_NAME,   --供应商类别简称
                                     a.PY_NAME,          --拼音简称
                                     a.PARENT_ID,        --父编号（默认-1）
-                                     (case b.PRO_TYPE_NAME when '' then '主类型', else b.PRO_TYPE_NAME end ) PARENT_NAME,
+                                     (case b.PRO_TYPE_NAME when '' then '主类型' else b.PRO_TYPE_NAME end ) PARENT_NAME,
                                     a.SORT,             --排序（默认0）
                                     a.VERSION           --版本号
                             from t_base_provider_type a right join t_base_provider_type b on
@@ -31,16 +31,16 @@ namespace WMS.SqlServerData.BaseData
 
             if (providerTypeModel.PRO_TYPE_NAME != "" && providerTypeModel.PRO_TYPE_NAME != null)
             {
-                sql = sql + " and PRO_TYPE_NAME LIKE '%" + providerTypeModel.PRO_TYPE_NAME.Replace("'", "''") + "%' ";
+                sql = sql + " and a.PRO_TYPE_NAME LIKE '%" + providerTypeModel.PRO_TYPE_NAME.Replace("'", "''") + "%' ";
             }
 
             if (providerTypeModel.PRO_TYPE_ID != "" && providerTypeModel.PRO_TYPE_ID != null)
             {
-                sql = sql + " and PRO_TYPE_ID = '" + providerTypeModel.PRO_TYPE_ID.Replace("'", "''") + "' ";
+                sql = sql + " and a.PRO_TYPE_ID = '" + providerTypeModel.PRO_TYPE_ID.Replace("'", "''") + "' ";
             }
             if (providerTypeModel.STATUS != "" && providerTypeModel.STATUS != null)
             {
-                sql = sql + " and STATUS = '" + providerTypeModel.STATUS.Replace("'", "''") + "' ";
+                sql = sql + " and a.STATUS = '" + providerTypeModel.STATUS.Replace("'", "''") + "' ";
             }
             sql = sql + " order by PRO_TYPE_ID ";
 
@@ -218,7 +218,7 @@ namespace WMS.SqlServerData.BaseData
                 oracleParameter[0].Value = station.PRO_TYPE_ID;
                 oracleParameter[1].Value = station.PRO_TYPE_NAME;
                 oracleParameter[2].Value = station.REMARK;
-                oracleParameter[3].Value = station.STATUS == "正常" ? "0" : "1";
+                oracleParameter[3].Value = station.STATUS == "正常" ? "1" : "0";
                 oracleParameter[4].Value = station.PRO_SHORT_NAME;
                 oracleParameter[5].Value = station.PY_NAME;
                 oracleParameter[6].Value = station.PARENT_ID;
@@ -264,7 +264,7 @@ namespace WMS.SqlServerData.BaseData
                 };
                 oracleParameter[0].Value = station.PRO_TYPE_NAME;
                 oracleParameter[1].Value = station.REMARK;
-                oracleParameter[2].Value = station.STATUS == "正常" ? "0" : "1";
+                oracleParameter[2].Value = station.STATUS == "正常" ? "1" : "0";
                 oracleParameter[3].Value = station.PRO_SHORT_NAME;
                 oracleParameter[4].Value = station.PY_NAME;
                 oracleParameter[5].Value = station.PARENT_ID;

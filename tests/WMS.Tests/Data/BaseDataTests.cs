@@ -339,5 +339,197 @@ namespace WMS.Tests.Data
             Assert.Equal(3, Rows("select * from T_BASE_DATALOG where CONTENT = '" + content + "'").Rows.Count);
         }
 
+        [Fact]
+        public void Message_AddUpdateListAndMarkRead()
+        {
+            string id = Id(), user = Id(), kind = Id(), type = Id();
+            Exec("insert into T_BASE_USERAREA (USER_ID, WORKKIND_ID) values ('" + user + "', '" + kind + "')");
+            Exec("insert into T_BASE_WORKTYPECONTACK (WORK_TYPE, WORK_KIND) values ('" + type + "', '" + kind + "')");
+            var data = P.Message;
+            var msg = new MessageModel { ID = id, MESS_STAR = user, MESS_CONTENT = "c" + id, MESS_DATE = DateTime.Now, MESS_STATUS = "0", MENU_FORM = "FrmCounting", AREA_ID = "A01", STO_ID = "S01", WORK_TYPE = type, WORK_KIND = kind };
+            data.Add(msg);
+            msg.MESS_TO = "admin";
+            data.Update(msg);
+
+            DataRow row = data.GetList(new MessageModel { ID = id }).Rows[0];
+            Assert.Equal(new object[] { "admin", "A01", "S01" }, new[] { row["MESS_TO"], row["STORAGE_AREA_NAME"], row["STORAGE_NAME"] });
+            Assert.Equal(new[] { id }, Col(data.GetMessageDataByUser(user), "ID"));
+            Assert.Equal(new[] { id }, Col(data.GetMessageDataByUserStar(new UserDataModel { USER_ID = user }), "ID"));
+            // a message of that content and screen that is unread ('0') becomes read ('1')
+            data.UpdateMessageStatus(new MessageModel { MESS_CONTENT = "c" + id, MENU_FORM = "FrmCounting", MESS_STATUS = "0" });
+            Assert.Equal("1", data.GetList(new MessageModel { ID = id }).Rows[0]["MESS_STATUS"]);
+        }
+
+        // Delete and DeleteByDateTime only remove messages older than two days (up to 7 and 20 days back)
+        [Fact]
+        public void Message_DeletesOnlyOlderMessages()
+        {
+            string old = Id(), recent = Id(), older = Id(), rel = Id();
+            var data = P.Message;
+            data.Add(new MessageModel { ID = old, MESS_DATE = DateTime.Now.AddDays(-4) });
+            data.Add(new MessageModel { ID = recent, MESS_DATE = DateTime.Now, RELATIVE_NUMBER = rel });
+            data.Add(new MessageModel { ID = older, MESS_DATE = DateTime.Now.AddDays(-15) });
+
+            data.Delete(new MessageModel { ID = old });
+            data.Delete(new MessageModel { ID = recent });
+            Assert.Equal(0, data.GetList(new MessageModel { ID = old }).Rows.Count);
+            Assert.Equal(1, data.GetList(new MessageModel { ID = recent }).Rows.Count);
+            data.DeleteByDateTime();
+            Assert.Equal(0, data.GetList(new MessageModel { ID = older }).Rows.Count);
+            Assert.Equal(1, data.GetList(new MessageModel { ID = recent }).Rows.Count);
+            data.DeleteMessByRelativeNumber(rel);
+            Assert.Equal(0, data.GetList(new MessageModel { ID = recent }).Rows.Count);
+
+            int first = int.Parse(data.GetSerialNum());
+            Assert.Equal(first + 1, int.Parse(data.GetSerialNum()));
+        }
+
+        [Fact]
+        public void Pallet_AddUpdateBackUpDelete()
+        {
+            string id = Id(), type = Id();
+            Exec("insert into T_SYS_DICTIONARY_TAB (VC_DICTIONARY_TYPE, VC_DICTIONARY_ID, VC_DICTIONARY_NAME) values ('pallet_type', '" + type + "', '木托')");
+            var data = P.Pallet;
+            var pallet = new PalletModel { PALLET_ID = id, PALLET_TYPE = type, STATUS = "0", VOLUME = 2, OPERATEDATE = DateTime.Now };
+            data.OperatePallet(new List<PalletModel> { pallet }, 0);
+            DataRow row = data.GetPalletTable(new PalletModel { PALLET_ID = id, PALLET_TYPE = type, STATUS = "0" }).Rows[0];
+            Assert.Equal(new object[] { "木托", "空闲" }, new[] { row["PALLET_NAME"], row["STATUS_NAME"] });
+
+            data.SetPalletSts(id, "1", "W");
+            Assert.Equal("占用", data.GetPalletTable(new PalletModel { PALLET_ID = id }).Rows[0]["STATUS_NAME"]);
+            pallet.REMARK = "r1";
+            data.OperatePallet(new List<PalletModel> { pallet }, 1);
+            Assert.Equal("r1", data.GetPalletTable(new PalletModel { PALLET_ID = id, STATUS = "0" }).Rows[0]["REMARK"]);
+            pallet.REMARK = "r2";
+            data.OperatePallet(pallet, 1);
+            data.InsertPalletBack(new List<PalletModel> { pallet });
+            Assert.Equal("r2", Rows("select REMARK from T_BASE_PALLET_BACK where PALLET_ID = '" + id + "'").Rows[0][0]);
+            data.PalletDel(new List<PalletModel> { pallet });
+            Assert.Equal(0, data.GetPalletTable(new PalletModel { PALLET_ID = id }).Rows.Count);
+        }
+
+        [Fact]
+        public void Pallet_PrintedBarcodesByTime()
+        {
+            int time = new Random().Next(100000, int.MaxValue);
+            P.Pallet.Insert_T_BASE_PALLET(1, time, 9, "B9");
+            P.Pallet.Insert_T_BASE_PALLET(1, time, 10, "B10");
+
+            Assert.Equal(2, P.Pallet.GetCtl(time).Rows.Count);
+            Assert.Equal(10, Convert.ToInt32(P.Pallet.GetCtl2(time).Rows[0]["SEQID"]));
+        }
+
+        [Fact]
+        public void PalletStatus_ListsWithAreaAndStorageNames()
+        {
+            string id = Id();
+            Exec("insert into T_BASE_PALLET_STATUS (PALLET_STATUS_ID, PALLET_ID, STORAGE_ID, STORAGE_AREA_ID) values ('" + id + "', 'p', 'S01', 'A01')");
+            DataRow row = P.PalletStatus.GetPalletStatusData().Select("PALLET_STATUS_ID = '" + id + "'")[0];
+            Assert.Equal(new object[] { "常温区", "一号仓库" }, new[] { row["STORAGE_AREA_NAME"], row["STORAGE_NAME"] });
+        }
+
+        [Fact]
+        public void PrintInfo_InsertWithSerialUpdateDelete()
+        {
+            string per = Id();
+            var data = P.PrintInfo;
+            var print = new PrintInfoModel { PRINT_TYPE = "1", PRINT_PER = per, PRINT_DATE = DateTime.Now, Order_id = "O1", Print_count = 1 };
+            data.InsertPrintInfo(print);
+            Assert.False(string.IsNullOrEmpty(print.PRINT_ID));
+            print.Print_count = 2;
+            data.UpdatePrintInfo(print);
+
+            Assert.Equal(print.PRINT_ID, data.GetPrintInfo(new PrintInfoModel { PRINT_PER = per, PRINT_TYPE = "1" }).Rows[0]["PRINT_ID"]);
+            Assert.Equal(2m, Rows("select PRINT_COUNT from T_BASE_PRINTINFO where PRINT_ID = '" + print.PRINT_ID + "'").Rows[0][0]);
+            data.DelPrintInfo(print);
+            Assert.Equal(0, data.GetPrintInfo(new PrintInfoModel { PRINT_PER = per }).Rows.Count);
+        }
+
+        [Fact]
+        public void ProviderType_AddWithParentListDisableEnableDelete()
+        {
+            string parent = Id(), child = Id();
+            var data = P.ProvederType;
+            data.execProvederTypeRecord(new ProviderTypeModel { PRO_TYPE_ID = parent, PRO_TYPE_NAME = "父" + parent, PARENT_ID = "-1", STATUS = "1" }, 0);
+            data.execProvederTypeRecord(new ProviderTypeModel { PRO_TYPE_ID = child, PRO_TYPE_NAME = "子" + child, PARENT_ID = parent, STATUS = "1", SORT = 2 }, 0);
+            data.execProvederTypeRecord(new ProviderTypeModel { PRO_TYPE_ID = child, PRO_TYPE_NAME = "子" + child, PARENT_ID = parent, STATUS = "1", REMARK = "r" }, 1);
+            data.execProvederTypeUna(new ProviderTypeModel { PRO_TYPE_ID = child });
+
+            Func<DataRow> find = () => data.getProviderTypeDS(new ProviderTypeModel { PRO_TYPE_NAME = "子" + child }).Select("PRO_TYPE_ID = '" + child + "'")[0];
+            Assert.Equal(new object[] { "父" + parent, "停用", "r" }, new[] { find()["PARENT_NAME"], find()["STATUS"], find()["REMARK"] });
+            data.execProvederTypeEna(new ProviderTypeModel { PRO_TYPE_ID = child });
+            Assert.Equal("正常", find()["STATUS"]);
+            data.execProvederTypeRecordDel(new ProviderTypeModel { PRO_TYPE_ID = child });
+            data.execProvederTypeRecordDel(new ProviderTypeModel { PRO_TYPE_ID = parent });
+            Assert.Empty(data.getProviderTypeDS(new ProviderTypeModel { PRO_TYPE_ID = child }).Select("PRO_TYPE_ID = '" + child + "'"));
+        }
+
+        // the work space shows STATUS as text ("正常" for '1') and saves it back
+        [Fact]
+        public void ProviderType_WorkSpaceKeepsTheStatus()
+        {
+            string id = Id();
+            var data = P.ProvederType;
+            data.execProvederTypeRecord(new ProviderTypeModel { PRO_TYPE_ID = "P" + id, PARENT_ID = "-1", STATUS = "1" }, 0);
+            var type = new ProviderTypeModel { PRO_TYPE_ID = id, PRO_TYPE_NAME = "n" + id, PARENT_ID = "P" + id, STATUS = "正常" };
+            data.execTypeWorkAdd(new List<ProviderTypeModel> { type });
+            Func<object> status = () => data.getProviderTypeDS(new ProviderTypeModel { PRO_TYPE_ID = id }).Select("PRO_TYPE_ID = '" + id + "'")[0]["STATUS"];
+            Assert.Equal("正常", status());
+            type.STATUS = "停用";
+            data.execTypeWorkUpdate(new List<ProviderTypeModel> { type });
+            Assert.Equal("停用", status());
+            data.execTypeWorkDel(new List<ProviderTypeModel> { type });
+            Assert.Equal(0, Rows("select * from t_base_provider_type where PRO_TYPE_ID = '" + id + "'").Rows.Count);
+        }
+
+        [Fact]
+        public void Role_ListsUsersMenusFunctionsAndInsertsInOneGo()
+        {
+            string role = Id(), user = Id();
+            var data = P.Role;
+            string msg = "";
+            data.InsertRole(new List<string>
+            {
+                "insert into T_BASE_ROLEDICTIONARY (ROLE_ID, ROLE_NAME) values ('" + role + "', 'r')",
+                "insert into T_BASE_ROLE (USER_ID, ROLE_ID) values ('" + user + "', '" + role + "')"
+            }, ref msg);
+            Assert.Equal("", msg);
+            data.InsertRole(new List<string> { "insert into NO_SUCH_TABLE values (1)" }, ref msg);
+            Assert.NotEqual("", msg);
+
+            Assert.Contains(role, Col(data.GetRoleInfo(), "ROLE_ID"));
+            DataSet all = data.GetRoleRelevanceInfo("R01");
+            Assert.Contains("总公司", Col(all.Tables[0], "COM_NAME"));
+            Assert.Contains("10101", Col(all.Tables[1], "FUN_ID"));
+            Assert.Equal("1", data.GetUserRole(user).Select("ROLE_ID = '" + role + "'")[0]["ISCHECK"].ToString());
+            Assert.Equal("0", data.GetRoleDataByComIDAndUserID(user, "C01").Select("ROLE_ID = 'R01'")[0]["ISCHECK"].ToString());
+            int first = int.Parse(data.GetRoleId());
+            Assert.Equal(first + 1, int.Parse(data.GetRoleId()));
+        }
+
+        [Fact]
+        public void Sku_InsertUpdateListDelete()
+        {
+            string id = Id(), goods = Id();
+            var data = P.SKU;
+            var sku = new SKUModel { SKU_ID = id, GOODS_ID = goods, SKU_NAME = "红", PRICE = 3.5m, IMG = new byte[] { 1, 2, 3 }, CREATE_DATE = DateTime.Now };
+            Assert.Equal(id, data.InsertSKU(sku));
+            data.InsertSKU(new SKUModel { SKU_ID = id + "b", GOODS_ID = goods });
+            sku.SKU_NAME = "蓝";
+            data.UpdateSKU(sku);
+
+            Assert.Equal("蓝", data.GetSKUDT(new SKUModel { SKU_ID = id, GOODS_ID = goods }).Rows[0]["SKU_NAME"]);
+            data.DeleteSKU(id);
+            Assert.Equal(new[] { id + "b" }, Col(data.GetSKUDT(new SKUModel { GOODS_ID = goods }), "SKU_ID"));
+            data.DeleteSKUByGoods(goods);
+            Assert.Equal(0, data.GetSKUDT(new SKUModel { GOODS_ID = goods }).Rows.Count);
+        }
+
+        [Fact]
+        public void StorageAreaAndRoleStorage_ListWithStorageNames()
+        {
+            Assert.Equal("一号仓库", P.StorageArea.GetAreaInfoDS(new StorageAreaModel { STORAGE_ID = "S01", STORAGE_AREA_NAME = "常温区" }).Rows[0]["STORAGE_NAME"]);
+            Assert.Equal("一号仓库", P.RoleStorage.GetList(new RoleStorageModel { ROLE_ID = "R01" }).Rows[0]["STORAGE_NAME"]);
+        }
     }
 }
