@@ -183,8 +183,8 @@ namespace WMS.SqlServerData.BaseData
 
         public void resetPwd(string newPwd, string userID)
         {
-            string sql = string.Format(@"update t_base_userinfo set PASSWORD={0}
-                     where USER_ID={1}", newPwd, userID);
+            string sql = string.Format(@"update t_base_userinfo set PASSWORD='{0}'
+                     where USER_ID='{1}'", newPwd, userID);
             SystemDataObject.Instance.ExecuteSql(sql);
         }
 
@@ -282,7 +282,8 @@ VALUES
 ,'{24}'
 ,'{25}'
 ,'{26}'
-,'{27}');"
+,'{27}'
+,'{28}');"
                 , userModel.PASSWORD, userModel.COM_ID, userModel.NAME, userModel.PHONE, userModel.QQ, userModel.EMAIL
                 , userModel.USER_ID, userModel.IP, userModel.NAMESHORT, "", userModel.ROLE_ID
                 , "", userModel.USER_STATUS, userModel.USRINFO_STATUS, userModel.USER_NUMBER
@@ -353,6 +354,17 @@ VALUES
                 string strSql1 = string.Format(@"insert into t_base_role(user_id, role_id) values('{0}','{1}')"
                     , userModel.USER_ID, str);
                 list.Add(strSql1);
+            }
+
+            foreach (string comId in listComId)
+            {
+                list.Add(string.Format("insert into T_BASE_USERDEPART(USER_ID, DEP_ID) values('{0}','{1}')", userModel.USER_ID, comId));
+            }
+
+            foreach (UserAreaModel area in listArea)
+            {
+                list.Add(string.Format("insert into T_BASE_USERAREA(USER_ID, AREA_ID, WORKKIND_ID, WORKLOAD, STORAGE_ID) values('{0}','{1}','{2}','{3}','{4}')"
+                    , userModel.USER_ID, area.AREA_ID, area.WORKKIND_ID, area.WORKLOAD, area.STORAGE_ID));
             }
 
             SystemDataObject.Instance.ExecuteList(list);

@@ -531,5 +531,227 @@ namespace WMS.Tests.Data
             Assert.Equal("一号仓库", P.StorageArea.GetAreaInfoDS(new StorageAreaModel { STORAGE_ID = "S01", STORAGE_AREA_NAME = "常温区" }).Rows[0]["STORAGE_NAME"]);
             Assert.Equal("一号仓库", P.RoleStorage.GetList(new RoleStorageModel { ROLE_ID = "R01" }).Rows[0]["STORAGE_NAME"]);
         }
+
+        [Fact]
+        public void StorageAreaLocation_AddUpdateAndQueries()
+        {
+            string loc = Id(), sto = Id(), dec = Id();
+            Exec("insert into T_DECNAME (DECID, STORAGE_ID, STS) values ('" + dec + "', '" + sto + "', '1')");
+            var data = P.StorageAreaLocation;
+            var m = new StorageAreaLocationModel { LOCATION_ID = loc, STORAGE_ID = sto, STATUS = "0", LOCATION_HEIGHT = 3, SORT = 1, row = "01", cln = "5", layer = "02", decId = dec, ISLOCK = "0" };
+            data.InsLocationInfo(m);
+            Assert.Equal(1, Convert.ToInt32(data.GetCtLocData(sto, loc).Rows[0]["A"]));
+            Assert.Equal(3m, data.GetLocHgh(loc, sto).Rows[0]["LOCATION_HEIGHT"]);
+            Assert.Contains(loc, Col(data.GetLocationStatus("2.5"), "LOCATION_ID"));
+
+            m.REMARK = "r";
+            m.VOLUME = 8;
+            data.UpdLocationInfo(m);
+            m.HASVOLUME = 4;
+            data.UpdateLocHasVolume(m);
+            data.UpdateLoc(new StorageAreaLocationModel { LOCATION_ID = loc, LOCATION_HEIGHT = 1, HASVOLUME = 5, ABC_ID = "A" });
+            data.UpdateAgeId("A01", loc);
+            data.UpdateLocSts(loc, "1");
+            DataRow row = data.GetLocationInfoDS(new StorageAreaLocationModel { LOCATION_ID = loc, STATUS = "1" }).Rows[0];
+            Assert.Equal(new object[] { "停用", "r", 8m, 5m, "A" }, new[] { row["STATUS"], row["REMARK"], row["VOLUME"], row["HASVOLUME"], row["ABC_ID"] });
+            Assert.Equal("A01", Rows("select STORAGE_AREA_ID from T_BASE_STORAGE_AREA_LOCATION where LOCATION_ID = '" + loc + "'").Rows[0][0]);
+
+            Assert.Contains(loc, Col(data.GetLocationInfoDS(), "LOCATION_ID"));
+            Assert.Equal("1", data.GetLocData(dec, "01").Select("LOCATION_ID = '" + loc + "'")[0]["STATUS"]);
+            Assert.Equal("01", data.GetLocStsData(dec).Select("LOCATION_ID = '" + loc + "'")[0]["ROW1"]);
+            DataSet byDec = data.GetTableDecId(dec, sto);
+            Assert.Equal(new[] { loc, "1" }, new[] { byDec.Tables[0].Rows[0]["LOCATION_ID"], byDec.Tables[1].Rows[0]["STS"] });
+            data.DeleteLocationInfo(loc, sto);
+            Assert.Equal(0, Convert.ToInt32(data.GetCtLocData(sto, loc).Rows[0]["A"]));
+        }
+
+        [Fact]
+        public void StorageAreaLocation_ByAreaStorageAndType()
+        {
+            string sto = Id(), area = Id(), type = Id();
+            string[] locs = { "9" + new Random().Next(1000000, 9999999), "8" + new Random().Next(1000000, 9999999) };
+            Exec("insert into T_BASE_STORAGEINFO (STORAGE_ID, STORAGE_TYPE_ID) values ('" + sto + "', '" + type + "')");
+            var data = P.StorageAreaLocation;
+            foreach (string loc in locs)
+            {
+                data.InsLocationInfo(new StorageAreaLocationModel { LOCATION_ID = loc, STORAGE_ID = sto, STATUS = "0", cln = "1" });
+                P.LocArea.InsertLocArea(new LocAreaModel { LOCATION_ID = loc, STORAGE_AREA_ID = area, STORAGE_ID = sto });
+            }
+            Func<string, int> count = sql => Rows("select * from T_BASE_STORAGE_AREA_LOCATION where STORAGE_ID = '" + sto + "'" + sql).Rows.Count;
+
+            Assert.Equal(new[] { locs[1], locs[0] }, Col(data.GetLocationInfoBeginEnd(sto, area), "LOCATION_ID"));
+            data.CloseLocationInfoByStorageInfoID(sto, 1);
+            Assert.Equal(2, count(" and STATUS = '1'"));
+            data.CloseLocationInfoByAreaInfoID(area, 0);
+            Assert.Equal(2, count(" and STATUS = '0'"));
+            data.DeleteLocationInfoByAreaInfoID(area);
+            Assert.Equal(0, count(""));
+            data.InsLocationInfo(new StorageAreaLocationModel { LOCATION_ID = locs[0], STORAGE_ID = sto, cln = "1" });
+            data.DeleteLocationInfoByStorageTypeID(type);
+            Assert.Equal(0, count(""));
+            data.InsLocationInfo(new StorageAreaLocationModel { LOCATION_ID = locs[0], STORAGE_ID = sto, cln = "1" });
+            data.DeleteLocationInfoByStorageInfoID(sto);
+            Assert.Equal(0, count(""));
+        }
+
+        [Fact]
+        public void StorageInfo_AddUpdateListDelete()
+        {
+            string id = Id(), type = Id();
+            int rowId = new Random().Next(100000, int.MaxValue);
+            var data = P.StorageInfo;
+            var sto = new StorageInfoModel { ID = rowId, STORAGE_ID = id, STORAGE_NAME = "甲", STORAGE_TYPE_ID = type, STATUS = "0", SORT = 1, AUTOSTS = true };
+            Assert.Equal(id, data.InsOrUpdStorageInfo(sto, 0));
+            sto.STORAGE_NAME = "乙";
+            data.InsOrUpdStorageInfo(sto, 1);
+            Assert.Equal("乙", data.GetStorageInfoDS(new StorageInfoModel { STORAGE_ID = id }).Select("STORAGE_ID = '" + id + "'")[0]["STORAGE_NAME"]);
+            sto.STORAGE_NAME = "丙";
+            data.UpCompanyStorageInfo(sto);
+            Assert.Equal("丙", Rows("select STORAGE_NAME from T_BASE_STORAGEINFO where ID = " + rowId).Rows[0][0]);
+
+            data.DeleteStorageInfo(id);
+            data.InsOrUpdStorageInfo(sto, 0);
+            data.DeleteStorageInfoByStorageTypeID(type);
+            Assert.Empty(data.GetStorageInfoDS(null).Select("STORAGE_ID = '" + id + "'"));
+        }
+
+        [Fact]
+        public void StorageOrder_InsertListDeleteByAreaAndStorage()
+        {
+            string sto = Id(), prov = Id();
+            Exec("insert into T_BASE_ADDRESSAREA (ADD_ID, ADD_NAME) values ('" + prov + "', '浙江')");
+            var data = P.StorageOrder;
+            var order = new StorageOrderModel { STORAGE_ID = sto, PROVINCE_ID = prov, CITY_ID = "c", TOWN_ID = "t" };
+            data.InsertStorageOrder(order);
+            Assert.Equal("浙江", data.GetStorOrderDT(new StorageOrderModel { STORAGE_ID = sto, PROVINCE_ID = prov, CITY_ID = "c", TOWN_ID = "t" }).Rows[0]["PROVINCE_NAME"]);
+            data.DeleteStorageOrderByAreaID(order);
+            Assert.Equal(0, data.GetStorOrderDT(new StorageOrderModel { STORAGE_ID = sto }).Rows.Count);
+            data.InsertStorageOrder(order);
+            data.DeleteStorageOrderByStorageID(order);
+            Assert.Equal(0, data.GetStorOrderDT(new StorageOrderModel { STORAGE_ID = sto }).Rows.Count);
+        }
+
+        // saving a user replaces its roles, companies and work areas
+        [Fact]
+        public void SystemUser_SaveWithRolesCompaniesAreasThenDelete()
+        {
+            string user = Id(), com = Id();
+            var data = P.SystemUser;
+            var model = new UserDataModel { USER_ID = user, NAME = "张三", COM_ID = "C01", PASSWORD = "1", STORAGE_ID = "S01", IMG = new byte[16] };
+            var area = new UserAreaModel { USER_ID = user, AREA_ID = "A01", WORKKIND_ID = "K1", WORKLOAD = 2, STORAGE_ID = "S01" };
+            data.OperateUser(model, new List<string> { com }, new List<string> { "R01" }, new List<UserAreaModel> { area });
+            data.OperateUser(model, new List<string> { com }, new List<string> { "R01" }, new List<UserAreaModel> { area });
+
+            Assert.True(data.IsCheckUser(user));
+            Assert.Equal(16, ((byte[])data.GetUserData(user).Rows[0]["IMG"]).Length);
+            Assert.Equal(new[] { "R01" }, Col(Rows("select ROLE_ID from T_BASE_ROLE where USER_ID = '" + user + "'"), "ROLE_ID"));
+            Assert.Equal(new[] { com }, Col(Rows("select DEP_ID from T_BASE_USERDEPART where USER_ID = '" + user + "'"), "DEP_ID"));
+            Assert.Equal(new[] { "A01" }, Col(P.UserArea.GetUserAreaData(new UserAreaModel { USER_ID = user, WORKKIND_ID = "" }), "AREA_ID"));
+            Assert.Contains(user, Col(data.GetSameDepUserInfo("admin"), "USER_ID"));
+            Assert.Contains(data.GetUserInfo(), u => u.USER_ID == user && u.NAME == "张三");
+            Assert.Contains(user, Col(data.GetAllUsers().Tables[0], "USER_ID"));
+
+            data.UserDel(user);
+            Assert.False(data.IsCheckUser(user));
+            Assert.Equal(0, Rows("select * from T_BASE_USERAREA where USER_ID = '" + user + "'").Rows.Count);
+        }
+
+        [Fact]
+        public void SystemUser_SaveOldStyleResetPasswordCompanies()
+        {
+            string user = Id();
+            var data = P.SystemUser;
+            data.OperateUser(new UserDataModel { USER_ID = user, NAME = "李四", COM_ID = "C01", SEX = "1", DEP_ID = "C01", USER_ENTRY = DateTime.Today }, new List<string> { "R01" });
+            Assert.Equal("李四", data.GetUserData(user).Rows[0]["NAME"]);
+            Assert.Equal("C01", Rows("select DEP_ID from T_BASE_USERINFO where USER_ID = '" + user + "'").Rows[0][0]);
+            Assert.Equal("0", data.GetUserComanpy(user).Select("COM_ID = 'C01'")[0]["SELECTED"].ToString());
+            Exec("insert into T_BASE_USERDEPART (USER_ID, DEP_ID) values ('" + user + "', 'C01')");
+            Assert.Equal("1", data.GetUserComanpy(user).Select("COM_ID = 'C01'")[0]["SELECTED"].ToString());
+
+            data.resetPwd("abc", user);
+            Assert.Equal("abc", data.GetUserData(user).Rows[0]["PASSWORD"]);
+            data.UpdateUserCompany(user, "C01", "admin");
+            Assert.Equal(1, Rows("select * from T_COMUSER where USERID = '" + user + "'").Rows.Count);
+            data.DeleteUserCompany(user);
+            Assert.Equal(0, Rows("select * from T_COMUSER where USERID = '" + user + "'").Rows.Count);
+            int first = int.Parse(data.GetUserNumber());
+            Assert.Equal(first + 1, int.Parse(data.GetUserNumber()));
+        }
+
+        [Fact]
+        public void UserArea_AddUpdateListDelete()
+        {
+            string user = Id(), kind = Id();
+            Exec("insert into T_BASE_USERINFO (USER_ID, NAME) values ('" + user + "', '王五')");
+            var data = P.UserArea;
+            var area = new UserAreaModel { USER_ID = user, AREA_ID = "A01", WORKKIND_ID = kind, WORKLOAD = 5, STORAGE_ID = "S01" };
+            data.AddUserAreaData(area);
+            area.WORKLOAD = 8;
+            data.UpdateUserAreaData(area);
+
+            Assert.Equal("一号仓库", data.GetUserAreaData(new UserAreaModel { USER_ID = user, WORKKIND_ID = kind }).Rows[0]["STORAGE_NAME"]);
+            DataRow row = data.GetWorkKindUserData(new UserAreaModel { WORKKIND_ID = kind }).Rows[0];
+            Assert.Equal(new object[] { "王五", 8m }, new[] { row["USER_NAME"], row["WORKLOAD"] });
+            data.DeleteUserAreaData(area);
+            Assert.Equal(0, data.GetUserAreaData(new UserAreaModel { USER_ID = user, WORKKIND_ID = "" }).Rows.Count);
+        }
+
+        [Fact]
+        public void UserDepart_AddListDelete()
+        {
+            string user = Id();
+            var data = P.UserDepart;
+            data.AddRoleDepart(new List<UserDepartModel> { new UserDepartModel { USER_ID = user, DEP_ID = "C01" } });
+            Assert.Equal("总公司", data.GetList(new UserDepartModel { USER_ID = user, DEP_ID = "C01" }).Rows[0]["COM_NAME"]);
+            data.DeleteRoleDepart(new UserDepartModel { USER_ID = user, DEP_ID = "C01" });
+            Assert.Equal(0, data.GetList(new UserDepartModel { USER_ID = user }).Rows.Count);
+        }
+
+        [Fact]
+        public void WorkType_AddUpdateListDelete()
+        {
+            string id = Id();
+            var data = P.WorkType;
+            var work = new WorkTypeModel { WORK_ID = id, WORK_NAME = "搬运", WORK_PRICE = 1.5m, STORAGE_ID = "S01", STATUS = "1" };
+            data.Add(work);
+            work.WORK_NAME = "上架";
+            data.Update(work);
+            DataRow row = data.GetList(new WorkTypeModel { WORK_ID = id }).Rows[0];
+            Assert.Equal(new object[] { "上架", "一号仓库" }, new[] { row["WORK_NAME"], row["STORAGE_NAME"] });
+            data.Delete(work);
+            Assert.Equal(0, data.GetList(new WorkTypeModel { WORK_ID = id }).Rows.Count);
+        }
+
+        [Fact]
+        public void WorkTypeContack_KindsOfAStorageSelectedByWorkType()
+        {
+            string sto = Id(), type = Id(), kind = Id(), other = Id();
+            Exec("insert into T_SYS_DICTIONARY_TAB (VC_DICTIONARY_TYPE, VC_CHAR_VALUE, VC_DICTIONARY_NAME) values ('workkind_type', '" + kind + "', 'k'), ('workkind_type', '" + other + "', 'o')");
+            Exec("insert into T_BASE_USERAREA (USER_ID, WORKKIND_ID, STORAGE_ID) values ('u" + kind + "', '" + kind + "', '" + sto + "'), ('u" + other + "', '" + other + "', '" + sto + "')");
+            var data = P.WorkTypeContack;
+            data.Add(new WorkTypeContackModel { WORK_TYPE = type, WORK_KIND = other });
+            data.Update(new WorkTypeContackModel { WORK_TYPE = type, WORK_KIND = kind });
+
+            DataTable dt = data.GetList(new WorkTypeContackModel { STORAGE_ID = sto, WORK_TYPE = type });
+            Assert.Equal(new[] { kind + ":1", other + ":0" }, dt.Rows.Cast<DataRow>().Select(r => r["WORK_KIND"] + ":" + r["SELECTED"]).OrderBy(s => s != kind + ":1").ToArray());
+            Assert.Equal(2, data.GetWorkkindDataByStorageID(sto).Rows.Count);
+            Assert.Equal("u" + kind, data.GetWorkKindUserData(new UserAreaModel { WORKKIND_ID = kind }).Rows[0]["USER_ID"]);
+            data.Delete(new WorkTypeContackModel { WORK_TYPE = type });
+            Assert.Equal("0", data.GetList(new WorkTypeContackModel { STORAGE_ID = sto, WORK_TYPE = type }).Select("WORK_KIND = '" + kind + "'")[0]["SELECTED"].ToString());
+        }
+
+        // the lookups and pickers read any table through Common
+        [Fact]
+        public void Common_ItemInfoAndCustomControlData()
+        {
+            string err = "";
+            DataTable dt = P.Common.GetItemInfo("T_BASE_STORAGEINFO", new Dictionary<string, bool> { { "STORAGE_ID", true }, { "STORAGE_NAME", true } }, "where STORAGE_ID = 'S01'", ref err);
+            Assert.Equal(new object[] { "S01", "一号仓库" }, dt.Rows[0].ItemArray);
+            Assert.Null(P.Common.GetItemInfo("NO_SUCH_TABLE", new Dictionary<string, bool> { { "X", true } }, "", ref err));
+            Assert.NotEqual("", err);
+
+            DataTable ctrl = P.Common.GetCustomCtrlData("T_SYS_DICTIONARY_TAB", "VC_CHAR_VALUE", "VC_DICTIONARY_NAME", "VC_DICTIONARY_TYPE = 'vc_uom'", "VC_SORT_ID desc");
+            Assert.Equal(new[] { "04", "03", "02", "01" }, Col(ctrl, "VC_CHAR_VALUE"));
+        }
     }
 }
