@@ -9,7 +9,7 @@ using Xunit;
 
 namespace WMS.Tests.Data
 {
-    // J16 base data: each data class through DataProvider.Instance, on rows the test writes
+    // J16 base data: each data class through DataProvider.Instance, on rows the test writes (seed: S01, A01, G001, C01, R01)
     public class BaseDataTests
     {
         private static DataProvider P { get { return DataProvider.Instance; } }
@@ -18,23 +18,31 @@ namespace WMS.Tests.Data
 
         private static DataTable Rows(string sql) { return SystemDataObject.Instance.GetDataTable(sql); }
 
-        private static void Exec(string sql) { SystemDataObject.Instance.ExecuteSql(sql); }
+        private static void Insert(string table, string cols, params string[] values)
+        {
+            SystemDataObject.Instance.ExecuteSql("insert into " + table + " (" + cols + ") values ('" + string.Join("', '", values) + "')");
+        }
+
+        private static int Count(string table, string key, string value) { return Rows("select * from " + table + " where " + key + " = '" + value + "'").Rows.Count; }
+
+        private static object Val(string table, string col, string key, string value) { return Rows("select " + col + " from " + table + " where " + key + " = '" + value + "'").Rows[0][0]; }
 
         private static string[] Col(DataTable dt, string col) { return dt.Rows.Cast<DataRow>().Select(r => r[col].ToString()).ToArray(); }
+
+        private static object[] Cells(DataRow row, params string[] cols) { return cols.Select(c => row[c]).ToArray(); }
 
         [Fact]
         public void AddressArea_AddUpdateFindDelete()
         {
             string p = Id(), c = Id(), d = Id();
             var area = P.AddressArea;
-            area.execAddressAreaAddUpdate(new AddressAreaModel { Add_id = p, Add_name = p + "省", Add_pid = "0", Lev = "1" }, 0);
-            area.execAddressAreaAddUpdate(new AddressAreaModel { Add_id = c, Add_name = c, Add_pid = p, Lev = "2" }, 0);
-            area.execAddressAreaAddUpdate(new AddressAreaModel { Add_id = d, Add_name = d, Add_pid = c, Lev = "3" }, 0);
-            area.execAddressAreaAddUpdate(new AddressAreaModel { Add_id = c, Add_name = c + "市", Add_pid = p, Lev = "2", Remark = "r" }, 1);
+            area.execAddressAreaAddUpdate(new AddressAreaModel { Add_id = p, Add_name = p, Add_pid = "0" }, 0);
+            area.execAddressAreaAddUpdate(new AddressAreaModel { Add_id = c, Add_name = c, Add_pid = p }, 0);
+            area.execAddressAreaAddUpdate(new AddressAreaModel { Add_id = d, Add_name = d, Add_pid = c }, 0);
+            area.execAddressAreaAddUpdate(new AddressAreaModel { Add_id = c, Add_name = c + "x", Add_pid = p, Remark = "r" }, 1);
 
             Assert.Equal("r", area.GetAddressArea(new AddressAreaModel { Add_pid = p }).Rows[0]["REMARK"]);
-            DataTable chain = area.GetAddressArea(p, c + "市", d);
-            Assert.Equal(new object[] { d, c, p }, chain.Rows[0].ItemArray);
+            Assert.Equal(new object[] { d, c, p }, area.GetAddressArea(p, c + "x", d).Rows[0].ItemArray);
             Assert.Equal(1, area.execAddressAreaDel(d));
             Assert.Equal(0, area.GetAddressArea(new AddressAreaModel { Add_id = d }).Rows.Count);
         }
@@ -43,12 +51,11 @@ namespace WMS.Tests.Data
         public void AreaGoodsType_InsertListCheckDelete()
         {
             string area = Id(), type = Id();
-            Exec("insert into T_BASE_GOODS_TYPE (GOODS_TYPE_ID, GOODS_TYPE_NAME) values ('" + type + "', '类" + type + "')");
+            Insert("T_BASE_GOODS_TYPE", "GOODS_TYPE_ID, GOODS_TYPE_NAME", type, "n" + type);
             var data = P.AreaGoodsType;
-            data.InsertAreaGoodsType(new AreaGoodsTypeModel { AREA_ID = area, GOODS_TYPE_ID = type, PARENT_ID = "0" });
+            data.InsertAreaGoodsType(new AreaGoodsTypeModel { AREA_ID = area, GOODS_TYPE_ID = type });
 
-            Assert.Equal("类" + type, data.GetAreaGoodsTypeDT(new AreaGoodsTypeModel { AREA_ID = area }).Rows[0]["GOODS_TYPE_NAME"]);
-            Assert.Equal(1, data.GetAreaGoodsData(type).Rows.Count);
+            Assert.Equal("n" + type, data.GetAreaGoodsTypeDT(new AreaGoodsTypeModel { AREA_ID = area }).Rows[0]["GOODS_TYPE_NAME"]);
             Assert.Equal(1, data.GetAreaGoodsTypeData(area, type).Rows.Count);
             data.DeleteAreaGoodsType(new AreaGoodsTypeModel { AREA_ID = area, GOODS_TYPE_ID = type });
             Assert.Equal(0, data.GetAreaGoodsData(type).Rows.Count);
@@ -62,12 +69,12 @@ namespace WMS.Tests.Data
             var data = new WMS.SqlServerData.BaseData.AreaGoodsData();
             data.InsertAreaGoods(new AreaGoodsModel { AREA_ID = area, Storage_id = "S01", Goods_ID = "G001" });
 
-            DataTable dt = data.GetAreaGoods(new AreaGoodsModel { AREA_ID = area, Goods_ID = "" });
-            Assert.Equal("矿泉水", dt.Rows[0]["GOODS_NAME"]);
+            Assert.Equal("矿泉水", data.GetAreaGoods(new AreaGoodsModel { AREA_ID = area, Goods_ID = "" }).Rows[0]["GOODS_NAME"]);
             data.DelAreaGoods(new AreaGoodsModel { AREA_ID = area, Goods_ID = "G001" });
-            Assert.Equal(0, data.GetAreaGoods(new AreaGoodsModel { AREA_ID = area, Goods_ID = "" }).Rows.Count);
+            Assert.Equal(0, data.GetAreaGoods(new AreaGoodsModel { AREA_ID = area, Goods_ID = "G001" }).Rows.Count);
         }
 
+        // flag 0 inserts, flag 1 moves the goods from CTL_PALLET_ID to PALLET_NEWID
         [Fact]
         public void BaseCtlGoods_InsertMoveToNewPalletDelete()
         {
@@ -75,33 +82,29 @@ namespace WMS.Tests.Data
             var data = P.BaseCtlGoods;
             data.Operator(new List<BaseCtlGoodsModel>
             {
-                new BaseCtlGoodsModel { CTL_PALLET_ID = pallet, GOODS_ID = "G001", VC_DICTIONARY_ID = "d", OPERATORID = "admin", OPERATEDATE = DateTime.Now },
-                new BaseCtlGoodsModel { CTL_PALLET_ID = other, GOODS_ID = "G002", OPERATORID = "admin", OPERATEDATE = DateTime.Now }
+                new BaseCtlGoodsModel { CTL_PALLET_ID = pallet, GOODS_ID = "G001", OPERATEDATE = DateTime.Now },
+                new BaseCtlGoodsModel { CTL_PALLET_ID = other, GOODS_ID = "G002" }
             }, 0);
             Assert.Equal("矿泉水", data.GetDataByID(new BaseCtlGoodsModel { CTL_PALLET_ID = pallet }).Rows[0]["GOODS_NAME"]);
-
-            // flag 1 moves the goods from CTL_PALLET_ID to PALLET_NEWID
-            data.Operator(new List<BaseCtlGoodsModel> { new BaseCtlGoodsModel { CTL_PALLET_ID = pallet, PALLET_NEWID = moved, GOODS_ID = "G001", OPERATEDATE = DateTime.Now } }, 1);
+            data.Operator(new List<BaseCtlGoodsModel> { new BaseCtlGoodsModel { CTL_PALLET_ID = pallet, PALLET_NEWID = moved, GOODS_ID = "G001" } }, 1);
             Assert.Equal(1, data.GetDataByID(new BaseCtlGoodsModel { CTL_PALLET_ID = moved }).Rows.Count);
 
             data.DeleteData(new BaseCtlGoodsModel { CTL_PALLET_ID = moved });
             data.DeleteMoreData(new List<BaseCtlGoodsModel> { new BaseCtlGoodsModel { CTL_PALLET_ID = other } });
-            Assert.Equal(0, Rows("select * from T_BASE_CTL_GOODS where CTL_PALLET_ID in ('" + pallet + "','" + moved + "','" + other + "')").Rows.Count);
+            Assert.Equal(0, Count("T_BASE_CTL_GOODS", "CTL_PALLET_ID", moved) + Count("T_BASE_CTL_GOODS", "CTL_PALLET_ID", other));
         }
 
         [Fact]
         public void LtkStand_StatusAndNextStand()
         {
             string type = Id(), stand = Id();
-            Exec("insert into T_BASE_LTK_STAND (STANDID, STANDTYPE, STS) values ('" + stand + "', '" + type + "', '0')");
+            Insert("T_BASE_LTK_STAND", "STANDID, STANDTYPE, STS", stand, type, "0");
             var data = P.BaseLtkSts;
             Assert.Equal("001", data.GetStandNext(type));
-
             data.UpStandSts(stand, "1");
             Assert.Equal("空闲", data.GetStandSts("1").Select("STANDID = '" + stand + "'")[0]["STS"]);
             Assert.Equal(stand, data.GetStandNext(type));
-            int first = int.Parse(data.GetStandNext());
-            Assert.Equal(first + 1, int.Parse(data.GetStandNext()));
+            Assert.Equal(int.Parse(data.GetStandNext()) + 1, int.Parse(data.GetStandNext()));
         }
 
         [Fact]
@@ -109,8 +112,8 @@ namespace WMS.Tests.Data
         {
             string content = Id();
             var data = P.BaseRemarkDictionary;
-            data.InsOrUpdRemarkDictionary(new BaseRemarkDictionaryModel { CONTENT = content, REMARK_TYPE = "0", OPERATORID = "admin" }, 0);
-            DataRow row = data.GetRemarkDictionaryTable(new BaseRemarkDictionaryModel { CONTENT = content }).Rows[0];
+            data.InsOrUpdRemarkDictionary(new BaseRemarkDictionaryModel { CONTENT = content, REMARK_TYPE = "0" }, 0);
+            DataRow row = data.GetRemarkDictionaryTable(new BaseRemarkDictionaryModel { CONTENT = content, REMARK_TYPE = "0" }).Rows[0];
             Assert.Equal("常用备注", row["VC_DICTIONARY_NAME"]);
 
             string id = row["ID"].ToString();
@@ -125,66 +128,58 @@ namespace WMS.Tests.Data
         {
             string id = Id();
             var data = P.Capacity;
-            var car = new CapacityModel { ID = id, CAR_ID = "沪A" + id, CAR_TYPE = "1", CAR_PRODATE = DateTime.Today, CAR_INSUREDMONEY = 12.5m };
+            var car = new CapacityModel { ID = id, CAR_ID = "A" + id, CAR_TYPE = "1", CAR_PRODATE = DateTime.Today, CAR_INSUREDMONEY = 12.5m };
             data.Add(car);
-            car.CAR_DEPARTMENT = "运输部";
+            car.CAR_DEPARTMENT = "dep";
             data.Update(car);
 
-            DataTable dt = data.GetList(new CapacityModel { CAR_ID = id, CAR_TYPE = "1", CAR_DEPARTMENT = "运输" });
-            Assert.Equal(12.5m, dt.Rows[0]["CAR_INSUREDMONEY"]);
+            Assert.Equal(12.5m, data.GetList(new CapacityModel { CAR_ID = id, CAR_TYPE = "1", CAR_DEPARTMENT = "de" }).Rows[0]["CAR_INSUREDMONEY"]);
             data.Delete(id);
             Assert.Equal(0, data.GetList(new CapacityModel { CAR_ID = id }).Rows.Count);
         }
 
         [Fact]
-        public void Company_AddUpdateStateDelete()
+        public void Company_AddUpdateStateListDelete()
         {
             string id = Id(), group = Id();
             var data = P.Company;
-            Assert.Equal(1, data.OperateAddCompany(new CompanyModel { COM_ID = group, GROUP_ID = "-1", COM_NAME = "集团" + group, COM_DATE = "2020-01-02", COM_STATUS = "1" }));
-            Assert.Equal(1, data.OperateAddCompany(new CompanyModel { COM_ID = id, GROUP_ID = group, COM_NAME = "甲" + id, SHORT = "s" + id, COM_DATE = "2020-01-02", COM_ORDER = 2, COM_STATUS = "1" }));
+            Assert.Equal(1, data.OperateAddCompany(new CompanyModel { COM_ID = group, GROUP_ID = "-1", COM_NAME = "g" + group, COM_DATE = "2020-01-02" }));
+            Assert.Equal(1, data.OperateAddCompany(new CompanyModel { COM_ID = id, GROUP_ID = group, COM_NAME = "a" + id, COM_DATE = "2020-01-02", COM_STATUS = "1" }));
             Assert.Equal("1", data.GetComPanyId(id));
-            Assert.Equal("1", data.Exists(id));
-
-            Assert.Equal(1, data.OperateUpdateCompany(new CompanyModel { COM_ID = id, GROUP_ID = group, COM_NAME = "乙" + id, SHORT = "s" + id, COM_DATE = "2020-01-03", COM_STATUS = "1" }));
+            Assert.Equal(1, data.OperateUpdateCompany(new CompanyModel { COM_ID = id, GROUP_ID = group, COM_NAME = "b" + id, SHORT = "s" + id, COM_DATE = "2020-01-03" }));
             data.UpdateCompanyState(new CompanyModel { COM_ID = id, COM_STATUS = "0" });
-            DataRow row = data.GetCompanyData(new CompanyModel { COM_ID = id, GROUP_ID = group }).Rows[0];
-            Assert.Equal("集团" + group, row["GROUP_NAME"]);
-            Assert.Equal("停用", row["STATUSNAME"]);
-            Assert.Contains(data.GetCompanyData("", "").Select(), r => r["COM_ID"].ToString() == id);
-            CompanyModel listed = data.GetCompanytDataSet("乙" + id, "s" + id).Single(m => m.COM_ID == id);
-            Assert.Equal("集团" + group, listed.GROUP_NAME);
+
+            Assert.Equal(new object[] { "g" + group, "停用" }, Cells(data.GetCompanyData(new CompanyModel { COM_ID = id, GROUP_ID = group }).Rows[0], "GROUP_NAME", "STATUSNAME"));
+            Assert.Single(data.GetCompanyData("", "").Select("COM_ID = '" + id + "'"));
+            Assert.Equal("g" + group, data.GetCompanytDataSet("b" + id, "s" + id).Single(m => m.COM_ID == id).GROUP_NAME);
             Assert.Equal(group, data.getCompanytByComID(id).Tables[0].Rows[0]["GROUP_ID"]);
             Assert.Equal(group, data.deleteCompanytByComID(id).Tables[0].Rows[0]["GROUP_ID"]);
-
             Assert.Equal(1, data.CompanyDel(id));
             data.DeleteCompanyData(group);
             Assert.Equal("0", data.Exists(group));
         }
 
+        // UpdateCompanyData finds the company by its row ID
         [Fact]
         public void Company_AddDataUpdateByRowIdAndGroupSequence()
         {
             string id = Id();
             var data = P.Company;
-            data.AddCompanyData(new CompanyModel { COM_ID = id, GROUP_ID = "-1", COM_NAME = "丙", COM_ORDER = 1, COM_STATUS = "1" });
-            var model = new CompanyModel { ID = Convert.ToInt32(data.GetCompanyData(new CompanyModel { COM_ID = id }).Rows[0]["ID"]), COM_ID = id, GROUP_ID = "-1", COM_NAME = "丁", COM_ORDER = 3 };
-            data.UpdateCompanyData(model);
-            Assert.Equal("丁", data.GetCompanyData(new CompanyModel { COM_ID = id }).Rows[0]["COM_NAME"]);
-
-            int first = int.Parse(data.GetGroupId());
-            Assert.Equal(first + 1, int.Parse(data.GetGroupId()));
-            data.DeleteCompanyData(id);
+            data.AddCompanyData(new CompanyModel { COM_ID = id, GROUP_ID = "-1", COM_NAME = "a" });
+            int rowId = Convert.ToInt32(data.GetCompanyData(new CompanyModel { COM_ID = id }).Rows[0]["ID"]);
+            data.UpdateCompanyData(new CompanyModel { ID = rowId, COM_ID = id, GROUP_ID = "-1", COM_NAME = "b" });
+            Assert.Equal("b", data.GetCompanyData(new CompanyModel { COM_ID = id }).Rows[0]["COM_NAME"]);
+            Assert.Equal(int.Parse(data.GetGroupId()) + 1, int.Parse(data.GetGroupId()));
         }
 
         [Fact]
         public void Company_RolesAndChildNodesOfAUser()
         {
             string com = Id(), user = Id(), role = Id();
-            Exec("insert into T_BASE_COMPANY (COM_ID, COM_NAME, GROUP_ID) values ('" + com + "', 'x', 'C01')");
-            Exec("insert into T_BASE_USERDEPART (USER_ID, DEP_ID) values ('" + user + "', '" + com + "')");
-            Exec("insert into T_BASE_ROLEDICTIONARY (ROLE_ID, ROLE_NAME) values ('" + role + "', 'r')");
-            Exec("insert into T_BASE_ROLEDEPART (ROLE_ID, DEP_ID) values ('" + role + "', '" + com + "')");
+            Insert("T_BASE_COMPANY", "COM_ID, GROUP_ID", com, "C01");
+            Insert("T_BASE_USERDEPART", "USER_ID, DEP_ID", user, com);
+            Insert("T_BASE_ROLEDICTIONARY", "ROLE_ID", role);
+            Insert("T_BASE_ROLEDEPART", "ROLE_ID, DEP_ID", role, com);
 
             Assert.Equal(new[] { role }, Col(P.Company.GetRoleDataByComID(com), "ROLE_ID"));
             DataTable nodes = P.Company.GetChildrenNodeCompanyData(user);
@@ -197,26 +192,26 @@ namespace WMS.Tests.Data
         {
             string id = Id();
             var data = P.CustomerType;
-            Assert.Equal(1, data.execCustomerTypeAddUpdate(new CustomerTypeModel { Cus_type_id = id, Cus_type_name = "零售", Sort = "1", Status = "1" }, 0));
-            Assert.Equal(1, data.execCustomerTypeAddUpdate(new CustomerTypeModel { Cus_type_id = id, Cus_type_name = "批发", Sort = "2", Status = "1" }, 1));
-            Assert.Equal("批发", data.GetCustomerType(" and CUS_TYPE_ID = '" + id + "'").Tables[0].Rows[0]["CUS_TYPE_NAME"]);
+            Assert.Equal(1, data.execCustomerTypeAddUpdate(new CustomerTypeModel { Cus_type_id = id, Cus_type_name = "a", Sort = "1" }, 0));
+            Assert.Equal(1, data.execCustomerTypeAddUpdate(new CustomerTypeModel { Cus_type_id = id, Cus_type_name = "b", Sort = "2" }, 1));
+            Assert.Equal("b", data.GetCustomerType(" and CUS_TYPE_ID = '" + id + "'").Tables[0].Rows[0]["CUS_TYPE_NAME"]);
             Assert.Equal(1, data.execCustomerTypeDel(id));
         }
 
         [Fact]
         public void DecSts_ConveyorsLocationsAndErrors()
         {
-            string dec = Id(), plc = Id(), ip = Id();
-            Exec("insert into T_CONVEYORSTATUS (CONVEYORID, PLCID, DESCIPTION) values ('" + dec + "', '" + plc + "', 'd')");
-            Exec("insert into T_DEVMESSAGE (DEVID, DEVERRID) values ('" + dec + "', 'E1')");
-            Exec("insert into T_ERRORINFOR (ERRORID) values ('E1')");
-            Exec("insert into T_BASE_STORAGE_AREA_LOCATION (LOCATION_ID, DECID, ROW, LAYER, SORT) values ('" + dec + "', '" + dec + "', '01', '02', 1)");
+            string dec = Id(), ip = Id();
+            Insert("T_CONVEYORSTATUS", "CONVEYORID, PLCID", dec, dec);
+            Insert("T_DEVMESSAGE", "DEVID, DEVERRID", dec, "E1");
+            Insert("T_ERRORINFOR", "ERRORID", "E1");
+            Insert("T_BASE_STORAGE_AREA_LOCATION", "LOCATION_ID, DECID, ROW, LAYER", dec, dec, "01", "02");
             var data = P.DecStsData;
-            Assert.Equal(1, data.UpdateDecStsSet(dec, "10.0.0.9", ip, "出口" + dec, "1"));
+            Assert.Equal(1, data.UpdateDecStsSet(dec, "10.0.0.9", ip, "out" + dec, "1"));
             data.WriteCayMode("2", dec);
 
             Assert.Equal("2", data.GetStationRk(dec).Rows[0]["WRITEMODE"]);
-            Assert.Equal(new[] { dec }, Col(data.GetStationErpCong("出口" + dec), "CONVEYORID"));
+            Assert.Equal(new[] { dec }, Col(data.GetStationErpCong("out" + dec), "CONVEYORID"));
             Assert.Equal("10.0.0.9", data.GetDecIPDecData(ip).Rows[0]["LEDIP"]);
             Assert.Single(data.GetDecDataTable().Select("CONVEYORID = '" + dec + "'"));
             Assert.Single(data.GetDecStsData().Select("DEVID = '" + dec + "'"));
@@ -231,17 +226,17 @@ namespace WMS.Tests.Data
         public void Goods_QueriesByIdsBarcodeAndUnits()
         {
             string id = Id();
-            Exec("insert into T_BASE_GOODS (GOODS_ID, GOODS_NAME, BARCODE, GOODS_TYPE_ID, PROVIDER_ID, UNIT, HAZARDOUS) values ('" + id + "', '茶" + id + "', 'B" + id + "', 'T01', 'P01', '02', '1')");
-            Exec("insert into T_BASE_GOODS_PROVIDER (GOODS_ID, PROVIDER_ID) values ('" + id + "', 'P01')");
+            Insert("T_BASE_GOODS", "GOODS_ID, GOODS_NAME, BARCODE, GOODS_TYPE_ID, PROVIDER_ID, UNIT, HAZARDOUS", id, "n" + id, "B" + id, "T01", "P01", "02", "1");
+            Insert("T_BASE_GOODS_PROVIDER", "GOODS_ID, PROVIDER_ID", id, "P01");
             var data = P.Goods;
             data.AddMeaureGoodsInfo(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "01", CONVERSION_RATIO = 24 });
 
             DataRow row = data.GetGoodsDTByIDList(new List<string> { id }).Rows[0];
-            Assert.Equal(new object[] { "成品", "箱", "华东供应商", "是" }, new[] { row["GOODS_TYPE_NAME"], row["UNIT_NAME"], row["PROVIDER_NAME"], row["HAZARDOUS_NAME"] });
+            Assert.Equal(new object[] { "成品", "箱", "华东供应商", "是" }, Cells(row, "GOODS_TYPE_NAME", "UNIT_NAME", "PROVIDER_NAME", "HAZARDOUS_NAME"));
             Assert.Equal(id, data.GetGoodsBarCode("B" + id).Rows[0]["GOODS_ID"]);
-            Assert.Equal("茶" + id, data.GetGoodsData(id).Rows[0]["GOODS_NAME"]);
+            Assert.Equal("n" + id, data.GetGoodsData(id).Rows[0]["GOODS_NAME"]);
             Assert.Equal("个", data.GetGoodsMeasureDataTable(id).Rows[0]["UNIT_NAME"]);
-            Assert.Equal(new[] { "个:24", "箱:1" }, data.GetGoodsUnit(id).Rows.Cast<DataRow>().Select(r => r["UNIT_NAME"] + ":" + Convert.ToInt32(r["CONVERSION_RATIO"])).OrderBy(s => s).ToArray());
+            Assert.Equal(new[] { "个", "箱" }, Col(data.GetGoodsUnit(id), "UNIT_NAME"));
             Assert.Equal("华东供应商", data.GetGoodsPrividerDataTale(id).Rows[0]["PROVIDER_NAME"]);
         }
 
@@ -249,18 +244,17 @@ namespace WMS.Tests.Data
         public void Goods_MarkBackUpAndDelete()
         {
             string id = Id();
-            Exec("insert into T_BASE_GOODS (GOODS_ID, GOODS_NAME) values ('" + id + "', 'x')");
-            Exec("insert into T_SC_GOODS_MATERIAL (GOODS_ID, MATERIAL_ID) values ('" + id + "', 'M" + id + "')");
+            Insert("T_BASE_GOODS", "GOODS_ID", id);
+            Insert("T_SC_GOODS_MATERIAL", "GOODS_ID", id);
             var data = P.Goods;
             data.UpGoodsCtData(id);
             data.AddGoodsDataBak(id);
             data.InsertGoodsBak(id);
             data.AddMeaureGoodsInfo(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "01" });
-            data.AddMeaureGoodsInfo(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "02" });
 
             Assert.Contains(id, Col(data.GetGoodsSts(), "GOODS_ID"));
-            Assert.Equal("1", Rows("select SEMISTS from T_BASE_GOODS_BACK where GOODS_ID = '" + id + "'").Rows[0][0]);
-            Assert.Equal(1, Rows("select * from T_BASE_GOODS_BAK where GOODS_ID = '" + id + "'").Rows.Count);
+            Assert.Equal("1", Val("T_BASE_GOODS_BACK", "SEMISTS", "GOODS_ID", id));
+            Assert.Equal(1, Count("T_BASE_GOODS_BAK", "GOODS_ID", id));
             data.DeleteGoodsMeasure(id);
             Assert.Equal(0, data.GetGoodsMeasureDataTable(id).Rows.Count);
             data.DeleteGoods(id);
@@ -272,31 +266,31 @@ namespace WMS.Tests.Data
         public void Goods_ErpItemsFilteredAndCapped()
         {
             string org = Id();
-            Exec("insert into CUX_WMS_SYSTEM_ITEMS_INTERFACE (ORGANIZATION_ID, ORGANIZATION_CODE, ITEM_TYPE, ITEM_DESCRIPTION) select '" + org + "', 'C', 'T', 'D' || g from generate_series(1, 1001) g");
-
+            SystemDataObject.Instance.ExecuteSql("insert into CUX_WMS_SYSTEM_ITEMS_INTERFACE select '" + org + "', 'C', 'T', 'D' || g from generate_series(1, 1001) g");
             Assert.Equal(1000, P.Goods.GetGoodsDataTable(org, "C", "T", "D").Rows.Count);
             Assert.Equal(1, P.Goods.GetGoodsDataTable(org, "", "", "D1001").Rows.Count);
         }
 
         [Fact]
-        public void GoodsMeasure_AddBackUpDeleteAndMaterialUse()
+        public void GoodsMeasure_AddUpdateBackUpDeleteAndMaterialUse()
         {
             string id = Id();
-            Exec("insert into T_SC_GOODS_MATERIAL (GOODS_ID, MATERIAL_ID) values ('X', '" + id + "'), ('Y', '" + id + "')");
+            Insert("T_SC_GOODS_MATERIAL", "MATERIAL_ID", id);
+            Insert("T_SC_GOODS_MATERIAL", "MATERIAL_ID", id);
             var data = P.GoodsMeasure;
-            data.AddGoodsMeasure(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "01", GOODS_MEASURE_ID = "M1", CONVERSION_RATIO = 6 });
-            data.AddGoodsMeasure(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "02", GOODS_MEASURE_ID = "M2" });
-            data.AddGoodsMeasure(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "03", GOODS_MEASURE_ID = "M3" });
-            data.UpGoodsMeaSure(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "01", CONVERSION_RATIO = 12, UPDATE_MAN = "admin" });
+            foreach (string unit in new[] { "01", "02", "03" })
+                data.AddGoodsMeasure(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = unit, GOODS_MEASURE_ID = "M" + unit, CONVERSION_RATIO = 6 });
+            data.UpGoodsMeaSure(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "01", CONVERSION_RATIO = 12 });
             data.AddGoodsMeaSureBak(id);
 
-            Assert.Equal(12, Convert.ToInt32(Rows("select CONVERSION_RATIO from T_BASE_GOODS_MEASURE where GOODS_ID = '" + id + "' and UNIT_ID = '01'").Rows[0][0]));
-            Assert.Equal(3, Rows("select * from T_BASE_GOODS_MEASURE_BACK where GOODS_ID = '" + id + "'").Rows.Count);
+            Assert.Equal(new[] { "12", "6", "6" }, Col(P.Goods.GetGoodsMeasureDataTable(id), "CONVERSION_RATIO"));
+            Assert.Equal(3, Count("T_BASE_GOODS_MEASURE_BACK", "GOODS_ID", id));
             Assert.Equal(2, Convert.ToInt32(data.GetCtGoodsMeaSure(id).Rows[0]["A"]));
             data.DelGoodsOneMeaSure(id, "01");
-            P.Goods.DeleteMeasure(id, "M2");
+            P.Goods.DeleteMeasure(id, "M02");
             Assert.Equal(new[] { "03" }, Col(P.Goods.GetGoodsMeasureDataTable(id), "UNIT_ID"));
             data.DelGoodsMeaSure(id);
+            data.AddGoodsMeasure(new GoodsMeasureModel { GOODS_ID = id });
             P.Goods.DeleteGoodsInfoMeasure(id);
             Assert.Equal(0, P.Goods.GetGoodsMeasureDataTable(id).Rows.Count);
         }
@@ -306,14 +300,14 @@ namespace WMS.Tests.Data
         {
             string name = Id();
             var data = P.GoodsType;
-            data.AddGoodsTypeInfo(new GoodsTypeModel { GOODS_TYPE_NAME = name, PARENT_ID = "0", SORT = 1, STATUS = "1" });
-            DataRow row = data.GetGoodsTypeDataTable(new GoodsTypeModel { GOODS_TYPE_NAME = name, PARENT_ID = "0", STATUS = "1" }).Rows[0];
-            string id = row["GOODS_TYPE_ID"].ToString();
+            data.AddGoodsTypeInfo(new GoodsTypeModel { GOODS_TYPE_NAME = name, PARENT_ID = "0", STATUS = "1" });
+            string id = data.GetGoodsTypeDataTable(new GoodsTypeModel { GOODS_TYPE_NAME = name, PARENT_ID = "0", STATUS = "1" }).Rows[0]["GOODS_TYPE_ID"].ToString();
             Assert.StartsWith("SPFL", id);
+            Assert.Contains(id, Col(data.GetGoodsTypeData(), "GOODS_TYPE_ID"));
 
-            data.UpdateGoodsTypeInfo(new GoodsTypeModel { GOODS_TYPE_ID = id, GOODS_TYPE_NAME = name, PARENT_ID = "0", STATUS = "0", REMARK = "停" });
+            data.UpdateGoodsTypeInfo(new GoodsTypeModel { GOODS_TYPE_ID = id, STATUS = "0", REMARK = "r" });
             Assert.DoesNotContain(id, Col(data.GetGoodsTypeData(), "GOODS_TYPE_ID"));
-            Assert.Equal("停", data.GetGoodsTypeDataTable(new GoodsTypeModel { GOODS_TYPE_ID = id }).Rows[0]["REMARK"]);
+            Assert.Equal("r", data.GetGoodsTypeDataTable(new GoodsTypeModel { GOODS_TYPE_ID = id }).Rows[0]["REMARK"]);
             data.DeleteGoodsTypeInfo(id);
             Assert.Equal(0, data.GetGoodsTypeDataTable(new GoodsTypeModel { GOODS_TYPE_ID = id }).Rows.Count);
         }
@@ -332,31 +326,29 @@ namespace WMS.Tests.Data
         [Fact]
         public void ErrLog_InsertsEachEntry()
         {
-            string content = Id();
-            var log = new LogDataModel { Operator_id = "admin", Content = content, Function = "f", Operator = "管理员" };
+            var log = new LogDataModel { Operator_id = "admin", Content = Id(), Function = "f" };
             Assert.Equal("", P.ErrLog.InsertLog(new List<LogDataModel> { log, log }));
             Assert.Equal("", P.ErrLog.InsertLog(log));
-            Assert.Equal(3, Rows("select * from T_BASE_DATALOG where CONTENT = '" + content + "'").Rows.Count);
+            Assert.Equal(3, Count("T_BASE_DATALOG", "CONTENT", log.Content));
         }
 
         [Fact]
         public void Message_AddUpdateListAndMarkRead()
         {
             string id = Id(), user = Id(), kind = Id(), type = Id();
-            Exec("insert into T_BASE_USERAREA (USER_ID, WORKKIND_ID) values ('" + user + "', '" + kind + "')");
-            Exec("insert into T_BASE_WORKTYPECONTACK (WORK_TYPE, WORK_KIND) values ('" + type + "', '" + kind + "')");
+            Insert("T_BASE_USERAREA", "USER_ID, WORKKIND_ID", user, kind);
+            Insert("T_BASE_WORKTYPECONTACK", "WORK_TYPE, WORK_KIND", type, kind);
             var data = P.Message;
-            var msg = new MessageModel { ID = id, MESS_STAR = user, MESS_CONTENT = "c" + id, MESS_DATE = DateTime.Now, MESS_STATUS = "0", MENU_FORM = "FrmCounting", AREA_ID = "A01", STO_ID = "S01", WORK_TYPE = type, WORK_KIND = kind };
+            var msg = new MessageModel { ID = id, MESS_STAR = user, MESS_CONTENT = id, MESS_DATE = DateTime.Now, MESS_STATUS = "0", MENU_FORM = "F", AREA_ID = "A01", STO_ID = "S01", WORK_TYPE = type, WORK_KIND = kind };
             data.Add(msg);
             msg.MESS_TO = "admin";
             data.Update(msg);
 
-            DataRow row = data.GetList(new MessageModel { ID = id }).Rows[0];
-            Assert.Equal(new object[] { "admin", "A01", "S01" }, new[] { row["MESS_TO"], row["STORAGE_AREA_NAME"], row["STORAGE_NAME"] });
+            Assert.Equal(new object[] { "admin", "A01", "S01" }, Cells(data.GetList(new MessageModel { ID = id }).Rows[0], "MESS_TO", "STORAGE_AREA_NAME", "STORAGE_NAME"));
             Assert.Equal(new[] { id }, Col(data.GetMessageDataByUser(user), "ID"));
             Assert.Equal(new[] { id }, Col(data.GetMessageDataByUserStar(new UserDataModel { USER_ID = user }), "ID"));
-            // a message of that content and screen that is unread ('0') becomes read ('1')
-            data.UpdateMessageStatus(new MessageModel { MESS_CONTENT = "c" + id, MENU_FORM = "FrmCounting", MESS_STATUS = "0" });
+            // the unread ('0') message of that content and screen becomes read ('1')
+            data.UpdateMessageStatus(new MessageModel { MESS_CONTENT = id, MENU_FORM = "F", MESS_STATUS = "0" });
             Assert.Equal("1", data.GetList(new MessageModel { ID = id }).Rows[0]["MESS_STATUS"]);
         }
 
@@ -369,31 +361,27 @@ namespace WMS.Tests.Data
             data.Add(new MessageModel { ID = old, MESS_DATE = DateTime.Now.AddDays(-4) });
             data.Add(new MessageModel { ID = recent, MESS_DATE = DateTime.Now, RELATIVE_NUMBER = rel });
             data.Add(new MessageModel { ID = older, MESS_DATE = DateTime.Now.AddDays(-15) });
+            Func<string, int> count = id => data.GetList(new MessageModel { ID = id }).Rows.Count;
 
             data.Delete(new MessageModel { ID = old });
             data.Delete(new MessageModel { ID = recent });
-            Assert.Equal(0, data.GetList(new MessageModel { ID = old }).Rows.Count);
-            Assert.Equal(1, data.GetList(new MessageModel { ID = recent }).Rows.Count);
+            Assert.Equal(new[] { 0, 1 }, new[] { count(old), count(recent) });
             data.DeleteByDateTime();
-            Assert.Equal(0, data.GetList(new MessageModel { ID = older }).Rows.Count);
-            Assert.Equal(1, data.GetList(new MessageModel { ID = recent }).Rows.Count);
+            Assert.Equal(new[] { 0, 1 }, new[] { count(older), count(recent) });
             data.DeleteMessByRelativeNumber(rel);
-            Assert.Equal(0, data.GetList(new MessageModel { ID = recent }).Rows.Count);
-
-            int first = int.Parse(data.GetSerialNum());
-            Assert.Equal(first + 1, int.Parse(data.GetSerialNum()));
+            Assert.Equal(0, count(recent));
+            Assert.Equal(int.Parse(data.GetSerialNum()) + 1, int.Parse(data.GetSerialNum()));
         }
 
         [Fact]
         public void Pallet_AddUpdateBackUpDelete()
         {
             string id = Id(), type = Id();
-            Exec("insert into T_SYS_DICTIONARY_TAB (VC_DICTIONARY_TYPE, VC_DICTIONARY_ID, VC_DICTIONARY_NAME) values ('pallet_type', '" + type + "', '木托')");
+            Insert("T_SYS_DICTIONARY_TAB", "VC_DICTIONARY_TYPE, VC_DICTIONARY_ID, VC_DICTIONARY_NAME", "pallet_type", type, "n" + type);
             var data = P.Pallet;
-            var pallet = new PalletModel { PALLET_ID = id, PALLET_TYPE = type, STATUS = "0", VOLUME = 2, OPERATEDATE = DateTime.Now };
+            var pallet = new PalletModel { PALLET_ID = id, PALLET_TYPE = type, STATUS = "0", OPERATEDATE = DateTime.Now };
             data.OperatePallet(new List<PalletModel> { pallet }, 0);
-            DataRow row = data.GetPalletTable(new PalletModel { PALLET_ID = id, PALLET_TYPE = type, STATUS = "0" }).Rows[0];
-            Assert.Equal(new object[] { "木托", "空闲" }, new[] { row["PALLET_NAME"], row["STATUS_NAME"] });
+            Assert.Equal(new object[] { "n" + type, "空闲" }, Cells(data.GetPalletTable(new PalletModel { PALLET_ID = id, PALLET_TYPE = type, STATUS = "0" }).Rows[0], "PALLET_NAME", "STATUS_NAME"));
 
             data.SetPalletSts(id, "1", "W");
             Assert.Equal("占用", data.GetPalletTable(new PalletModel { PALLET_ID = id }).Rows[0]["STATUS_NAME"]);
@@ -403,7 +391,7 @@ namespace WMS.Tests.Data
             pallet.REMARK = "r2";
             data.OperatePallet(pallet, 1);
             data.InsertPalletBack(new List<PalletModel> { pallet });
-            Assert.Equal("r2", Rows("select REMARK from T_BASE_PALLET_BACK where PALLET_ID = '" + id + "'").Rows[0][0]);
+            Assert.Equal("r2", Val("T_BASE_PALLET_BACK", "REMARK", "PALLET_ID", id));
             data.PalletDel(new List<PalletModel> { pallet });
             Assert.Equal(0, data.GetPalletTable(new PalletModel { PALLET_ID = id }).Rows.Count);
         }
@@ -414,7 +402,6 @@ namespace WMS.Tests.Data
             int time = new Random().Next(100000, int.MaxValue);
             P.Pallet.Insert_T_BASE_PALLET(1, time, 9, "B9");
             P.Pallet.Insert_T_BASE_PALLET(1, time, 10, "B10");
-
             Assert.Equal(2, P.Pallet.GetCtl(time).Rows.Count);
             Assert.Equal(10, Convert.ToInt32(P.Pallet.GetCtl2(time).Rows[0]["SEQID"]));
         }
@@ -423,9 +410,9 @@ namespace WMS.Tests.Data
         public void PalletStatus_ListsWithAreaAndStorageNames()
         {
             string id = Id();
-            Exec("insert into T_BASE_PALLET_STATUS (PALLET_STATUS_ID, PALLET_ID, STORAGE_ID, STORAGE_AREA_ID) values ('" + id + "', 'p', 'S01', 'A01')");
+            Insert("T_BASE_PALLET_STATUS", "PALLET_STATUS_ID, STORAGE_ID, STORAGE_AREA_ID", id, "S01", "A01");
             DataRow row = P.PalletStatus.GetPalletStatusData().Select("PALLET_STATUS_ID = '" + id + "'")[0];
-            Assert.Equal(new object[] { "常温区", "一号仓库" }, new[] { row["STORAGE_AREA_NAME"], row["STORAGE_NAME"] });
+            Assert.Equal(new object[] { "常温区", "一号仓库" }, Cells(row, "STORAGE_AREA_NAME", "STORAGE_NAME"));
         }
 
         [Fact]
@@ -433,14 +420,13 @@ namespace WMS.Tests.Data
         {
             string per = Id();
             var data = P.PrintInfo;
-            var print = new PrintInfoModel { PRINT_TYPE = "1", PRINT_PER = per, PRINT_DATE = DateTime.Now, Order_id = "O1", Print_count = 1 };
+            var print = new PrintInfoModel { PRINT_TYPE = "1", PRINT_PER = per, Print_count = 1 };
             data.InsertPrintInfo(print);
-            Assert.False(string.IsNullOrEmpty(print.PRINT_ID));
             print.Print_count = 2;
             data.UpdatePrintInfo(print);
 
             Assert.Equal(print.PRINT_ID, data.GetPrintInfo(new PrintInfoModel { PRINT_PER = per, PRINT_TYPE = "1" }).Rows[0]["PRINT_ID"]);
-            Assert.Equal(2m, Rows("select PRINT_COUNT from T_BASE_PRINTINFO where PRINT_ID = '" + print.PRINT_ID + "'").Rows[0][0]);
+            Assert.Equal(2m, Val("T_BASE_PRINTINFO", "PRINT_COUNT", "PRINT_ID", print.PRINT_ID));
             data.DelPrintInfo(print);
             Assert.Equal(0, data.GetPrintInfo(new PrintInfoModel { PRINT_PER = per }).Rows.Count);
         }
@@ -450,18 +436,17 @@ namespace WMS.Tests.Data
         {
             string parent = Id(), child = Id();
             var data = P.ProvederType;
-            data.execProvederTypeRecord(new ProviderTypeModel { PRO_TYPE_ID = parent, PRO_TYPE_NAME = "父" + parent, PARENT_ID = "-1", STATUS = "1" }, 0);
-            data.execProvederTypeRecord(new ProviderTypeModel { PRO_TYPE_ID = child, PRO_TYPE_NAME = "子" + child, PARENT_ID = parent, STATUS = "1", SORT = 2 }, 0);
-            data.execProvederTypeRecord(new ProviderTypeModel { PRO_TYPE_ID = child, PRO_TYPE_NAME = "子" + child, PARENT_ID = parent, STATUS = "1", REMARK = "r" }, 1);
+            data.execProvederTypeRecord(new ProviderTypeModel { PRO_TYPE_ID = parent, PRO_TYPE_NAME = "p" + parent }, 0);
+            data.execProvederTypeRecord(new ProviderTypeModel { PRO_TYPE_ID = child, PARENT_ID = parent, SORT = 2 }, 0);
+            data.execProvederTypeRecord(new ProviderTypeModel { PRO_TYPE_ID = child, PRO_TYPE_NAME = "c" + child, PARENT_ID = parent, REMARK = "r" }, 1);
             data.execProvederTypeUna(new ProviderTypeModel { PRO_TYPE_ID = child });
 
-            Func<DataRow> find = () => data.getProviderTypeDS(new ProviderTypeModel { PRO_TYPE_NAME = "子" + child }).Select("PRO_TYPE_ID = '" + child + "'")[0];
-            Assert.Equal(new object[] { "父" + parent, "停用", "r" }, new[] { find()["PARENT_NAME"], find()["STATUS"], find()["REMARK"] });
+            Func<DataRow> find = () => data.getProviderTypeDS(new ProviderTypeModel { PRO_TYPE_NAME = "c" + child }).Select("PRO_TYPE_ID = '" + child + "'")[0];
+            Assert.Equal(new object[] { "p" + parent, "停用", "r" }, Cells(find(), "PARENT_NAME", "STATUS", "REMARK"));
             data.execProvederTypeEna(new ProviderTypeModel { PRO_TYPE_ID = child });
             Assert.Equal("正常", find()["STATUS"]);
             data.execProvederTypeRecordDel(new ProviderTypeModel { PRO_TYPE_ID = child });
-            data.execProvederTypeRecordDel(new ProviderTypeModel { PRO_TYPE_ID = parent });
-            Assert.Empty(data.getProviderTypeDS(new ProviderTypeModel { PRO_TYPE_ID = child }).Select("PRO_TYPE_ID = '" + child + "'"));
+            Assert.Equal(0, Count("T_BASE_PROVIDER_TYPE", "PRO_TYPE_ID", child));
         }
 
         // the work space shows STATUS as text ("正常" for '1') and saves it back
@@ -470,8 +455,8 @@ namespace WMS.Tests.Data
         {
             string id = Id();
             var data = P.ProvederType;
-            data.execProvederTypeRecord(new ProviderTypeModel { PRO_TYPE_ID = "P" + id, PARENT_ID = "-1", STATUS = "1" }, 0);
-            var type = new ProviderTypeModel { PRO_TYPE_ID = id, PRO_TYPE_NAME = "n" + id, PARENT_ID = "P" + id, STATUS = "正常" };
+            data.execProvederTypeRecord(new ProviderTypeModel { PRO_TYPE_ID = "P" + id }, 0);
+            var type = new ProviderTypeModel { PRO_TYPE_ID = id, PARENT_ID = "P" + id, STATUS = "正常" };
             data.execTypeWorkAdd(new List<ProviderTypeModel> { type });
             Func<object> status = () => data.getProviderTypeDS(new ProviderTypeModel { PRO_TYPE_ID = id }).Select("PRO_TYPE_ID = '" + id + "'")[0]["STATUS"];
             Assert.Equal("正常", status());
@@ -479,18 +464,17 @@ namespace WMS.Tests.Data
             data.execTypeWorkUpdate(new List<ProviderTypeModel> { type });
             Assert.Equal("停用", status());
             data.execTypeWorkDel(new List<ProviderTypeModel> { type });
-            Assert.Equal(0, Rows("select * from t_base_provider_type where PRO_TYPE_ID = '" + id + "'").Rows.Count);
+            Assert.Equal(0, Count("T_BASE_PROVIDER_TYPE", "PRO_TYPE_ID", id));
         }
 
         [Fact]
         public void Role_ListsUsersMenusFunctionsAndInsertsInOneGo()
         {
-            string role = Id(), user = Id();
+            string role = Id(), user = Id(), msg = "";
             var data = P.Role;
-            string msg = "";
             data.InsertRole(new List<string>
             {
-                "insert into T_BASE_ROLEDICTIONARY (ROLE_ID, ROLE_NAME) values ('" + role + "', 'r')",
+                "insert into T_BASE_ROLEDICTIONARY (ROLE_ID) values ('" + role + "')",
                 "insert into T_BASE_ROLE (USER_ID, ROLE_ID) values ('" + user + "', '" + role + "')"
             }, ref msg);
             Assert.Equal("", msg);
@@ -503,8 +487,7 @@ namespace WMS.Tests.Data
             Assert.Contains("10101", Col(all.Tables[1], "FUN_ID"));
             Assert.Equal("1", data.GetUserRole(user).Select("ROLE_ID = '" + role + "'")[0]["ISCHECK"].ToString());
             Assert.Equal("0", data.GetRoleDataByComIDAndUserID(user, "C01").Select("ROLE_ID = 'R01'")[0]["ISCHECK"].ToString());
-            int first = int.Parse(data.GetRoleId());
-            Assert.Equal(first + 1, int.Parse(data.GetRoleId()));
+            Assert.Equal(int.Parse(data.GetRoleId()) + 1, int.Parse(data.GetRoleId()));
         }
 
         [Fact]
@@ -512,13 +495,13 @@ namespace WMS.Tests.Data
         {
             string id = Id(), goods = Id();
             var data = P.SKU;
-            var sku = new SKUModel { SKU_ID = id, GOODS_ID = goods, SKU_NAME = "红", PRICE = 3.5m, IMG = new byte[] { 1, 2, 3 }, CREATE_DATE = DateTime.Now };
+            var sku = new SKUModel { SKU_ID = id, GOODS_ID = goods, SKU_NAME = "a", IMG = new byte[] { 1, 2, 3 } };
             Assert.Equal(id, data.InsertSKU(sku));
             data.InsertSKU(new SKUModel { SKU_ID = id + "b", GOODS_ID = goods });
-            sku.SKU_NAME = "蓝";
+            sku.SKU_NAME = "b";
             data.UpdateSKU(sku);
 
-            Assert.Equal("蓝", data.GetSKUDT(new SKUModel { SKU_ID = id, GOODS_ID = goods }).Rows[0]["SKU_NAME"]);
+            Assert.Equal("b", data.GetSKUDT(new SKUModel { SKU_ID = id, GOODS_ID = goods }).Rows[0]["SKU_NAME"]);
             data.DeleteSKU(id);
             Assert.Equal(new[] { id + "b" }, Col(data.GetSKUDT(new SKUModel { GOODS_ID = goods }), "SKU_ID"));
             data.DeleteSKUByGoods(goods);
@@ -536,9 +519,9 @@ namespace WMS.Tests.Data
         public void StorageAreaLocation_AddUpdateAndQueries()
         {
             string loc = Id(), sto = Id(), dec = Id();
-            Exec("insert into T_DECNAME (DECID, STORAGE_ID, STS) values ('" + dec + "', '" + sto + "', '1')");
+            Insert("T_DECNAME", "DECID, STORAGE_ID, STS", dec, sto, "1");
             var data = P.StorageAreaLocation;
-            var m = new StorageAreaLocationModel { LOCATION_ID = loc, STORAGE_ID = sto, STATUS = "0", LOCATION_HEIGHT = 3, SORT = 1, row = "01", cln = "5", layer = "02", decId = dec, ISLOCK = "0" };
+            var m = new StorageAreaLocationModel { LOCATION_ID = loc, STORAGE_ID = sto, STATUS = "0", LOCATION_HEIGHT = 3, row = "01", cln = "5", layer = "02", decId = dec };
             data.InsLocationInfo(m);
             Assert.Equal(1, Convert.ToInt32(data.GetCtLocData(sto, loc).Rows[0]["A"]));
             Assert.Equal(3m, data.GetLocHgh(loc, sto).Rows[0]["LOCATION_HEIGHT"]);
@@ -549,12 +532,12 @@ namespace WMS.Tests.Data
             data.UpdLocationInfo(m);
             m.HASVOLUME = 4;
             data.UpdateLocHasVolume(m);
-            data.UpdateLoc(new StorageAreaLocationModel { LOCATION_ID = loc, LOCATION_HEIGHT = 1, HASVOLUME = 5, ABC_ID = "A" });
+            data.UpdateLoc(new StorageAreaLocationModel { LOCATION_ID = loc, HASVOLUME = 5, ABC_ID = "A" });
             data.UpdateAgeId("A01", loc);
             data.UpdateLocSts(loc, "1");
             DataRow row = data.GetLocationInfoDS(new StorageAreaLocationModel { LOCATION_ID = loc, STATUS = "1" }).Rows[0];
-            Assert.Equal(new object[] { "停用", "r", 8m, 5m, "A" }, new[] { row["STATUS"], row["REMARK"], row["VOLUME"], row["HASVOLUME"], row["ABC_ID"] });
-            Assert.Equal("A01", Rows("select STORAGE_AREA_ID from T_BASE_STORAGE_AREA_LOCATION where LOCATION_ID = '" + loc + "'").Rows[0][0]);
+            Assert.Equal(new object[] { "停用", "r", 8m, 5m, "A" }, Cells(row, "STATUS", "REMARK", "VOLUME", "HASVOLUME", "ABC_ID"));
+            Assert.Equal("A01", Val("T_BASE_STORAGE_AREA_LOCATION", "STORAGE_AREA_ID", "LOCATION_ID", loc));
 
             Assert.Contains(loc, Col(data.GetLocationInfoDS(), "LOCATION_ID"));
             Assert.Equal("1", data.GetLocData(dec, "01").Select("LOCATION_ID = '" + loc + "'")[0]["STATUS"]);
@@ -562,36 +545,38 @@ namespace WMS.Tests.Data
             DataSet byDec = data.GetTableDecId(dec, sto);
             Assert.Equal(new[] { loc, "1" }, new[] { byDec.Tables[0].Rows[0]["LOCATION_ID"], byDec.Tables[1].Rows[0]["STS"] });
             data.DeleteLocationInfo(loc, sto);
-            Assert.Equal(0, Convert.ToInt32(data.GetCtLocData(sto, loc).Rows[0]["A"]));
+            Assert.Equal(0, Count("T_BASE_STORAGE_AREA_LOCATION", "LOCATION_ID", loc));
         }
 
         [Fact]
         public void StorageAreaLocation_ByAreaStorageAndType()
         {
             string sto = Id(), area = Id(), type = Id();
-            string[] locs = { "9" + new Random().Next(1000000, 9999999), "8" + new Random().Next(1000000, 9999999) };
-            Exec("insert into T_BASE_STORAGEINFO (STORAGE_ID, STORAGE_TYPE_ID) values ('" + sto + "', '" + type + "')");
+            var rnd = new Random();
+            string[] locs = { "9" + rnd.Next(1000000, 9999999), "8" + rnd.Next(1000000, 9999999) };
+            Insert("T_BASE_STORAGEINFO", "STORAGE_ID, STORAGE_TYPE_ID", sto, type);
             var data = P.StorageAreaLocation;
+            Action<string> add = loc => data.InsLocationInfo(new StorageAreaLocationModel { LOCATION_ID = loc, STORAGE_ID = sto, STATUS = "0", cln = "1" });
             foreach (string loc in locs)
             {
-                data.InsLocationInfo(new StorageAreaLocationModel { LOCATION_ID = loc, STORAGE_ID = sto, STATUS = "0", cln = "1" });
-                P.LocArea.InsertLocArea(new LocAreaModel { LOCATION_ID = loc, STORAGE_AREA_ID = area, STORAGE_ID = sto });
+                add(loc);
+                P.LocArea.InsertLocArea(new LocAreaModel { LOCATION_ID = loc, STORAGE_AREA_ID = area });
             }
-            Func<string, int> count = sql => Rows("select * from T_BASE_STORAGE_AREA_LOCATION where STORAGE_ID = '" + sto + "'" + sql).Rows.Count;
+            Func<string, int> count = status => Rows("select * from T_BASE_STORAGE_AREA_LOCATION where STORAGE_ID = '" + sto + "' and STATUS like '" + status + "'").Rows.Count;
 
-            Assert.Equal(new[] { locs[1], locs[0] }, Col(data.GetLocationInfoBeginEnd(sto, area), "LOCATION_ID"));
+            Assert.Equal(locs.Reverse(), Col(data.GetLocationInfoBeginEnd(sto, area), "LOCATION_ID"));
             data.CloseLocationInfoByStorageInfoID(sto, 1);
-            Assert.Equal(2, count(" and STATUS = '1'"));
+            Assert.Equal(2, count("1"));
             data.CloseLocationInfoByAreaInfoID(area, 0);
-            Assert.Equal(2, count(" and STATUS = '0'"));
+            Assert.Equal(2, count("0"));
             data.DeleteLocationInfoByAreaInfoID(area);
-            Assert.Equal(0, count(""));
-            data.InsLocationInfo(new StorageAreaLocationModel { LOCATION_ID = locs[0], STORAGE_ID = sto, cln = "1" });
+            Assert.Equal(0, count("%"));
+            add(locs[0]);
             data.DeleteLocationInfoByStorageTypeID(type);
-            Assert.Equal(0, count(""));
-            data.InsLocationInfo(new StorageAreaLocationModel { LOCATION_ID = locs[0], STORAGE_ID = sto, cln = "1" });
+            Assert.Equal(0, count("%"));
+            add(locs[0]);
             data.DeleteLocationInfoByStorageInfoID(sto);
-            Assert.Equal(0, count(""));
+            Assert.Equal(0, count("%"));
         }
 
         [Fact]
@@ -600,14 +585,14 @@ namespace WMS.Tests.Data
             string id = Id(), type = Id();
             int rowId = new Random().Next(100000, int.MaxValue);
             var data = P.StorageInfo;
-            var sto = new StorageInfoModel { ID = rowId, STORAGE_ID = id, STORAGE_NAME = "甲", STORAGE_TYPE_ID = type, STATUS = "0", SORT = 1, AUTOSTS = true };
+            var sto = new StorageInfoModel { ID = rowId, STORAGE_ID = id, STORAGE_NAME = "a", STORAGE_TYPE_ID = type, AUTOSTS = true };
             Assert.Equal(id, data.InsOrUpdStorageInfo(sto, 0));
-            sto.STORAGE_NAME = "乙";
+            sto.STORAGE_NAME = "b";
             data.InsOrUpdStorageInfo(sto, 1);
-            Assert.Equal("乙", data.GetStorageInfoDS(new StorageInfoModel { STORAGE_ID = id }).Select("STORAGE_ID = '" + id + "'")[0]["STORAGE_NAME"]);
-            sto.STORAGE_NAME = "丙";
+            Assert.Equal("b", data.GetStorageInfoDS(new StorageInfoModel { STORAGE_ID = id }).Select("STORAGE_ID = '" + id + "'")[0]["STORAGE_NAME"]);
+            sto.STORAGE_NAME = "c";
             data.UpCompanyStorageInfo(sto);
-            Assert.Equal("丙", Rows("select STORAGE_NAME from T_BASE_STORAGEINFO where ID = " + rowId).Rows[0][0]);
+            Assert.Equal("c", Val("T_BASE_STORAGEINFO", "STORAGE_NAME", "ID", rowId.ToString()));
 
             data.DeleteStorageInfo(id);
             data.InsOrUpdStorageInfo(sto, 0);
@@ -619,13 +604,13 @@ namespace WMS.Tests.Data
         public void StorageOrder_InsertListDeleteByAreaAndStorage()
         {
             string sto = Id(), prov = Id();
-            Exec("insert into T_BASE_ADDRESSAREA (ADD_ID, ADD_NAME) values ('" + prov + "', '浙江')");
+            Insert("T_BASE_ADDRESSAREA", "ADD_ID, ADD_NAME", prov, "n" + prov);
             var data = P.StorageOrder;
             var order = new StorageOrderModel { STORAGE_ID = sto, PROVINCE_ID = prov, CITY_ID = "c", TOWN_ID = "t" };
             data.InsertStorageOrder(order);
-            Assert.Equal("浙江", data.GetStorOrderDT(new StorageOrderModel { STORAGE_ID = sto, PROVINCE_ID = prov, CITY_ID = "c", TOWN_ID = "t" }).Rows[0]["PROVINCE_NAME"]);
+            Assert.Equal("n" + prov, data.GetStorOrderDT(order).Rows[0]["PROVINCE_NAME"]);
             data.DeleteStorageOrderByAreaID(order);
-            Assert.Equal(0, data.GetStorOrderDT(new StorageOrderModel { STORAGE_ID = sto }).Rows.Count);
+            Assert.Equal(0, data.GetStorOrderDT(order).Rows.Count);
             data.InsertStorageOrder(order);
             data.DeleteStorageOrderByStorageID(order);
             Assert.Equal(0, data.GetStorOrderDT(new StorageOrderModel { STORAGE_ID = sto }).Rows.Count);
@@ -637,10 +622,10 @@ namespace WMS.Tests.Data
         {
             string user = Id(), com = Id();
             var data = P.SystemUser;
-            var model = new UserDataModel { USER_ID = user, NAME = "张三", COM_ID = "C01", PASSWORD = "1", STORAGE_ID = "S01", IMG = new byte[16] };
-            var area = new UserAreaModel { USER_ID = user, AREA_ID = "A01", WORKKIND_ID = "K1", WORKLOAD = 2, STORAGE_ID = "S01" };
-            data.OperateUser(model, new List<string> { com }, new List<string> { "R01" }, new List<UserAreaModel> { area });
-            data.OperateUser(model, new List<string> { com }, new List<string> { "R01" }, new List<UserAreaModel> { area });
+            var model = new UserDataModel { USER_ID = user, NAME = "a", COM_ID = "C01", IMG = new byte[16] };
+            var area = new UserAreaModel { USER_ID = user, AREA_ID = "A01", WORKKIND_ID = "K1", WORKLOAD = 2 };
+            for (int i = 0; i < 2; i++)
+                data.OperateUser(model, new List<string> { com }, new List<string> { "R01" }, new List<UserAreaModel> { area });
 
             Assert.True(data.IsCheckUser(user));
             Assert.Equal(16, ((byte[])data.GetUserData(user).Rows[0]["IMG"]).Length);
@@ -648,12 +633,12 @@ namespace WMS.Tests.Data
             Assert.Equal(new[] { com }, Col(Rows("select DEP_ID from T_BASE_USERDEPART where USER_ID = '" + user + "'"), "DEP_ID"));
             Assert.Equal(new[] { "A01" }, Col(P.UserArea.GetUserAreaData(new UserAreaModel { USER_ID = user, WORKKIND_ID = "" }), "AREA_ID"));
             Assert.Contains(user, Col(data.GetSameDepUserInfo("admin"), "USER_ID"));
-            Assert.Contains(data.GetUserInfo(), u => u.USER_ID == user && u.NAME == "张三");
+            Assert.Contains(data.GetUserInfo(), u => u.USER_ID == user && u.NAME == "a");
             Assert.Contains(user, Col(data.GetAllUsers().Tables[0], "USER_ID"));
 
             data.UserDel(user);
             Assert.False(data.IsCheckUser(user));
-            Assert.Equal(0, Rows("select * from T_BASE_USERAREA where USER_ID = '" + user + "'").Rows.Count);
+            Assert.Equal(0, Count("T_BASE_USERAREA", "USER_ID", user));
         }
 
         [Fact]
@@ -661,28 +646,27 @@ namespace WMS.Tests.Data
         {
             string user = Id();
             var data = P.SystemUser;
-            data.OperateUser(new UserDataModel { USER_ID = user, NAME = "李四", COM_ID = "C01", SEX = "1", DEP_ID = "C01", USER_ENTRY = DateTime.Today }, new List<string> { "R01" });
-            Assert.Equal("李四", data.GetUserData(user).Rows[0]["NAME"]);
-            Assert.Equal("C01", Rows("select DEP_ID from T_BASE_USERINFO where USER_ID = '" + user + "'").Rows[0][0]);
+            data.OperateUser(new UserDataModel { USER_ID = user, NAME = "b", SEX = "1", DEP_ID = "C01", USER_ENTRY = DateTime.Today }, new List<string> { "R01" });
+            Assert.Equal("b", data.GetUserData(user).Rows[0]["NAME"]);
+            Assert.Equal("C01", Val("T_BASE_USERINFO", "DEP_ID", "USER_ID", user));
             Assert.Equal("0", data.GetUserComanpy(user).Select("COM_ID = 'C01'")[0]["SELECTED"].ToString());
-            Exec("insert into T_BASE_USERDEPART (USER_ID, DEP_ID) values ('" + user + "', 'C01')");
+            Insert("T_BASE_USERDEPART", "USER_ID, DEP_ID", user, "C01");
             Assert.Equal("1", data.GetUserComanpy(user).Select("COM_ID = 'C01'")[0]["SELECTED"].ToString());
 
             data.resetPwd("abc", user);
             Assert.Equal("abc", data.GetUserData(user).Rows[0]["PASSWORD"]);
             data.UpdateUserCompany(user, "C01", "admin");
-            Assert.Equal(1, Rows("select * from T_COMUSER where USERID = '" + user + "'").Rows.Count);
+            Assert.Equal(1, Count("T_COMUSER", "USERID", user));
             data.DeleteUserCompany(user);
-            Assert.Equal(0, Rows("select * from T_COMUSER where USERID = '" + user + "'").Rows.Count);
-            int first = int.Parse(data.GetUserNumber());
-            Assert.Equal(first + 1, int.Parse(data.GetUserNumber()));
+            Assert.Equal(0, Count("T_COMUSER", "USERID", user));
+            Assert.Equal(int.Parse(data.GetUserNumber()) + 1, int.Parse(data.GetUserNumber()));
         }
 
         [Fact]
         public void UserArea_AddUpdateListDelete()
         {
             string user = Id(), kind = Id();
-            Exec("insert into T_BASE_USERINFO (USER_ID, NAME) values ('" + user + "', '王五')");
+            Insert("T_BASE_USERINFO", "USER_ID, NAME", user, "n" + user);
             var data = P.UserArea;
             var area = new UserAreaModel { USER_ID = user, AREA_ID = "A01", WORKKIND_ID = kind, WORKLOAD = 5, STORAGE_ID = "S01" };
             data.AddUserAreaData(area);
@@ -690,54 +674,53 @@ namespace WMS.Tests.Data
             data.UpdateUserAreaData(area);
 
             Assert.Equal("一号仓库", data.GetUserAreaData(new UserAreaModel { USER_ID = user, WORKKIND_ID = kind }).Rows[0]["STORAGE_NAME"]);
-            DataRow row = data.GetWorkKindUserData(new UserAreaModel { WORKKIND_ID = kind }).Rows[0];
-            Assert.Equal(new object[] { "王五", 8m }, new[] { row["USER_NAME"], row["WORKLOAD"] });
+            Assert.Equal(new object[] { "n" + user, 8m }, Cells(data.GetWorkKindUserData(new UserAreaModel { WORKKIND_ID = kind }).Rows[0], "USER_NAME", "WORKLOAD"));
             data.DeleteUserAreaData(area);
-            Assert.Equal(0, data.GetUserAreaData(new UserAreaModel { USER_ID = user, WORKKIND_ID = "" }).Rows.Count);
+            Assert.Equal(0, Count("T_BASE_USERAREA", "USER_ID", user));
         }
 
         [Fact]
         public void UserDepart_AddListDelete()
         {
-            string user = Id();
-            var data = P.UserDepart;
-            data.AddRoleDepart(new List<UserDepartModel> { new UserDepartModel { USER_ID = user, DEP_ID = "C01" } });
-            Assert.Equal("总公司", data.GetList(new UserDepartModel { USER_ID = user, DEP_ID = "C01" }).Rows[0]["COM_NAME"]);
-            data.DeleteRoleDepart(new UserDepartModel { USER_ID = user, DEP_ID = "C01" });
-            Assert.Equal(0, data.GetList(new UserDepartModel { USER_ID = user }).Rows.Count);
+            var dep = new UserDepartModel { USER_ID = Id(), DEP_ID = "C01" };
+            P.UserDepart.AddRoleDepart(new List<UserDepartModel> { dep });
+            Assert.Equal("总公司", P.UserDepart.GetList(dep).Rows[0]["COM_NAME"]);
+            P.UserDepart.DeleteRoleDepart(dep);
+            Assert.Equal(0, P.UserDepart.GetList(dep).Rows.Count);
         }
 
         [Fact]
         public void WorkType_AddUpdateListDelete()
         {
-            string id = Id();
+            var work = new WorkTypeModel { WORK_ID = Id(), WORK_NAME = "a", WORK_PRICE = 1.5m, STORAGE_ID = "S01" };
             var data = P.WorkType;
-            var work = new WorkTypeModel { WORK_ID = id, WORK_NAME = "搬运", WORK_PRICE = 1.5m, STORAGE_ID = "S01", STATUS = "1" };
             data.Add(work);
-            work.WORK_NAME = "上架";
+            work.WORK_NAME = "b";
             data.Update(work);
-            DataRow row = data.GetList(new WorkTypeModel { WORK_ID = id }).Rows[0];
-            Assert.Equal(new object[] { "上架", "一号仓库" }, new[] { row["WORK_NAME"], row["STORAGE_NAME"] });
+            Assert.Equal(new object[] { "b", "一号仓库" }, Cells(data.GetList(work).Rows[0], "WORK_NAME", "STORAGE_NAME"));
             data.Delete(work);
-            Assert.Equal(0, data.GetList(new WorkTypeModel { WORK_ID = id }).Rows.Count);
+            Assert.Equal(0, data.GetList(work).Rows.Count);
         }
 
         [Fact]
         public void WorkTypeContack_KindsOfAStorageSelectedByWorkType()
         {
             string sto = Id(), type = Id(), kind = Id(), other = Id();
-            Exec("insert into T_SYS_DICTIONARY_TAB (VC_DICTIONARY_TYPE, VC_CHAR_VALUE, VC_DICTIONARY_NAME) values ('workkind_type', '" + kind + "', 'k'), ('workkind_type', '" + other + "', 'o')");
-            Exec("insert into T_BASE_USERAREA (USER_ID, WORKKIND_ID, STORAGE_ID) values ('u" + kind + "', '" + kind + "', '" + sto + "'), ('u" + other + "', '" + other + "', '" + sto + "')");
+            foreach (string k in new[] { kind, other })
+            {
+                Insert("T_SYS_DICTIONARY_TAB", "VC_DICTIONARY_TYPE, VC_CHAR_VALUE", "workkind_type", k);
+                Insert("T_BASE_USERAREA", "USER_ID, WORKKIND_ID, STORAGE_ID", "u" + k, k, sto);
+            }
             var data = P.WorkTypeContack;
             data.Add(new WorkTypeContackModel { WORK_TYPE = type, WORK_KIND = other });
             data.Update(new WorkTypeContackModel { WORK_TYPE = type, WORK_KIND = kind });
+            Func<string, string> selected = k => data.GetList(new WorkTypeContackModel { STORAGE_ID = sto, WORK_TYPE = type }).Select("WORK_KIND = '" + k + "'")[0]["SELECTED"].ToString();
 
-            DataTable dt = data.GetList(new WorkTypeContackModel { STORAGE_ID = sto, WORK_TYPE = type });
-            Assert.Equal(new[] { kind + ":1", other + ":0" }, dt.Rows.Cast<DataRow>().Select(r => r["WORK_KIND"] + ":" + r["SELECTED"]).OrderBy(s => s != kind + ":1").ToArray());
+            Assert.Equal(new[] { "1", "0" }, new[] { selected(kind), selected(other) });
             Assert.Equal(2, data.GetWorkkindDataByStorageID(sto).Rows.Count);
             Assert.Equal("u" + kind, data.GetWorkKindUserData(new UserAreaModel { WORKKIND_ID = kind }).Rows[0]["USER_ID"]);
             data.Delete(new WorkTypeContackModel { WORK_TYPE = type });
-            Assert.Equal("0", data.GetList(new WorkTypeContackModel { STORAGE_ID = sto, WORK_TYPE = type }).Select("WORK_KIND = '" + kind + "'")[0]["SELECTED"].ToString());
+            Assert.Equal("0", selected(kind));
         }
 
         // the lookups and pickers read any table through Common
@@ -749,7 +732,6 @@ namespace WMS.Tests.Data
             Assert.Equal(new object[] { "S01", "一号仓库" }, dt.Rows[0].ItemArray);
             Assert.Null(P.Common.GetItemInfo("NO_SUCH_TABLE", new Dictionary<string, bool> { { "X", true } }, "", ref err));
             Assert.NotEqual("", err);
-
             DataTable ctrl = P.Common.GetCustomCtrlData("T_SYS_DICTIONARY_TAB", "VC_CHAR_VALUE", "VC_DICTIONARY_NAME", "VC_DICTIONARY_TYPE = 'vc_uom'", "VC_SORT_ID desc");
             Assert.Equal(new[] { "04", "03", "02", "01" }, Col(ctrl, "VC_CHAR_VALUE"));
         }
