@@ -55,7 +55,7 @@ namespace WMS.SqlServerData.SystemManageData
             {
                 strSql.Append(" and PRO_TYPE_ID=:PRO_TYPE_ID");
             }
-            if (!string.IsNullOrEmpty(model.PRO_TYPE_ID))
+            if (!string.IsNullOrEmpty(model.PROVIDER_ID))
             {
                 strSql.Append(" and PROVIDER_ID=:PROVIDER_ID");
             }

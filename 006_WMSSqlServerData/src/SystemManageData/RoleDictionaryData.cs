@@ -84,6 +84,7 @@ namespace WMS.SqlServerData.SystemManageData
                 listPara.Add(parameters);
                 strSql.Clear();
             }
+            SystemDataObject.Instance.ExecuteList(listSql, listPara);
         }
 
         public void UpdateRoleDictionary(RoleDictionaryModel model)
@@ -129,6 +130,7 @@ namespace WMS.SqlServerData.SystemManageData
                 listPara.Add(parameters);
                 strSql.Clear();
             }
+            SystemDataObject.Instance.ExecuteList(listSql, listPara);
         }
 
         public void DeleteRoleDictionary(string ROLE_ID)
