@@ -28,3 +28,9 @@ CREATE FUNCTION compat.to_date(text, text) RETURNS timestamp
 CREATE FUNCTION compat.text_add(text, text) RETURNS text
     LANGUAGE sql IMMUTABLE AS 'SELECT $1 || $2';
 CREATE OPERATOR compat.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = compat.text_add);
+
+-- "abs(remark-"+area+") as a from T_BASE_STORAGE_AREA_LOCATION" (MIStockSearchData.cs:111): Oracle turns the text
+-- column into a number for the arithmetic.
+CREATE FUNCTION compat.text_sub(text, numeric) RETURNS numeric
+    LANGUAGE sql IMMUTABLE AS 'SELECT $1::numeric - $2';
+CREATE OPERATOR compat.- (LEFTARG = text, RIGHTARG = numeric, FUNCTION = compat.text_sub);

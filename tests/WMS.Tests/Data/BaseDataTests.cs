@@ -12,6 +12,9 @@ namespace WMS.Tests.Data
     // J16 base data: each data class through DataProvider.Instance, on rows the test writes (seed: S01, A01, G001, C01, R01)
     public class BaseDataTests
     {
+        // DataProvider.Instance hands SystemDataObject the name of its connection string
+        static BaseDataTests() { Assert.NotNull(DataProvider.Instance); }
+
         private static DataProvider P { get { return DataProvider.Instance; } }
 
         private static string Id() { return "T" + Guid.NewGuid().ToString("N").Substring(0, 8); }

@@ -11,6 +11,9 @@ namespace WMS.Tests.Data
     // J22 system management: dictionaries, role rights, schedules, parameters, teams (seed: R01 with menus 100-105, S01, T01, P01)
     public class SystemManageDataTests
     {
+        // DataProvider.Instance hands SystemDataObject the name of its connection string
+        static SystemManageDataTests() { Assert.NotNull(DataProvider.Instance); }
+
         private static DataProvider P { get { return DataProvider.Instance; } }
 
         private static string Id() { return "T" + Guid.NewGuid().ToString("N").Substring(0, 8); }
