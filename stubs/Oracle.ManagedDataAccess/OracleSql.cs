@@ -21,6 +21,8 @@ namespace Oracle.ManagedDataAccess.Client
         private static readonly Regex BareSysdate = new Regex(@"(?<![\w.$])sysdate(?![\w$])", Opt);
         private static readonly Regex DeleteWithoutFrom = new Regex(@"\bdelete\s+(?!from\b)(?=[\p{L}_])", Opt);
         private static readonly Regex Convert = new Regex(@"\bconvert\s*\(", Opt);
+        private static readonly Regex UpdateAlias = new Regex(@"\bupdate\s+\w+\s+(?!set\b)(\w+)\s+set\b", Opt);
+        private static readonly Regex SetTarget = new Regex(@"\G(\w+)\s*\.\s*(?=\w+\s*=(?!=))|\Gwhere\b", Opt);
         private static readonly Dictionary<string, string> DateStyles = new Dictionary<string, string>
         {
             { "20", "YYYY-MM-DD HH24:MI:SS" }, { "120", "YYYY-MM-DD HH24:MI:SS" }, { "23", "YYYY-MM-DD" }, { "111", "YYYY/MM/DD" }
@@ -72,6 +74,28 @@ namespace Oracle.ManagedDataAccess.Client
                 else
                     to = "cast(" + expr + " as " + (type.Equals("datetime", StringComparison.OrdinalIgnoreCase) ? "timestamp" : type) + ")";
                 return Put(s, x.Index, close + 1 - x.Index, to);
+            });
+            // "update T_CK_ORDERS a set a. STATUS='3' where ..." (OrdersData.cs:794): Oracle takes the alias before a
+            // SET column, PostgreSQL does not; "a." goes from each column the SET list assigns.
+            sql = Each(sql, UpdateAlias, (s, m, x) =>
+            {
+                int depth = 0;
+                for (int i = x.Index + x.Length; i < m.Length; i++)
+                {
+                    char c = m[i];
+                    if (c == '(') depth++;
+                    else if (c == ')' && depth-- == 0) break;
+                    else if (c == ';' && depth == 0) break;
+                    else if (depth == 0 && !IsWord(m[i - 1]) && m[i - 1] != '.')
+                    {
+                        Match t = SetTarget.Match(m, i);
+                        if (!t.Success) continue;
+                        if (!t.Groups[1].Success) break;
+                        if (string.Equals(t.Groups[1].Value, x.Groups[1].Value, StringComparison.OrdinalIgnoreCase))
+                            return s.Remove(i, t.Length);
+                    }
+                }
+                return s;
             });
             return sql;
         }

@@ -28,3 +28,9 @@ CREATE FUNCTION compat.to_date(text, text) RETURNS timestamp
 CREATE FUNCTION compat.text_add(text, text) RETURNS text
     LANGUAGE sql IMMUTABLE AS 'SELECT $1 || $2';
 CREATE OPERATOR compat.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = compat.text_add);
+
+-- "where LOCATION_ID = '...' and outStand3!=0" (PickingWaveGoodsData.cs:183): Oracle compares a character column
+-- with a number as numbers.
+CREATE FUNCTION compat.text_ne_int(text, integer) RETURNS boolean
+    LANGUAGE sql IMMUTABLE AS 'SELECT $1::numeric <> $2';
+CREATE OPERATOR compat.<> (LEFTARG = text, RIGHTARG = integer, FUNCTION = compat.text_ne_int);
