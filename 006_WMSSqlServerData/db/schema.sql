@@ -586,10 +586,12 @@ create table T_RK_BARCODE (
     STS varchar, WAREHOUSING_ID varchar, GOODS_ID varchar, BOXNUM numeric, GOODS_MEASURE_ID varchar
 );
 create table T_RK_BOXCODE (
-    STS varchar, WAREHOUSING_ID varchar, BARCODE varchar, GOODS_ID varchar, BOXNUM varchar,
+    STS varchar default '0',
+    WAREHOUSING_ID varchar, BARCODE varchar, GOODS_ID varchar, BOXNUM varchar,
     GOODS_MEASURE_ID varchar, UNIT varchar, OPERATORID varchar
 );
 create table T_RK_CODEDISK (
+    STS varchar default '0',
     WAREHOUSING_ID varchar, STORAGE_AREA_ID varchar, LOCATION_ID varchar, PALLET_ID varchar,
     GOODS_ID varchar, UNIT varchar, GOODS_NUM varchar, PRODUCTION_DATE varchar, TOTAL_VOLUME varchar,
     TOTAL_ROUGH_WEIGHT varchar, TOTAL_NET_WEIGH varchar, SCALE_UNIT varchar, TOTAL_MONEY varchar,
