@@ -80,7 +80,7 @@ namespace WMS.SqlServerData.CKData
                 (case t.PRINTSTS when '0' then '未打印' when '1' then '已打印' end)PRINTSTS,
                t.STS,    a.GOODS_NAME from T_CG_ORDER_INFO t
                left join T_BASE_GOODS a on t.GOODS_ID = a.GOODS_ID
-                where t.GOODS_ID = '' where GOODS_ID='" + SqlText(goodsId) + "'";
+                where t.GOODS_ID='" + SqlText(goodsId) + "'";
             return SystemDataObject.Instance.GetDataTable(str);
         }
 
@@ -143,7 +143,7 @@ namespace WMS.SqlServerData.CKData
                                   a.expressno,                          --快递单号
                                   a.cs_operator_man,                    --客服审核人
                                   k.Name Cs_operator_man_Name,          --客服审核人名称
-                                　a.cs_operator_date,                   --客审日期
+                                 a.cs_operator_date,                   --客审日期
                                   a.customermemberid,                   --收货人会员账号
                                   a.CUS_GUID,                           --客户GUID
                                   a.customername,                       --收货人姓名 
@@ -225,7 +225,7 @@ namespace WMS.SqlServerData.CKData
                                   a.expressno,                          --快递单号
                                   a.cs_operator_man,                    --客服审核人
                                   k.Name Cs_operator_man_Name,          --客服审核人名称
-                                　a.cs_operator_date,                   --客审日期
+                                 a.cs_operator_date,                   --客审日期
                                   a.customermemberid,                   --收货人会员账号
                                   a.CUS_GUID,                           --客户GUID
                                   a.customername,                       --收货人姓名 
@@ -590,7 +590,7 @@ namespace WMS.SqlServerData.CKData
                 listParmten.Add(parameters1);
             }
             #endregion
-            SystemDataObject.Instance.ExecuteList(Sqllist, ref str_msg);
+            try { SystemDataObject.Instance.ExecuteList(Sqllist, listParmten); } catch (Exception ex) { str_msg = ex.Message; }
         }
         /// <summary>
         /// 更新订单数据
@@ -848,8 +848,8 @@ namespace WMS.SqlServerData.CKData
 
         public DataTable GetGoodsData(string goodsID, string tb)
         {
-            string str = "select a.*,t.GOODS_NAME,c.STORAGE_AREA_NAME from '" + SqlText(tb) + "' a left join T_BASE_GOODS t on a.GOODS_ID = t.GOODS_ID " +
-                " left join T_BASE_STORAGE_AREA c on    a.STORAGE_ID = c.STORAGE_AREA_IDwhere GOODS_ID ='" + SqlText(goodsID) + "'";
+            string str = "select a.*,t.GOODS_NAME,c.STORAGE_AREA_NAME from " + SqlText(tb) + " a left join T_BASE_GOODS t on a.GOODS_ID = t.GOODS_ID " +
+                " left join T_BASE_STORAGE_AREA c on    a.STORAGE_ID = c.STORAGE_AREA_ID where a.GOODS_ID ='" + SqlText(goodsID) + "'";
             return SystemDataObject.Instance.GetDataTable(str);
         }
 

@@ -641,7 +641,7 @@ namespace WMS.SqlServerData.CKData
 
         public void InsertPickingInfo(PickngWaveInfo info)
         {
-            string queryString = "  insert into T_CK_PICKINGWAVE_INFO(  GOOD_ID , PICKING_NUM , BARCODE , CTL , PICKINGID , GOODS_MEASURE_ID , SPECIFICATION , GOODSVOLUME,  LOCATION_ID ) values('" + info.GOOD_ID + "','" + info.PICKING_NUM + "','" + info.BARCODE + "','" + info.CTL + "','" + info.PICKINGID + "','" + info.GOODS_MEASURE_ID + "','" + info.SPECIFICATION + "','" + info.GOODSVOLUME + "')";
+            string queryString = "  insert into T_CK_PICKINGWAVE_INFO(  GOOD_ID , PICKING_NUM , BARCODE , CTL , PICKINGID , GOODS_MEASURE_ID , SPECIFICATION , GOODSVOLUME,  LOCATION_ID ) values('" + info.GOOD_ID + "','" + info.PICKING_NUM + "','" + info.BARCODE + "','" + info.CTL + "','" + info.PICKINGID + "','" + info.GOODS_MEASURE_ID + "','" + info.SPECIFICATION + "','" + info.GOODSVOLUME + "','" + info.LOCATION_ID + "')";
 
             SystemDataObject.Instance.ExecuteSql(queryString);
         }

@@ -196,7 +196,6 @@ namespace WMS.SqlServerData.RKData
 																	new Oracle.ManagedDataAccess.Client.OracleParameter(":ACCE_DATE", Oracle.ManagedDataAccess.Client.OracleDbType.Date),
 																	new Oracle.ManagedDataAccess.Client.OracleParameter(":REMARK", Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2),
 																	new Oracle.ManagedDataAccess.Client.OracleParameter(":OPERATORID", Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2),
-																	new Oracle.ManagedDataAccess.Client.OracleParameter(":OPERATEDATE", Oracle.ManagedDataAccess.Client.OracleDbType.Date),
 																	new Oracle.ManagedDataAccess.Client.OracleParameter(":STO_NUM", Oracle.ManagedDataAccess.Client.OracleDbType.Decimal),
 																	new Oracle.ManagedDataAccess.Client.OracleParameter(":UNIT", Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2),
 																	new Oracle.ManagedDataAccess.Client.OracleParameter(":PRICE", Oracle.ManagedDataAccess.Client.OracleDbType.Decimal),

@@ -67,7 +67,7 @@ namespace WMS.SqlServerData.RKData
 
             if (!string.IsNullOrEmpty(model.Goods_id))
             {
-                strSql = strSql + " and GOODS_ID = '" + EscapeSql(model.Goods_id) + "'";
+                strSql = strSql + " and a.GOODS_ID = '" + EscapeSql(model.Goods_id) + "'";
             }
 
             if (!string.IsNullOrEmpty(model.Location_id))
@@ -172,11 +172,21 @@ namespace WMS.SqlServerData.RKData
                                               "SCALE_UNIT =:SCALE_UNIT,                 --重量UNIT\r\n" +
                                               "price =:PRICE," +
                                               "ConveyorID=:ConveyorID" +
-                                              " from T_RK_CODEDISK" +
                                               " where WAREHOUSING_ID =  :WAREHOUSING_ID   --通知单编号 ";
             
 
-            SystemDataObject.Instance.ExecuteSql(strSql);
+            SystemDataObject.Instance.ExecuteSql(strSql, new OracleParameter(":STORAGE_AREA_ID", list_model.Storage_area_id),
+                new OracleParameter(":LOCATION_ID", list_model.Location_id), new OracleParameter(":Pallet_ID", list_model.Pallet_id),
+                new OracleParameter(":GOODS_ID", list_model.Goods_id), new OracleParameter(":UNIT", list_model.Unit),
+                new OracleParameter(":GOODS_NUM", list_model.Goods_Num), new OracleParameter(":TOTAL_VOLUME", list_model.Total_volume),
+                new OracleParameter(":TOTAL_ROUGH_WEIGHT", list_model.Total_rough_weight), new OracleParameter(":TOTAL_NET_WEIGH", list_model.Total_net_weigh),
+                new OracleParameter(":TOTAL_MONEY", list_model.Total_money), new OracleParameter(":CODEDISK_PER", list_model.Codedisk_per),
+                new OracleParameter(":CODEDISK_DATE", list_model.Codedisk_date), new OracleParameter(":REMARK", list_model.Remark),
+                new OracleParameter(":VERSION", list_model.Version), new OracleParameter(":PRODUCTION_DATE", list_model.Production_date),
+                new OracleParameter(":OPERATORID", list_model.OperatorID), new OracleParameter(":OPERATEDATE", list_model.OperateDate),
+                new OracleParameter(":GVOLUM", list_model.Gvolume), new OracleParameter(":GOODS_TYPEID", list_model.Goods_type_id),
+                new OracleParameter(":SCALE_UNIT", list_model.Scale_unit), new OracleParameter(":PRICE", list_model.Price),
+                new OracleParameter(":ConveyorID", list_model.ConveyorID), new OracleParameter(":WAREHOUSING_ID", list_model.Warehousing_id));
         }
 
         public void DelCiskCtlGoodsId(string ctl, string orderId, string goodsId)

@@ -77,23 +77,23 @@ namespace WMS.SqlServerData.RKData
             strSql.Append("RECE_DATE='" + model.RECE_DATE + "',");
             strSql.Append("PRINT_MAN='" + SqlText(model.PRINT_MAN) + "',");
             strSql.Append("PRINT_NUM='" + model.PRINT_NUM + "',");
-            strSql.Append("PRINT_DATE='" + model.PRINT_DATE + ",'");
-            strSql.Append("TYPE='" + SqlText(model.TYPE) + "'");
-            strSql.Append("NOTICE_ID='" + SqlText(model.NOTICE_ID) + "'");
-            strSql.Append("STO_ID='" + SqlText(model.STO_ID) + "'");
-            strSql.Append("REMARK='" + SqlText(model.REMARK) + "'");
-            strSql.Append("STO_NUM_SUM=STO_NUM_SUM+" + model.STO_NUM_SUM);
-            strSql.Append("BUY_NUM_SUM='" + model.BUY_NUM_SUM + "'");
-            strSql.Append("SHELVE_NUM_SUM='" + model.SHELVE_NUM_SUM + "'");
-            strSql.Append("ACC_NUM_SUM='" + model.ACC_NUM_SUM + "'");
-            strSql.Append("ARR_NUM_SUM='" + model.ARR_NUM_SUM + "'");
-            strSql.Append("PROVIDER_ID='" + SqlText(model.PROVIDER_ID) + "'");
-            strSql.Append("OPERATORID='" + SqlText(model.OPERATORID) + "'");
-            strSql.Append("OPERATEDATE='" + model.OPERATEDATE + "'");
-            strSql.Append("ACC_MAN='" + SqlText(model.ACC_MAN) + "'");
-            strSql.Append("STATUS='" + SqlText(model.STATUS) + "'");
-            strSql.Append("AREA_ID='" + SqlText(model.AREA_ID) + "'");
-            strSql.Append("ACC_ID='" + SqlText(model.ACC_ID) + "'");
+            strSql.Append("PRINT_DATE='" + model.PRINT_DATE + "',");
+            strSql.Append("TYPE='" + SqlText(model.TYPE) + "',");
+            strSql.Append("NOTICE_ID='" + SqlText(model.NOTICE_ID) + "',");
+            strSql.Append("STO_ID='" + SqlText(model.STO_ID) + "',");
+            strSql.Append("REMARK='" + SqlText(model.REMARK) + "',");
+            strSql.Append("STO_NUM_SUM=STO_NUM_SUM+" + model.STO_NUM_SUM + ",");
+            strSql.Append("BUY_NUM_SUM='" + model.BUY_NUM_SUM + "',");
+            strSql.Append("SHELVE_NUM_SUM='" + model.SHELVE_NUM_SUM + "',");
+            strSql.Append("ACC_NUM_SUM='" + model.ACC_NUM_SUM + "',");
+            strSql.Append("ARR_NUM_SUM='" + model.ARR_NUM_SUM + "',");
+            strSql.Append("PROVIDER_ID='" + SqlText(model.PROVIDER_ID) + "',");
+            strSql.Append("OPERATORID='" + SqlText(model.OPERATORID) + "',");
+            strSql.Append("OPERATEDATE='" + model.OPERATEDATE + "',");
+            strSql.Append("ACC_MAN='" + SqlText(model.ACC_MAN) + "',");
+            strSql.Append("STATUS='" + SqlText(model.STATUS) + "',");
+            strSql.Append("AREA_ID='" + SqlText(model.AREA_ID) + "',");
+            strSql.Append("ACC_ID='" + SqlText(model.ACC_ID) + "',");
             strSql.Append("ORI_BILL='" + SqlText(model.ORI_BILL) + "'");
             strSql.Append(" where LOT_ID='" + SqlText(model.LOT_ID) + "'");
             SystemDataObject.Instance.ExecuteSql(strSql.ToString());
@@ -135,6 +135,14 @@ namespace WMS.SqlServerData.RKData
                 strSql.Append("ACC_ID=:ACC_ID,");
                 strSql.Append("ORI_BILL=:ORI_BILL");
                 strSql.Append(" where LOT_ID=:LOT_ID ");
+                sqltxt.Add(strSql.ToString());
+                parameterList.Add(new OracleParameter[] {
+                    new OracleParameter(":RECE_ID", model.RECE_ID), new OracleParameter(":RECE_MAN", model.RECE_MAN), new OracleParameter(":RECE_DATE", model.RECE_DATE), new OracleParameter(":PRINT_MAN", model.PRINT_MAN),
+                    new OracleParameter(":PRINT_NUM", model.PRINT_NUM), new OracleParameter(":PRINT_DATE", model.PRINT_DATE), new OracleParameter(":TYPE", model.TYPE), new OracleParameter(":NOTICE_ID", model.NOTICE_ID),
+                    new OracleParameter(":STO_ID", model.STO_ID), new OracleParameter(":REMARK", model.REMARK), new OracleParameter(":STO_NUM_SUM", model.STO_NUM_SUM), new OracleParameter(":BUY_NUM_SUM", model.BUY_NUM_SUM),
+                    new OracleParameter(":SHELVE_NUM_SUM", model.SHELVE_NUM_SUM), new OracleParameter(":ACC_NUM_SUM", model.ACC_NUM_SUM), new OracleParameter(":ARR_NUM_SUM", model.ARR_NUM_SUM), new OracleParameter(":PROVIDER_ID", model.PROVIDER_ID),
+                    new OracleParameter(":OPERATORID", model.OPERATORID), new OracleParameter(":OPERATEDATE", model.OPERATEDATE), new OracleParameter(":ACC_MAN", model.ACC_MAN), new OracleParameter(":STATUS", model.STATUS),
+                    new OracleParameter(":AREA_ID", model.AREA_ID), new OracleParameter(":ACC_ID", model.ACC_ID), new OracleParameter(":ORI_BILL", model.ORI_BILL), new OracleParameter(":LOT_ID", model.LOT_ID) });
                 strSql.Clear();
             }
             
@@ -159,6 +167,9 @@ namespace WMS.SqlServerData.RKData
                 strSql.Append("PRICE=:PRICE,");
                 strSql.Append("SCALE_UNIT=:SCALE_UNIT");
                 strSql.Append(" where LOT_ID=:LOT_ID and GOODS_ID=:GOODS_ID and AREA_ID=:AREA_ID and STORAGE_ID=:STORAGE_ID");
+                sqltxt.Add(strSql.ToString());
+                parameterList.Add(InfoParameters(infoModel));
+                strSql.Clear();
             }
 
             if (!String.IsNullOrEmpty(model.NOTICE_ID))
@@ -167,6 +178,10 @@ namespace WMS.SqlServerData.RKData
                 strSql.Append("WARE_COUNT=nvl(WARE_COUNT,0)+:WARE_COUNT,");
                 strSql.Append("WARE_DATE=:WARE_DATE");
                 strSql.Append(" where WAREHOUSING_ID=:WAREHOUSING_ID ");
+                sqltxt.Add(strSql.ToString());
+                parameterList.Add(new OracleParameter[] { new OracleParameter(":WARE_COUNT", model.STO_NUM_SUM),
+                    new OracleParameter(":WARE_DATE", DateTime.Now), new OracleParameter(":WAREHOUSING_ID", model.NOTICE_ID) });
+                strSql.Clear();
             }
 
             //收料单打印时更新了入库数量，修改入库单时需要进行同步
@@ -175,8 +190,11 @@ namespace WMS.SqlServerData.RKData
                 strSql.Append("update T_RK_RECEIVING set ");
                 strSql.Append("STO_NUM_SUM=nvl(STO_NUM_SUM,0)+:STO_NUM_SUM");
                 strSql.Append(" where RECE_ID=:RECE_ID ");
+                sqltxt.Add(strSql.ToString());
+                parameterList.Add(new OracleParameter[] { new OracleParameter(":STO_NUM_SUM", model.STO_NUM_SUM), new OracleParameter(":RECE_ID", model.RECE_ID) });
+                strSql.Clear();
             }
-            SystemDataObject.Instance.ExecuteSql(strSql.ToString());
+            SystemDataObject.Instance.ExecuteList(sqltxt, parameterList);
         }
 
         /// <summary>
@@ -248,6 +266,10 @@ namespace WMS.SqlServerData.RKData
             {
                 strSql.Append("delete from T_RK_STORAGE_LOT_INFO ");
                 strSql.Append(" where LOT_ID=:LOT_ID and GOODS_ID=:GOODS_ID and AREA_ID=:AREA_ID and STORAGE_ID=:STORAGE_ID");
+                sqltxt.Add(strSql.ToString());
+                parameterList.Add(new OracleParameter[] { new OracleParameter(":LOT_ID", infoModel.LOT_ID), new OracleParameter(":GOODS_ID", infoModel.GOODS_ID),
+                    new OracleParameter(":AREA_ID", infoModel.AREA_ID), new OracleParameter(":STORAGE_ID", infoModel.STORAGE_ID) });
+                strSql.Clear();
             }
            
             if (flag)//删除全部说明要删除主表
@@ -267,6 +289,10 @@ namespace WMS.SqlServerData.RKData
                 strSql.Append("WARE_COUNT=nvl(WARE_COUNT,0)-:WARE_COUNT,");
                 strSql.Append("WARE_DATE=:WARE_DATE");
                 strSql.Append(" where WAREHOUSING_ID=:WAREHOUSING_ID ");
+                sqltxt.Add(strSql.ToString());
+                parameterList.Add(new OracleParameter[] { new OracleParameter(":WARE_COUNT", model.STO_NUM_SUM),
+                    new OracleParameter(":WARE_DATE", DateTime.Now), new OracleParameter(":WAREHOUSING_ID", model.NOTICE_ID) });
+                strSql.Clear();
             }
 
             if (!String.IsNullOrEmpty(model.RECE_ID))
@@ -274,6 +300,9 @@ namespace WMS.SqlServerData.RKData
                 strSql.Append("update T_RK_RECEIVING set ");
                 strSql.Append("STO_NUM_SUM=nvl(STO_NUM_SUM,0)-:STO_NUM_SUM");
                 strSql.Append(" where RECE_ID=:RECE_ID ");
+                sqltxt.Add(strSql.ToString());
+                parameterList.Add(new OracleParameter[] { new OracleParameter(":STO_NUM_SUM", model.STO_NUM_SUM), new OracleParameter(":RECE_ID", model.RECE_ID) });
+                strSql.Clear();
             }
             SystemDataObject.Instance.ExecuteList(sqltxt, parameterList);
         }
@@ -555,6 +584,9 @@ namespace WMS.SqlServerData.RKData
                 {
                     strSql.Append("delete from T_RK_STORAGE_LOT_INFO ");
                     strSql.Append(" where LOT_ID=:LOT_ID and GOODS_ID=:GOODS_ID");
+                    myStrList.Add(strSql.ToString());
+                    param.Add(new OracleParameter[] { new OracleParameter(":LOT_ID", storageLotInfoModel.LOT_ID), new OracleParameter(":GOODS_ID", storageLotInfoModel.GOODS_ID) });
+                    strSql.Clear();
                 }
             }
             if (upFuc.Count > 0)
@@ -579,6 +611,9 @@ namespace WMS.SqlServerData.RKData
                     strSql.Append("PRICE=:PRICE,");
                     strSql.Append("SCALE_UNIT=:SCALE_UNIT");
                     strSql.Append(" where LOT_ID=:LOT_ID and GOODS_ID=:GOODS_ID and AREA_ID=:AREA_ID");
+                    myStrList.Add(strSql.ToString());
+                    param.Add(InfoParameters(storageLotInfoModel));
+                    strSql.Clear();
                 }
             }
             if (insertFuc.Count > 0)
@@ -591,11 +626,27 @@ namespace WMS.SqlServerData.RKData
                     strSql.Append(" values (");
                     strSql.Append(
                         ":LOT_ID,:GOODS_ID,:TRAY_ID,:LOT_VOLUME,:GRO_WEIGHT,:NET_WEIGHT,:LOT_MONEY,:BUY_NUM,:STO_NUM,:MADE_DATE,:UNIT,:VOLUME_UNIT,:ACC_NUM,:ARR_NUM,:OPERATORID,:OPERATEDATE,:PRICE,:SCALE_UNIT,:AREA_ID,:STORAGE_ID)");
+                    myStrList.Add(strSql.ToString());
+                    param.Add(InfoParameters(storageLotInfoModel));
+                    strSql.Clear();
                 }
             }
             SystemDataObject.Instance.ExecuteList(myStrList, param);
         }
         #endregion
+
+        /// <summary>
+        /// 入库单明细的参数（按名称绑定）
+        /// </summary>
+        private static OracleParameter[] InfoParameters(StorageLotInfoModel m)
+        {
+            return new OracleParameter[] {
+                new OracleParameter(":LOT_ID", m.LOT_ID), new OracleParameter(":GOODS_ID", m.GOODS_ID), new OracleParameter(":TRAY_ID", m.TRAY_ID), new OracleParameter(":LOT_VOLUME", m.LOT_VOLUME),
+                new OracleParameter(":GRO_WEIGHT", m.GRO_WEIGHT), new OracleParameter(":NET_WEIGHT", m.NET_WEIGHT), new OracleParameter(":LOT_MONEY", m.LOT_MONEY), new OracleParameter(":BUY_NUM", m.BUY_NUM),
+                new OracleParameter(":STO_NUM", m.STO_NUM), new OracleParameter(":MADE_DATE", m.MADE_DATE), new OracleParameter(":UNIT", m.UNIT), new OracleParameter(":VOLUME_UNIT", m.VOLUME_UNIT),
+                new OracleParameter(":ACC_NUM", m.ACC_NUM), new OracleParameter(":ARR_NUM", m.ARR_NUM), new OracleParameter(":OPERATORID", m.OPERATORID), new OracleParameter(":OPERATEDATE", m.OPERATEDATE),
+                new OracleParameter(":PRICE", m.PRICE), new OracleParameter(":SCALE_UNIT", m.SCALE_UNIT), new OracleParameter(":AREA_ID", m.AREA_ID), new OracleParameter(":STORAGE_ID", m.STORAGE_ID) };
+        }
 
         /// <summary>
         /// 转义SQL字符串中的单引号

@@ -50,7 +50,7 @@ namespace WMS.SqlServerData.Strategy
             OracleParameter[] parameters = {
 					new OracleParameter(":STRATEGY_ID", OracleDbType.Varchar2),
 					new OracleParameter(":TRAN_TYPE", OracleDbType.Varchar2),
-					new OracleParameter(":TASK_TYPE", OracleDbType.Varchar2),
+					new OracleParameter(":WORK_TYPE", OracleDbType.Varchar2),
 					new OracleParameter(":STRATEGY_NAME", OracleDbType.Varchar2),
 					new OracleParameter(":IS_AUTO", OracleDbType.Int32),
 					new OracleParameter(":IS_AUTOCREATE", OracleDbType.Int32),

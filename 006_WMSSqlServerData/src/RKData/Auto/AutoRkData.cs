@@ -421,7 +421,7 @@ namespace WMS.SqlServerData.RKData.Auto
 
         public DataTable GetNotNullGoodIdLocal(decimal hgt)
         {
-          string str = @"   select top 1 row, from t_base_storage_area_location
+          string str = @"   select top 1 row from t_base_storage_area_location
 
                        where     HASVOLUME = '0' and satus ='0' and 	  LOCATION_HEIGHT=cast('" + hgt.ToString() + "' as numeric(18,2))";
                 return SystemDataObject.Instance.GetDataTable(str.ToString());
