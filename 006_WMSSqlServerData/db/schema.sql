@@ -418,7 +418,8 @@ create table T_CK_ORDERS (
     CREATE_DATE timestamp, DATASOURCE varchar, PACKAGINGMATERIALS varchar, MATERIALSCOUNT numeric,
     STORAGE_ID varchar, POSTCOAD varchar, WEIGHTING_TOTAL numeric, FINAN_AUDIT_MAN varchar,
     FINAN_AUDIT_DATE timestamp, CUS_MEMBERNAME varchar, ORDER_SOURCE varchar, TELEPHONE varchar,
-    PICK_NUM numeric, PRINTJH varchar, PRINTCK varchar, PRINTKD varchar, DFSTATUS varchar, REP_FLAG varchar,
+    PICK_NUM numeric default 0,
+    PRINTJH varchar, PRINTCK varchar, PRINTKD varchar, DFSTATUS varchar, REP_FLAG varchar,
     CK_TYPE varchar, FH_DATE timestamp, A varchar
 );
 create table T_CK_PACKWEIGHING (
