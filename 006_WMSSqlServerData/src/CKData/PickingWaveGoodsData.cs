@@ -270,7 +270,7 @@ namespace WMS.SqlServerData.CKData
         public void UpdaPickNum(string pickId,string goodsId,decimal picnum)
         {
             string queryString = "update T_CK_PICKINGWAVEGOODS  set GOODS_NUM_SJ=GOODS_NUM_SJ+"+ picnum.ToString() + "   " +
-                "where PICKINGID='"+pickId+ "' and goodsId='"+ goodsId + "' ";
+                "where PICKINGID='"+pickId+ "' and GOOD_ID='"+ goodsId + "' ";
             SystemDataObject.Instance.ExecuteSql(queryString);
         }
         /// <summary>
@@ -524,7 +524,7 @@ namespace WMS.SqlServerData.CKData
             queryString.AppendLine("'" + model.PICKINGID + "','" + model.OUT_ID + "','" + model.PUTIN_ID + "','" + model.DOCCTNUMBER + "','" + model.GOOD_ID + "',");
             queryString.AppendLine("'" + model.LOC_ID + "','" + model.GOODS_NUM + "','" + model.SPECIFICATION + "','" + model.PROVIDER_ID + "','" + model.UNIT + "','" + model.REMARK + "',");
             queryString.AppendLine(" '" + model.SCALE_UNIT + "','" + model.MISTOCK_NUM + "','" + model.PICKING_NUM + "','" + model.PRICE + "','" + model.AREA_ID + "','" + model.STORAGE_ID + "',");
-            queryString.AppendLine(" '" + model.CTL + "','" + model.GOODS_NUM_SJ + "','" + model.ProDucLotId + "','" + model.outStand + "','" + model.plcId + "','" + model.GOODS_NAME + "','"+ model.outStand + "','2','"+model.PACKING_NUM+ "','"+model.status+ "',to_date('" + model.WARE_DATE  + "','yyyy/MM/dd hh24:mi:ss'))");
+            queryString.AppendLine(" '" + model.CTL + "','" + model.GOODS_NUM_SJ + "','" + model.ProDucLotId + "','" + model.BARCODE + "','" + model.plcId + "','" + model.GOODS_NAME + "','"+ model.outStand + "','2','"+model.PACKING_NUM+ "','"+model.status+ "',to_date('" + model.WARE_DATE  + "','yyyy/MM/dd hh24:mi:ss'))");
             
             SystemDataObject.Instance.ExecuteSql(queryString.ToString());
         }
@@ -594,7 +594,7 @@ namespace WMS.SqlServerData.CKData
         {
             StringBuilder queryString = new StringBuilder();
             queryString.AppendLine("delete from T_CK_PICKINGWAVEGOODS ");
-            queryString.AppendLine(" where ProDucLotId=:ProDucLotId and  BARCODE='" + BARCODE + "' and localId='"+localId+"' ");
+            queryString.AppendLine(" where ProDucLotId=:ProDucLotId and  BARCODE='" + BARCODE + "' and LOC_ID='"+localId+"' ");
             OracleParameter[] parameters ={                                    
 					new OracleParameter(":ProDucLotId", OracleDbType.Varchar2),
                                        	};
