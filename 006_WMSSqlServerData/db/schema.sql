@@ -636,7 +636,9 @@ create table T_RK_STORAGE_LOT (
     PRINT_MAN varchar, PRINT_NUM numeric, PRINT_DATE timestamp, TYPE varchar, NOTICE_ID varchar,
     STO_ID varchar, REMARK varchar, STO_NUM_SUM numeric, BUY_NUM_SUM numeric, SHELVE_NUM_SUM numeric,
     ARR_NUM_SUM numeric, PROVIDER_ID varchar, OPERATORID varchar, AREA_ID varchar, ACC_ID varchar,
-    ORI_BILL varchar, RECE_DATE timestamp, OPERATEDATE timestamp, STATUS varchar, UPGOODSID varchar
+    ORI_BILL varchar, RECE_DATE timestamp, OPERATEDATE timestamp,
+    STATUS varchar default '0',
+    UPGOODSID varchar
 );
 create table T_RK_STORAGE_LOT_INFO (
     UNIT varchar, PRICE numeric, GOODS_ID varchar, ACC_NUM numeric, LOT_ID varchar, TRAY_ID varchar,
@@ -675,7 +677,8 @@ create table T_RK_WARE_NOTICE_TAB (
     LINE_NUM numeric, GOODS_ID varchar, GOODS_NAME varchar, AMOUNT numeric, ARRAMOUNT numeric,
     PACKAGE_ID varchar, WAREHOUSING_ID varchar, PURCHASE_ID varchar, PRINTSTS varchar,
     PRODUCTION_DATE timestamp, GVOLUME numeric, GOODSVOLUME numeric, STORAGE_ID varchar,
-    GOODS_MEASURE_ID varchar, PROVIDER_ID varchar, UNIT varchar, DISKSTS varchar, PRINTCS numeric,
+    GOODS_MEASURE_ID varchar, PROVIDER_ID varchar, UNIT varchar, DISKSTS varchar,
+    PRINTCS numeric default 0,
     BOXCT numeric, GOODS_TYPE_ID varchar, TOTAL_VOLUME numeric, TOTAL_ROUGH_WEIGHT numeric,
     TOTAL_NET_WEIGH numeric, TOTAL_MONEY numeric, STORAGE_AREA_ID varchar, REMARK varchar,
     OPERATORID varchar, OPERATEDATE timestamp, PRICE numeric, SCALE_UNIT varchar, PO_HEADER_ID numeric,
