@@ -167,7 +167,7 @@ namespace WMS.SqlServerData.RKData.Auto
                               select LOT_ID,GOODSID,PROVIDER_ID,LOCATION_ID,                           STO_NUM,ACC_NUM,SHELF_NUM,STOCK_NUM,                            ONDATE,ONSHELFUSERID,STORAGE_ID,STORAGE_AREA_ID,
                               ProDucLotId,HASVOLUME,BARCODE,CTL,CUSTOMER_ID,                        PRODUCTION_DATE,UPGOODS_ID,UNIT,baozhiqi,HIGH,
                              PlcID,Whseloc,GOODSNAME,instand,STORAGE_MODE,wgh,
-                             TASKTYPE,GOODS_MEASURE_ID ,PACKING_NUM,'手动删除' from  T_ONGOODSSHELF  where
+                             GOODS_MEASURE_ID,TASKTYPE ,PACKING_NUM,'手动删除' from  T_ONGOODSSHELF  where
                                     plcid='" + plcid + "'  ";
 
             SystemDataObject.Instance.ExecuteSqlCommit(str);
@@ -616,7 +616,7 @@ public DataTable GetNullLocalData()
                               select LOT_ID,GOODSID,PROVIDER_ID,LOCATION_ID,                           STO_NUM,ACC_NUM,SHELF_NUM,STOCK_NUM,                            ONDATE,ONSHELFUSERID,STORAGE_ID,STORAGE_AREA_ID,
                               ProDucLotId,HASVOLUME,BARCODE,CTL,CUSTOMER_ID,                        PRODUCTION_DATE,UPGOODS_ID,UNIT,baozhiqi,HIGH,
                              PlcID,Whseloc,GOODSNAME,instand,STORAGE_MODE,wgh,
-                             TASKTYPE,GOODS_MEASURE_ID ,PACKING_NUM from  T_ONGOODSSHELF  where
+                             GOODS_MEASURE_ID,TASKTYPE ,PACKING_NUM from  T_ONGOODSSHELF  where
                                     ctl='" + ctl + "'    {0}        ";
                 
                 if (goodsId.Trim().Length>0)
