@@ -161,14 +161,14 @@ namespace WMS.Tests.Data
         public void PickingWaveGoods_TaskFromAddToDelete()
         {
             var data = DataProvider.Instance.PickingWaveGoods;
-            string p = NewId(), o = NewId(), g = NewId(), loc = NewId(), ctl = NewId(), lot = NewId(), plc = NewId(), bar = NewId(), st = NewId(), cv = NewId();
-            var model = new PickingWaveGoodsModel { PICKINGID = p, OUT_ID = o, GOOD_ID = g, LOC_ID = loc, CTL = ctl, ProDucLotId = lot, BARCODE = bar, outStand = "7", plcId = plc, status = "1", STORAGE_ID = st, GOODS_NUM = 5, PUTIN_ID = "P1", WARE_DATE = new DateTime(2001, 2, 3, 4, 5, 6) };
+            string p = NewId(), o = NewId(), g = NewId(), loc = NewId(), ctl = NewId(), lot = NewId(), plc = NewId(), bar = NewId(), st = NewId(), cv = NewId(), stand = NewId();
+            var model = new PickingWaveGoodsModel { PICKINGID = p, OUT_ID = o, GOOD_ID = g, LOC_ID = loc, CTL = ctl, ProDucLotId = lot, BARCODE = bar, outStand = stand, plcId = plc, status = "1", STORAGE_ID = st, GOODS_NUM = 5, PUTIN_ID = "P1", WARE_DATE = new DateTime(2001, 2, 3, 4, 5, 6) };
             InChina(() => data.InsertPickingWaveGoods(model));
 
             Assert.Equal("下发成功", data.GetPickingWaveGoodsDT(new PickingWaveGoodsModel { PICKINGID = p, LOC_ID = loc }).Rows[0]["STATUS"]);
             Assert.True(data.getPickData(loc));
             Assert.Single(data.getYK(ctl).Rows);
-            Assert.Equal("7", data.GetOutDataId(o).Rows[0]["OUTSTAND"]);
+            Assert.Equal(stand, data.GetOutDataId(o).Rows[0]["OUTSTAND"]);
             Assert.Equal(plc, data.GetPickGoodsData(ctl, st).Rows[0]["PLCID"]);
             Assert.Single(data.GetPickDataBarcode(bar).Rows);
             Assert.Single(data.LtkgetScanData(loc, g).Rows);
@@ -186,7 +186,7 @@ namespace WMS.Tests.Data
             Sql("insert into T_ConveyorStatus (PlcID, ConveyorID, OPTYPE, STORAGE_ID) values ('" + plc + "', '" + cv + "', '1', '" + st + "')");
             data.SerLocWaitInSts(ctl, g, bar, "4", o, "3", "M1", "2");
             Assert.Equal(cv, data.LtkgetPickData(cv).Rows[0]["OUTSTAND"]);
-            Assert.Equal("1", data.GetTaskOutCtStand("7").Rows[0][0].ToString());
+            Assert.Equal("1", data.GetTaskOutCtStand(stand).Rows[0][0].ToString());
 
             data.InsertPickingWaveGoodsBack(p, g, loc);
             data.InsertProDucLotIdGoodsBack(loc, o);

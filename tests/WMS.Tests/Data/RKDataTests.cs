@@ -415,6 +415,8 @@ namespace WMS.Tests.Data
         {
             var data = DataProvider.Instance.AutoRkData;
             string loc = "验2" + NewId(), sts = NewId(), prod = NewId(), goods = NewId();
+            // the lookups take the first free location of all: this test's prefix "验2" is its own
+            Sql("delete from T_BASE_STORAGE_AREA_LOCATION where LOCATION_ID like '验2%'");
             Sql("insert into T_BASE_STORAGE_AREA_LOCATION (LOCATION_ID, STORAGE_ID, STATUS, SATUS, HASVOLUME, VOLUME, LOCATION_HEIGHT, ROW) values ('" + loc + "', 'S1', '" + sts + "', '0', 0, 999999, 987.65, 'R7')");
             Assert.Equal("R7", data.GetNotNullGoodIdLocal(987.65m).Rows[0]["ROW"]);
             Assert.Equal(loc, data.GetNullLocal(sts).Rows[0]["LOCATION_ID"]);
