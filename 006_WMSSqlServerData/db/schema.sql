@@ -420,7 +420,8 @@ create table T_CK_ORDERS (
     CREATE_DATE timestamp, DATASOURCE varchar, PACKAGINGMATERIALS varchar, MATERIALSCOUNT numeric,
     STORAGE_ID varchar, POSTCOAD varchar, WEIGHTING_TOTAL numeric, FINAN_AUDIT_MAN varchar,
     FINAN_AUDIT_DATE timestamp, CUS_MEMBERNAME varchar, ORDER_SOURCE varchar, TELEPHONE varchar,
-    PICK_NUM numeric, PRINTJH varchar, PRINTCK varchar, PRINTKD varchar, DFSTATUS varchar, REP_FLAG varchar,
+    PICK_NUM numeric default 0,
+    PRINTJH varchar, PRINTCK varchar, PRINTKD varchar, DFSTATUS varchar, REP_FLAG varchar,
     CK_TYPE varchar, FH_DATE timestamp, A varchar
 );
 create table T_CK_PACKWEIGHING (
@@ -588,10 +589,12 @@ create table T_RK_BARCODE (
     STS varchar, WAREHOUSING_ID varchar, GOODS_ID varchar, BOXNUM numeric, GOODS_MEASURE_ID varchar
 );
 create table T_RK_BOXCODE (
-    STS varchar, WAREHOUSING_ID varchar, BARCODE varchar, GOODS_ID varchar, BOXNUM varchar,
+    STS varchar default '0',
+    WAREHOUSING_ID varchar, BARCODE varchar, GOODS_ID varchar, BOXNUM varchar,
     GOODS_MEASURE_ID varchar, UNIT varchar, OPERATORID varchar
 );
 create table T_RK_CODEDISK (
+    STS varchar default '0',
     WAREHOUSING_ID varchar, STORAGE_AREA_ID varchar, LOCATION_ID varchar, PALLET_ID varchar,
     GOODS_ID varchar, UNIT varchar, GOODS_NUM varchar, PRODUCTION_DATE varchar, TOTAL_VOLUME varchar,
     TOTAL_ROUGH_WEIGHT varchar, TOTAL_NET_WEIGH varchar, SCALE_UNIT varchar, TOTAL_MONEY varchar,
@@ -635,7 +638,9 @@ create table T_RK_STORAGE_LOT (
     PRINT_MAN varchar, PRINT_NUM numeric, PRINT_DATE timestamp, TYPE varchar, NOTICE_ID varchar,
     STO_ID varchar, REMARK varchar, STO_NUM_SUM numeric, BUY_NUM_SUM numeric, SHELVE_NUM_SUM numeric,
     ARR_NUM_SUM numeric, PROVIDER_ID varchar, OPERATORID varchar, AREA_ID varchar, ACC_ID varchar,
-    ORI_BILL varchar, RECE_DATE timestamp, OPERATEDATE timestamp, STATUS varchar, UPGOODSID varchar
+    ORI_BILL varchar, RECE_DATE timestamp, OPERATEDATE timestamp,
+    STATUS varchar default '0',
+    UPGOODSID varchar
 );
 create table T_RK_STORAGE_LOT_INFO (
     UNIT varchar, PRICE numeric, GOODS_ID varchar, ACC_NUM numeric, LOT_ID varchar, TRAY_ID varchar,
@@ -674,7 +679,8 @@ create table T_RK_WARE_NOTICE_TAB (
     LINE_NUM numeric, GOODS_ID varchar, GOODS_NAME varchar, AMOUNT numeric, ARRAMOUNT numeric,
     PACKAGE_ID varchar, WAREHOUSING_ID varchar, PURCHASE_ID varchar, PRINTSTS varchar,
     PRODUCTION_DATE timestamp, GVOLUME numeric, GOODSVOLUME numeric, STORAGE_ID varchar,
-    GOODS_MEASURE_ID varchar, PROVIDER_ID varchar, UNIT varchar, DISKSTS varchar, PRINTCS numeric,
+    GOODS_MEASURE_ID varchar, PROVIDER_ID varchar, UNIT varchar, DISKSTS varchar,
+    PRINTCS numeric default 0,
     BOXCT numeric, GOODS_TYPE_ID varchar, TOTAL_VOLUME numeric, TOTAL_ROUGH_WEIGHT numeric,
     TOTAL_NET_WEIGH numeric, TOTAL_MONEY numeric, STORAGE_AREA_ID varchar, REMARK varchar,
     OPERATORID varchar, OPERATEDATE timestamp, PRICE numeric, SCALE_UNIT varchar, PO_HEADER_ID numeric,

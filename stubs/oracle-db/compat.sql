@@ -34,3 +34,9 @@ CREATE OPERATOR compat.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = compat.tex
 CREATE FUNCTION compat.text_sub(text, numeric) RETURNS numeric
     LANGUAGE sql IMMUTABLE AS 'SELECT $1::numeric - $2';
 CREATE OPERATOR compat.- (LEFTARG = text, RIGHTARG = numeric, FUNCTION = compat.text_sub);
+
+-- "where LOCATION_ID = '...' and outStand3!=0" (PickingWaveGoodsData.cs:183): Oracle compares a character column
+-- with a number as numbers.
+CREATE FUNCTION compat.text_ne_int(text, integer) RETURNS boolean
+    LANGUAGE sql IMMUTABLE AS 'SELECT $1::numeric <> $2';
+CREATE OPERATOR compat.<> (LEFTARG = text, RIGHTARG = integer, FUNCTION = compat.text_ne_int);
