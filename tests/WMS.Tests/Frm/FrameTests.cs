@@ -22,7 +22,7 @@ namespace WMS.Tests.Frm
                 Assert.Equal("一号仓库", Client.Field<Control>(frame, "lkb_StorName").Text);
                 Assert.Equal(FrmSysFrame.userData.NAME, Client.Field<Control>(frame, "lkb_UserName").Text);
                 string[] menu = Client.All<Control>(Client.Field<Control>(frame, "MenuBar")).Select(c => c.Text).ToArray();
-                Assert.Contains("库存管理", menu);
+                Assert.Contains(" 库存管理", menu);
                 Assert.Contains("库存盘点", menu);
                 Assert.Contains("库存调整", menu);
             }
