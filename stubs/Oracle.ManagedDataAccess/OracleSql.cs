@@ -18,9 +18,12 @@ namespace Oracle.ManagedDataAccess.Client
         private static readonly Regex SeqDotNextval = new Regex(@"\b(\w+)\.nextval\b", Opt);
         private static readonly Regex NextValueFor = new Regex(@"\bnext\s+value\s+for\s+(\w+)", Opt);
         private static readonly Regex SelectTop = new Regex(@"\b(select(\s+distinct)?)\s+top\s+(\d+)\b", Opt);
+        private static readonly Regex AndRownum = new Regex(@"\band\s+rownum\s*<=\s*(\d+)", Opt);
         private static readonly Regex BareSysdate = new Regex(@"(?<![\w.$])sysdate(?![\w$])", Opt);
         private static readonly Regex DeleteWithoutFrom = new Regex(@"\bdelete\s+(?!from\b)(?=[\p{L}_])", Opt);
         private static readonly Regex Convert = new Regex(@"\bconvert\s*\(", Opt);
+        private static readonly Regex UpdateAlias = new Regex(@"\bupdate\s+\w+\s+(?!set\b)(\w+)\s+set\b", Opt);
+        private static readonly Regex SetTarget = new Regex(@"\G(\w+)\s*\.\s*(?=\w+\s*=(?!=))|\Gwhere\b", Opt);
         private static readonly Dictionary<string, string> DateStyles = new Dictionary<string, string>
         {
             { "20", "YYYY-MM-DD HH24:MI:SS" }, { "120", "YYYY-MM-DD HH24:MI:SS" }, { "23", "YYYY-MM-DD" }, { "111", "YYYY/MM/DD" }
@@ -42,6 +45,14 @@ namespace Oracle.ManagedDataAccess.Client
                 int end = StatementEnd(m, x.Index + x.Length);
                 s = s.Insert(end, " LIMIT " + x.Groups[3].Value);
                 return Put(s, x.Index, x.Length, x.Groups[1].Value);
+            });
+            // "where 1 = 1 ... and rownum <= 1000 " (GoodsData.cs:133): Oracle's row cap becomes LIMIT N at the end of
+            // the (sub)query.
+            sql = Each(sql, AndRownum, (s, m, x) =>
+            {
+                int end = StatementEnd(m, x.Index + x.Length);
+                s = s.Insert(end, " LIMIT " + x.Groups[1].Value);
+                return Put(s, x.Index, x.Length, "");
             });
             // "...,:operatorid,sysdate,:UNIT,..." (WareNoticeTabData.cs:123); dual.sysdate stays a column of compat.dual.
             sql = Each(sql, BareSysdate, (s, m, x) => Put(s, x.Index, x.Length, "localtimestamp(0)"));
@@ -72,6 +83,28 @@ namespace Oracle.ManagedDataAccess.Client
                 else
                     to = "cast(" + expr + " as " + (type.Equals("datetime", StringComparison.OrdinalIgnoreCase) ? "timestamp" : type) + ")";
                 return Put(s, x.Index, close + 1 - x.Index, to);
+            });
+            // "update T_CK_ORDERS a set a. STATUS='3' where ..." (OrdersData.cs:794): Oracle takes the alias before a
+            // SET column, PostgreSQL does not; "a." goes from each column the SET list assigns.
+            sql = Each(sql, UpdateAlias, (s, m, x) =>
+            {
+                int depth = 0;
+                for (int i = x.Index + x.Length; i < m.Length; i++)
+                {
+                    char c = m[i];
+                    if (c == '(') depth++;
+                    else if (c == ')' && depth-- == 0) break;
+                    else if (c == ';' && depth == 0) break;
+                    else if (depth == 0 && !IsWord(m[i - 1]) && m[i - 1] != '.')
+                    {
+                        Match t = SetTarget.Match(m, i);
+                        if (!t.Success) continue;
+                        if (!t.Groups[1].Success) break;
+                        if (string.Equals(t.Groups[1].Value, x.Groups[1].Value, StringComparison.OrdinalIgnoreCase))
+                            return s.Remove(i, t.Length);
+                    }
+                }
+                return s;
             });
             return sql;
         }

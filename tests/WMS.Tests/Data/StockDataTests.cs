@@ -154,7 +154,7 @@ namespace WMS.Tests.Data
 
         #endregion
 
-        #region 实物库存 (FrmSearchMIStock, FrmMoveLoc)
+        #region 实物库存 (FrmStockAdjust, FrmMoveLoc, FrmCounting, FrmGoodsSelect)
 
         private static MIStockModel Stock(string loc, string goods)
         {
@@ -166,7 +166,7 @@ namespace WMS.Tests.Data
             };
         }
 
-        // the import of FrmSearchMIStock writes rows that the search reads back, dates included
+        // FrmStockAdjust's import writes stock rows that the screens' stock lists read back, dates included
         [Fact]
         public void MIStock_InsertUpdateDelete()
         {
@@ -289,15 +289,17 @@ namespace WMS.Tests.Data
             Assert.Equal("5", locs(stock.GetStockData(goods, sto, area)));
         }
 
+        // FrmCounting's dynamic count reads the stock log of the storage and keeps today's rows
         [Fact]
         public void MIStockBack_AddUpdateDelete()
         {
             var back = DataProvider.Instance.MIStockBack;
             string stockId = NewId();
             Assert.False(string.IsNullOrEmpty(back.GetSerialNum()));
-            back.AddBMiStockack(new MIStockBackModel { STOCK_ID = stockId, STORAGE_ID = "S01", GOODS_ID = "G1", GOODS_NUM = 4, CHANGE_NUM = -1, OPERATOR_TYPE = "1", PRODUCTION_DATE = new DateTime(2023, 4, 5, 6, 7, 8), WARE_DATE = new DateTime(2023, 5, 6) });
-            DataRow row = back.GetList(new MIStockBackModel { STOCK_ID = stockId, STORAGE_ID = "S01", GOODS_ID = "G1" }).Rows.Cast<DataRow>().Single();
+            back.AddBMiStockack(new MIStockBackModel { STOCK_ID = stockId, STORAGE_ID = "S01", AREA_ID = "A1", LOCATION_ID = "L1", GOODS_ID = "G1", GOODS_NUM = 4, CHANGE_NUM = -1, OPERATOR_TYPE = "1", PRODUCTION_DATE = new DateTime(2023, 4, 5, 6, 7, 8), WARE_DATE = new DateTime(2023, 5, 6) });
+            DataRow row = back.GetList(new MIStockBackModel { STOCK_ID = stockId, STORAGE_ID = "S01", GOODS_ID = "G1", AREA_ID = "A1", LOCATION_ID = "L1" }).Rows.Cast<DataRow>().Single();
             Assert.Equal(new DateTime(2023, 4, 5, 6, 7, 8), row["PRODUCTION_DATE"]);
+            Assert.Equal(DateTime.Today, ((DateTime)row["OPERATOR_DATE"]).Date);
             Assert.Equal("一号仓库", row["STORAGE_NAME"]);
             string id = row["ID"].ToString();
             Assert.NotEqual("", id);
@@ -478,6 +480,110 @@ namespace WMS.Tests.Data
             rep.DeleteProvideRep(new List<string> { id2 });
             Assert.Equal(0, lines(id2));
             Assert.Empty(head(id2));
+        }
+
+        #endregion
+
+        #region 仓库间调拨单
+
+        private static List<StorageRepInfoModel> StoInfos(string id, params string[] goods)
+        {
+            return goods.Select(g => new StorageRepInfoModel { STOREP_ID = id, GOODS_ID = g, GOODSOUT_COUNT = 2, PRICE = 3, SUMPRICE = 6, UNIT = "01" }).ToList();
+        }
+
+        [Fact]
+        public void StorageRep_SaveListEditDelete()
+        {
+            var rep = DataProvider.Instance.StorageRep;
+            string id = rep.GetNextValNum() + NewId();
+            Assert.StartsWith("CB" + DateTime.Now.ToString("yyyyMMdd"), id);
+            var m = new StorageRepModel { STOREP_ID = id, STOSTART_ID = "S01", STOEND_ID = "S01", CREATE_MAN = "admin", STOREP_STATUS = "0", CREATE_DATE = new DateTime(2021, 5, 10) };
+            rep.InsertStorageRepData(m, StoInfos(id, "G1", "G2"));
+            DataRow row = Rows(rep.GetStorageRepData(new StorageRepModel()), "STOREP_ID", id).Single();
+            Assert.Equal("管理员", row["CREATE_MAN_NAME"]);
+            Assert.Equal("一号仓库", row["STOEND_NAME"]);
+            Assert.Single(Rows(rep.GetStorageRepData(new StorageRepModel { STOREP_ID = id, CREATE_MAN = "admin", TIMESTART = new DateTime(2021, 5, 1), TIMEEND = new DateTime(2021, 6, 1) }), "STOREP_ID", id));
+            Assert.Empty(Rows(rep.GetStorageRepData(new StorageRepModel { STOREP_ID = id, TIMESTART = new DateTime(2021, 6, 1), TIMEEND = new DateTime(2021, 7, 1) }), "STOREP_ID", id));
+            Assert.Equal("个", rep.GetStorageRepInfoData(id).Rows[0]["UNIT_NAME"]);
+
+            m.STOREP_STATUS = "1";
+            List<StorageRepInfoModel> lines = StoInfos(id, "G1");
+            lines[0].GOODSOUT_COUNT = 5;
+            rep.UpdateStorageRepData(m, lines);
+            Assert.Equal(5m, Rows(rep.GetStorageRepInfoData(id), "GOODS_ID", "G1").Single()["GOODSOUT_COUNT"]);
+            rep.NewStorageRepInfoFuc(m, StoInfos(id, "G2"), StoInfos(id, "G3"), StoInfos(id, "G1"));
+            Assert.Equal("G2,G3", string.Join(",", rep.GetStorageRepInfoData(id).Select().Select(r => r["GOODS_ID"].ToString()).OrderBy(g => g)));
+            Assert.Equal("1", Rows(rep.GetStorageRepData(new StorageRepModel { STOREP_ID = id }), "STOREP_ID", id).Single()["STOREP_STATUS"]);
+
+            rep.DeleteStorageRepData(new List<string> { id });
+            Assert.Empty(Rows(rep.GetStorageRepData(new StorageRepModel { STOREP_ID = id }), "STOREP_ID", id));
+            Assert.Equal(0, rep.GetStorageRepInfoData(id).Rows.Count);
+        }
+
+        [Fact]
+        public void StorageRep_HeadAndLinesSeparately()
+        {
+            var rep = DataProvider.Instance.StorageRep;
+            string id = "CB" + NewId(), id2 = "CB" + NewId();
+            Func<string, int> lines = x => rep.GetStorageRepInfoData(x).Rows.Count;
+            Func<string, DataRow[]> head = x => Rows(rep.GetStorageRepData(new StorageRepModel { STOREP_ID = x }), "STOREP_ID", x);
+            rep.InsertStorageRep(new StorageRepModel { STOREP_ID = id, STOSTART_ID = "S01", STOREP_STATUS = "0" });
+            rep.InsertStorageRep(new StorageRepModel { STOREP_ID = id2, STOREP_STATUS = "0" });
+            rep.InsertStorageRepInfo(StoInfos(id, "G1"));
+            rep.Add(StoInfos(id, "G2", "G3"));
+            rep.UpdateStorageRep(new StorageRepModel { STOREP_ID = id, STOSTART_ID = "S01", REMARK = "upd", STOREP_STATUS = "1" });
+            List<StorageRepInfoModel> upd = StoInfos(id, "G1");
+            upd[0].GOODSOUT_COUNT = 7;
+            rep.UpdateStorageRepInfo(upd);
+            Assert.Equal("upd", head(id).Single()["REMARK"]);
+            Assert.Equal(7m, Rows(rep.GetStorageRepInfoData(id), "GOODS_ID", "G1").Single()["GOODSOUT_COUNT"]);
+
+            rep.Delete(StoInfos(id, "G3"));
+            Assert.Equal(2, lines(id));
+            rep.DeleteStorageRepInfo(StoInfos(id, "G1"));
+            rep.DeleteStorageRep(new List<StorageRepModel> { new StorageRepModel { STOREP_ID = id } });
+            Assert.Equal(0, lines(id));
+            Assert.Empty(head(id));
+
+            rep.Add(StoInfos(id2, "G1"));
+            rep.DeleteStorageRepInfo(new List<string> { id2 });
+            rep.DeleteStorageRep(new List<string> { id2 });
+            Assert.Equal(0, lines(id2));
+            Assert.Empty(head(id2));
+        }
+
+        #endregion
+
+        #region 库区间调拨单
+
+        // a fresh model carries today's create/confirm times and 1900-01-01 out/in times, as InsertAreaRep writes them
+        [Fact]
+        public void AreaRep_SaveListConfirmFinish()
+        {
+            var rep = DataProvider.Instance.AreaRep;
+            string id = "KQ" + NewId();
+            var m = new AreaRepModel { AREA_REP_ID = id, STATE = "0", STORAGE_ID = "S01", CREATE_PERSON = "admin", TOTAL_PLAN_NUM = 3, CREATE_METHOD = "0" };
+            Assert.Equal(id, rep.InsertAreaRep(m));
+            DataRow row = Rows(rep.GetAreaRepDT(new AreaRepModel()), "AREA_REP_ID", id).Single();
+            Assert.Equal("管理员", row["CREATE_PERSON_NAME"]);
+            Assert.Equal("一号仓库", row["STORAGE_NAME"]);
+
+            m.REMARK = "upd";
+            m.PRINT_COUNT = 1;
+            rep.UpdateAreaRep(m);
+            m.STATE = "1";
+            m.CONFIRM_PERSON = "admin";
+            rep.UpdateAreaRepState(m);
+            row = rep.GetAreaRepDT(new AreaRepModel { AREA_REP_ID = id, STATE = "1", STORAGE_ID = "S01", CREATE_PERSON = "admin", CONFIRM_PERSON = "admin", REMARK = "upd", CREATE_METHOD = "0" }).Rows.Cast<DataRow>().Single();
+            Assert.Equal("管理员", row["CONFIRM_PERSON_NAME"]);
+            Assert.Equal(1m, row["PRINT_COUNT"]);
+
+            m.STATE = "3";
+            rep.UpdateAreaRepState(m);
+            rep.InsertAreaRepBack(id);
+            rep.DeleteAreaRep(id);
+            Assert.Empty(Rows(rep.GetAreaRepDT(new AreaRepModel()), "AREA_REP_ID", id));
+            Assert.Single(Rows(rep.GetAreaRepDT(new AreaRepModel { STATE = "3" }), "AREA_REP_ID", id));
         }
 
         #endregion

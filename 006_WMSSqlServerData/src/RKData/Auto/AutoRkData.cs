@@ -167,7 +167,7 @@ namespace WMS.SqlServerData.RKData.Auto
                               select LOT_ID,GOODSID,PROVIDER_ID,LOCATION_ID,                           STO_NUM,ACC_NUM,SHELF_NUM,STOCK_NUM,                            ONDATE,ONSHELFUSERID,STORAGE_ID,STORAGE_AREA_ID,
                               ProDucLotId,HASVOLUME,BARCODE,CTL,CUSTOMER_ID,                        PRODUCTION_DATE,UPGOODS_ID,UNIT,baozhiqi,HIGH,
                              PlcID,Whseloc,GOODSNAME,instand,STORAGE_MODE,wgh,
-                             TASKTYPE,GOODS_MEASURE_ID ,PACKING_NUM,'手动删除' from  T_ONGOODSSHELF  where
+                             GOODS_MEASURE_ID,TASKTYPE ,PACKING_NUM,'手动删除' from  T_ONGOODSSHELF  where
                                     plcid='" + plcid + "'  ";
 
             SystemDataObject.Instance.ExecuteSqlCommit(str);
@@ -421,7 +421,7 @@ namespace WMS.SqlServerData.RKData.Auto
 
         public DataTable GetNotNullGoodIdLocal(decimal hgt)
         {
-          string str = @"   select top 1 row, from t_base_storage_area_location
+          string str = @"   select top 1 row from t_base_storage_area_location
 
                        where     HASVOLUME = '0' and satus ='0' and 	  LOCATION_HEIGHT=cast('" + hgt.ToString() + "' as numeric(18,2))";
                 return SystemDataObject.Instance.GetDataTable(str.ToString());
@@ -616,7 +616,7 @@ public DataTable GetNullLocalData()
                               select LOT_ID,GOODSID,PROVIDER_ID,LOCATION_ID,                           STO_NUM,ACC_NUM,SHELF_NUM,STOCK_NUM,                            ONDATE,ONSHELFUSERID,STORAGE_ID,STORAGE_AREA_ID,
                               ProDucLotId,HASVOLUME,BARCODE,CTL,CUSTOMER_ID,                        PRODUCTION_DATE,UPGOODS_ID,UNIT,baozhiqi,HIGH,
                              PlcID,Whseloc,GOODSNAME,instand,STORAGE_MODE,wgh,
-                             TASKTYPE,GOODS_MEASURE_ID ,PACKING_NUM from  T_ONGOODSSHELF  where
+                             GOODS_MEASURE_ID,TASKTYPE ,PACKING_NUM from  T_ONGOODSSHELF  where
                                     ctl='" + ctl + "'    {0}        ";
                 
                 if (goodsId.Trim().Length>0)
