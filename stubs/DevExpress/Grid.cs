@@ -449,12 +449,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int FocusedRowHandle
         {
             get { return focused; }
-            set
-            {
-                // no group rows here: a negative handle other than InvalidRowHandle names no row and leaves the focus
-                if (value < 0 && value != GridControl.InvalidRowHandle) return;
-                SetFocused(value < 0 || rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Min(value, rows.Count - 1), true);
-            }
+            set { SetFocused(value < 0 || rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Min(value, rows.Count - 1), true); }
         }
 
         public GridColumn FocusedColumn
