@@ -1644,7 +1644,7 @@ namespace WMS.FrmStock
 
         private void GVMoveLoc_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            if (listmoveLocModel.Count == 0)
+            if (listmoveLocModel.Count == 0 || GVMoveLoc.GetFocusedRow() == null)
             {
                 return;
             }
