@@ -36,12 +36,12 @@ namespace WMS.Tests.Frm
             return SystemDataObject.Instance.GetDataTable(sql);
         }
 
-        /// <summary>A goods with 7 in stock and a cost price of 2.5</summary>
+        /// <summary>A goods with 7 in stock (at a location of its own, so no free-location search sees it) and a cost price of 2.5</summary>
         private static string GoodsInStock()
         {
             string id = NewId("GR");
             Exec("insert into T_BASE_GOODS (GOODS_ID, INVENTORY_ITEM_ID, GOODS_NAME, UNIT, COST_PRICE, PROVIDER_ID, STATUS) values ('" + id + "', '" + id + "', '补货" + id + "', '02', 2.5, 'P01', '1')");
-            Exec("insert into T_MI_STOCK (STOCK_ID, STORAGE_ID, GOODS_ID, SHELVES_NUM, OCCUPY_NUM) values ('" + id + "', 'S01', '" + id + "', 7, 0)");
+            Exec("insert into T_MI_STOCK (STOCK_ID, STORAGE_ID, LOCATION_ID, GOODS_ID, SHELVES_NUM, OCCUPY_NUM) values ('" + id + "', 'S01', '" + id + "', '" + id + "', 7, 0)");
             return id;
         }
 
