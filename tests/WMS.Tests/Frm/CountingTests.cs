@@ -17,29 +17,27 @@ namespace WMS.Tests.Frm
 {
     /// <summary>
     /// 库存盘点 (FrmCounting), 盘点录入 (FrmCountingDet) and the goods picker (FrmGoodsSelect), driven from the client,
-    /// on a storage of their own: area A, locations -1..-3 holding G001 20, G002 10, G003 5; today G002 moved 4 and 3.
+    /// on an area of their own in 一号仓库: locations -1..-3 holding G001 20, G002 10, G003 5; today G002 moved 4 and 3.
     /// </summary>
     public class CountingTests
     {
         private static readonly string Today = DateTime.Now.ToString("yyyyMMdd");
 
-        private static string NewStorage()
+        private static string NewArea()
         {
-            string s = "C" + Guid.NewGuid().ToString("N").Substring(0, 7);
-            Exec("insert into T_BASE_STORAGEINFO (STORAGE_ID, STORAGE_NAME, STATUS) values ('" + s + "', '" + s + "', '1')",
-                "insert into T_BASE_STORAGE_ROLE (ROLE_ID, STORAGE_ID, STORAGE_NAME) values ('R01', '" + s + "', '" + s + "')",
-                "insert into T_BASE_STORAGE_AREA (STORAGE_AREA_ID, STORAGE_AREA_NAME, STORAGE_ID, STATUS) values ('" + s + "A', '" + s + "A', '" + s + "', '1')");
+            string a = "C" + Guid.NewGuid().ToString("N").Substring(0, 7);
+            Exec("insert into T_BASE_STORAGE_AREA (STORAGE_AREA_ID, STORAGE_AREA_NAME, STORAGE_ID, STATUS, SORT) values ('" + a + "', '" + a + "', 'S01', '1', 99)");
             string[] goods = { "G001", "G002", "G003" };
             int[] nums = { 20, 10, 5 };
             for (int i = 0; i < 3; i++)
             {
-                string loc = s + "-" + (i + 1);
-                Exec("insert into T_BASE_STORAGE_AREA_LOCATION (LOCATION_ID, STORAGE_ID, STORAGE_AREA_ID, STATUS, SORT) values ('" + loc + "', '" + s + "', '" + s + "A', '0', " + i + ")",
-                    "insert into T_BASE_LOC_AREA (STORAGE_AREA_ID, LOCATION_ID, STORAGE_ID) values ('" + s + "A', '" + loc + "', '" + s + "')",
-                    "insert into T_MI_STOCK (STOCK_ID, STORAGE_ID, AREA_ID, LOCATION_ID, GOODS_ID, SHELVES_NUM, OCCUPY_NUM) values ('" + loc + "', '" + s + "', '" + s + "A', '" + loc + "', '" + goods[i] + "', " + nums[i] + ", 0)");
+                string loc = a + "-" + (i + 1);
+                Exec("insert into T_BASE_STORAGE_AREA_LOCATION (LOCATION_ID, STORAGE_ID, STORAGE_AREA_ID, STATUS, SORT) values ('" + loc + "', 'S01', '" + a + "', '0', 99)",
+                    "insert into T_BASE_LOC_AREA (STORAGE_AREA_ID, LOCATION_ID, STORAGE_ID) values ('" + a + "', '" + loc + "', 'S01')",
+                    "insert into T_MI_STOCK (STOCK_ID, STORAGE_ID, AREA_ID, LOCATION_ID, GOODS_ID, SHELVES_NUM, OCCUPY_NUM) values ('" + loc + "', 'S01', '" + a + "', '" + loc + "', '" + goods[i] + "', " + nums[i] + ", 0)");
             }
-            Exec("insert into T_MI_STOCK_BACK (STORAGE_ID, AREA_ID, LOCATION_ID, GOODS_ID, GOODS_NUM) values ('" + s + "', '" + s + "A', '" + s + "-2', 'G002', 4), ('" + s + "', '" + s + "A', '" + s + "-2', 'G002', 3)");
-            return s;
+            Exec("insert into T_MI_STOCK_BACK (STORAGE_ID, AREA_ID, LOCATION_ID, GOODS_ID, GOODS_NUM) values ('S01', '" + a + "', '" + a + "-2', 'G002', 4), ('S01', '" + a + "', '" + a + "-2', 'G002', 3)");
+            return a;
         }
 
         private static void Exec(params string[] sqls)
@@ -50,30 +48,32 @@ namespace WMS.Tests.Frm
 
         private static DataRow Order(string id)
         {
-            return DataProvider.Instance.Counting.GetList(new CountingModel { COUNT_ID = id }).Rows.Cast<DataRow>().Single(r => r["COUNT_ID"].ToString() == id);
+            return DataProvider.Instance.Counting.GetList(new CountingModel { COUNT_ID = id }).Rows.Cast<DataRow>().SingleOrDefault(r => r["COUNT_ID"].ToString() == id);
         }
 
-        private static DataRow[] OrdersOf(string storage)
+        /// <summary>The orders with lines in the area.</summary>
+        private static DataRow[] OrdersIn(string area)
         {
-            return DataProvider.Instance.Counting.GetList(new CountingModel { STO_ID = storage }).Rows.Cast<DataRow>().ToArray();
+            return SystemDataObject.Instance.GetDataTable("select distinct COUNT_ID from T_STOCK_COUNTING_INFO where STO_AREA = '" + area + "'").Rows.Cast<DataRow>()
+                .Select(r => Order(r[0].ToString())).OrderBy(r => r["COUNT_TYPE"].ToString()).ToArray();
         }
 
-        /// <summary>The order's lines as "GOODS location BOOK/STO/STATUS/DIFF", by location.</summary>
-        private static string[] Lines(string id)
+        /// <summary>The order's lines in the area as "GOODS location BOOK/STO/STATUS/DIFF", by location.</summary>
+        private static string[] Lines(string id, string area)
         {
             return DataProvider.Instance.CountingInfo.GetList(new CountingInfoModel { COUNT_ID = id }).Rows.Cast<DataRow>()
-                .Where(r => r["COUNT_ID"].ToString() == id).OrderBy(r => r["STO_SEAT"].ToString())
+                .Where(r => r["COUNT_ID"].ToString() == id && r["STO_AREA"].ToString() == area).OrderBy(r => r["STO_SEAT"].ToString())
                 .Select(r => string.Format("{0} {1} {2:0}/{3:0}/{4}/{5:0}", r["GOODS_ID"], r["STO_SEAT"].ToString().Substring(8), r["BOOK_NUM"], r["STO_NUM"], r["STATUS"], r["DIFF_NUM"])).ToArray();
         }
 
         /// <summary>An order of that status and its lines, as FrmCounting and FrmCountingDet leave them.</summary>
-        private static string NewOrder(string storage, string status, params int[] counted)
+        private static string NewOrder(string area, string status, params int[] counted)
         {
             string id = "PD" + Today + Guid.NewGuid().ToString("N").Substring(0, 6);
-            DataProvider.Instance.Counting.Add(new CountingModel { COUNT_ID = id, STO_ID = storage, COUNT_TYPE = "0", CREATE_TYPE = "0", COUNT_STATUS = status, COUNT_BACK = "1", PLAN_MAN = "admin", PLAN_DATE = DateTime.Now, COUNT_DATE = DateTime.Now, CONFIRM_DATE = DateTime.Now });
+            DataProvider.Instance.Counting.Add(new CountingModel { COUNT_ID = id, STO_ID = "S01", COUNT_TYPE = "0", CREATE_TYPE = "0", COUNT_STATUS = status, COUNT_BACK = "1", PLAN_MAN = "admin", PLAN_DATE = DateTime.Now, COUNT_DATE = DateTime.Now, CONFIRM_DATE = DateTime.Now });
             int[] book = { 20, 10, 5 };
             for (int i = 0; i < counted.Length; i++)
-                DataProvider.Instance.CountingInfo.Add(new CountingInfoModel { COUNT_ID = id, GOODS_ID = "G00" + (i + 1), STO_AREA = storage + "A", STO_SEAT = storage + "-" + (i + 1), BOOK_NUM = book[i], STO_NUM = counted[i], DIFF_NUM = counted[i] - book[i] });
+                DataProvider.Instance.CountingInfo.Add(new CountingInfoModel { COUNT_ID = id, GOODS_ID = "G00" + (i + 1), STO_AREA = area, STO_SEAT = area + "-" + (i + 1), BOOK_NUM = book[i], STO_NUM = counted[i], DIFF_NUM = counted[i] - book[i] });
             return id;
         }
 
@@ -132,26 +132,26 @@ namespace WMS.Tests.Frm
         [Fact]
         public void Counting_AddFullAndDynamic_SaveStoresTheBookQuantitiesUnderAPDNumber()
         {
-            string storage = NewStorage();
+            string area = NewArea();
             using (FrmSysFrame frame = Client.Start())
             using (var dialogs = new Client.Dialogs(frame, "OK"))
             {
                 FormBase counting = Client.Open(frame, "库存盘点");
                 Assert.True(Client.WaitFor(() => counting.frmButtonItem.ContainsKey("Add")));
                 Client.Click(frame, "Add");
-                Pick(counting, storage, "0");
+                Pick(counting, "S01", "0");
                 Client.Click(frame, "Save");
                 Client.Click(frame, "Add");
-                Pick(counting, storage, "1");
+                Pick(counting, "S01", "1");
                 Client.Click(frame, "Save");
                 Assert.Equal(new[] { "操作成功!", "操作成功!" }, dialogs.Seen);
             }
-            DataRow[] orders = OrdersOf(storage).OrderBy(r => r["COUNT_TYPE"].ToString()).ToArray();
+            DataRow[] orders = OrdersIn(area);
             Assert.Equal(new[] { "0", "1" }, orders.Select(r => r["COUNT_TYPE"].ToString()));
             Assert.All(orders, r => Assert.Matches("^PD" + Today + "[0-9]+$", r["COUNT_ID"].ToString()));
             Assert.All(orders, r => Assert.Equal("0", r["COUNT_STATUS"]));
-            Assert.Equal(new[] { "G001 -1 20/0//0", "G002 -2 10/0//0", "G003 -3 5/0//0" }, Lines(orders[0]["COUNT_ID"].ToString()));
-            Assert.Equal(new[] { "G002 -2 7/0//0" }, Lines(orders[1]["COUNT_ID"].ToString()));
+            Assert.Equal(new[] { "G001 -1 20/0//0", "G002 -2 10/0//0", "G003 -3 5/0//0" }, Lines(orders[0]["COUNT_ID"].ToString(), area));
+            Assert.Equal(new[] { "G002 -2 7/0//0" }, Lines(orders[1]["COUNT_ID"].ToString(), area));
         }
 
         // J4 + J6: 自定义 opens the goods picker on the chosen storage; the area's location range is queried, and only
@@ -159,15 +159,15 @@ namespace WMS.Tests.Frm
         [Fact]
         public void Counting_AddCustom_GoodsPickerReturnsTheTickedRowsOfTheLocationRange()
         {
-            string storage = NewStorage();
+            string area = NewArea();
             var listed = new List<string>();
             using (FrmSysFrame frame = Client.Start())
             using (var dialogs = new Client.Dialogs(frame, "OK"))
             using (new OnModal<FrmGoodsSelect>(frame, picker =>
             {
-                Client.Field<DevExpress.XtraEditors.LookUpEdit>(picker, "LEPArea").EditValue = storage + "A";
-                Client.Field<DevExpress.XtraEditors.LookUpEdit>(picker, "LEPSeatStar").EditValue = storage + "-2";
-                Client.Field<DevExpress.XtraEditors.LookUpEdit>(picker, "LEPSeatEnd").EditValue = storage + "-3";
+                Client.Field<DevExpress.XtraEditors.LookUpEdit>(picker, "LEPArea").EditValue = area;
+                Client.Field<DevExpress.XtraEditors.LookUpEdit>(picker, "LEPSeatStar").EditValue = area + "-2";
+                Client.Field<DevExpress.XtraEditors.LookUpEdit>(picker, "LEPSeatEnd").EditValue = area + "-3";
                 picker.ValidateChildren(); // the focus leaves the lists for 查询
                 Client.Field<Button>(picker, "ctrlButtons1").PerformClick();
                 listed.AddRange(picker.miStockModelList.Select(m => m.GOODS_ID));
@@ -178,14 +178,14 @@ namespace WMS.Tests.Frm
                 FormBase counting = Client.Open(frame, "库存盘点");
                 Assert.True(Client.WaitFor(() => counting.frmButtonItem.ContainsKey("Add")));
                 Client.Click(frame, "Add");
-                Pick(counting, storage, "2");
+                Pick(counting, "S01", "2");
                 Client.Click(frame, "Save");
                 Assert.Equal(new[] { "操作成功!" }, dialogs.Seen);
             }
             Assert.Equal(new[] { "G002", "G003" }, listed);
-            DataRow order = OrdersOf(storage).Single();
+            DataRow order = OrdersIn(area).Single();
             Assert.Equal("2", order["COUNT_TYPE"]);
-            Assert.Equal(new[] { "G003 -3 5/0//0" }, Lines(order["COUNT_ID"].ToString()));
+            Assert.Equal(new[] { "G003 -3 5/0//0" }, Lines(order["COUNT_ID"].ToString(), area));
 
             using (FrmSysFrame frame = Client.Start())
             using (new OnModal<FrmGoodsSelect>(frame, picker =>
@@ -197,7 +197,7 @@ namespace WMS.Tests.Frm
                 FormBase counting = Client.Open(frame, "库存盘点");
                 Assert.True(Client.WaitFor(() => counting.frmButtonItem.ContainsKey("Add")));
                 Client.Click(frame, "Add");
-                Pick(counting, storage, "2");
+                Pick(counting, "S01", "2");
                 Assert.Empty(Client.Field<List<CountingInfoModel>>(counting, "infoList"));
             }
         }
@@ -207,8 +207,8 @@ namespace WMS.Tests.Frm
         [Fact]
         public void Counting_EditConfirmPrintCountDelete_WorkOnTheSelectedOrder()
         {
-            string storage = NewStorage();
-            string id = NewOrder(storage, "0", 0, 0, 0);
+            string area = NewArea();
+            string id = NewOrder(area, "0", 0, 0, 0);
             using (FrmSysFrame frame = Client.Start())
             using (var dialogs = new Client.Dialogs(frame, "OK", "Yes"))
             using (new OnModal<Form>(frame, f => { if (f.Text == "盘点单 " + id) { dialogs.Seen.Add("preview " + ((DataGridView)f.Controls[0]).RowCount); f.Close(); } }))
@@ -217,16 +217,16 @@ namespace WMS.Tests.Frm
                 Assert.True(Client.WaitFor(() => counting.frmButtonItem.ContainsKey("Add")));
                 SelectOrder(counting, id);
                 Client.Click(frame, "Edit");
-                Client.Field<Control>(counting, "noteData1").Text = "r" + storage;
+                Client.Field<Control>(counting, "noteData1").Text = "r" + area;
                 Client.Click(frame, "Save");
-                Assert.Equal("r" + storage, Order(id)["REMARK"]);
-                Assert.Equal(3, Lines(id).Length);
+                Assert.Equal("r" + area, Order(id)["REMARK"]);
+                Assert.Equal(3, Lines(id, area).Length);
 
                 SelectOrder(counting, id);
                 Client.Click(frame, "Confirm");
                 Assert.Equal("1", Order(id)["COUNT_STATUS"]);
                 Assert.Equal("admin", Order(id)["CONFIRM_MAN"]);
-                Assert.Equal(3, Lines(id).Length);
+                Assert.Equal(3, Lines(id, area).Length);
 
                 SelectOrder(counting, id);
                 Client.Click(frame, "Print");
@@ -244,8 +244,8 @@ namespace WMS.Tests.Frm
                 Client.Click(frame, "Save");
                 Assert.Contains("确定要删除盘点任务:" + id, dialogs.Seen);
             }
-            Assert.Empty(OrdersOf(storage));
-            Assert.Empty(Lines(id));
+            Assert.Null(Order(id));
+            Assert.Empty(Lines(id, area));
         }
 
         // J5 and the rules of a count: a typed count equal to the book gives line status 0, more 1 (盈), less 2 (亏),
@@ -253,8 +253,8 @@ namespace WMS.Tests.Frm
         [Fact]
         public void CountEntry_TypedCountsGiveDifferenceAndLineStatus_SaveSetsStatus2()
         {
-            string storage = NewStorage();
-            string differs = NewOrder(storage, "1", 0, 0, 0), same = NewOrder(storage, "1", 0, 0, 0);
+            string area = NewArea();
+            string differs = NewOrder(area, "1", 0, 0, 0), same = NewOrder(area, "1", 0, 0, 0);
             using (FrmSysFrame frame = Client.Start())
             using (var dialogs = new Client.Dialogs(frame, "OK"))
             {
@@ -278,7 +278,7 @@ namespace WMS.Tests.Frm
                 count(same, new[] { 20, 10, 5 });
                 Assert.Equal(new[] { "操作成功!", "操作成功!" }, dialogs.Seen);
             }
-            Assert.Equal(new[] { "G001 -1 20/20/0/0", "G002 -2 10/12/1/2", "G003 -3 5/4/2/-1" }, Lines(differs));
+            Assert.Equal(new[] { "G001 -1 20/20/0/0", "G002 -2 10/12/1/2", "G003 -3 5/4/2/-1" }, Lines(differs, area));
             Assert.Equal(new object[] { "2", "1", "admin" }, new[] { Order(differs)["COUNT_STATUS"], Order(differs)["COUNT_BACK"], Order(differs)["COUNT_MAN"] });
             Assert.Equal(new object[] { "2", "0" }, new[] { Order(same)["COUNT_STATUS"], Order(same)["COUNT_BACK"] });
         }
@@ -290,9 +290,9 @@ namespace WMS.Tests.Frm
         [Fact]
         public void Counting_AdjustAndAuditACountedOrder_AndEachStatusRefusesWhatItMayNotDo()
         {
-            string storage = NewStorage();
-            string id = NewOrder(storage, "2", 20, 8, 5);
-            string open = NewOrder(storage, "0");
+            string area = NewArea();
+            string id = NewOrder(area, "2", 20, 8, 5);
+            string open = NewOrder(area, "0");
             using (FrmSysFrame frame = Client.Start())
             using (var dialogs = new Client.Dialogs(frame, "OK"))
             {
@@ -312,8 +312,8 @@ namespace WMS.Tests.Frm
                 Assert.Equal("申请复盘成功!" + Environment.NewLine + "新盘点单号为：" + fp, dialogs.Seen.Single());
                 Assert.Equal("3", Order(id)["COUNT_STATUS"]);
                 DataRow recount = Order(fp);
-                Assert.Equal(new object[] { "1", "1", id, storage }, new[] { recount["COUNT_STATUS"], recount["CREATE_TYPE"], recount["ORI_ID"], recount["STO_ID"] });
-                Assert.Equal(new[] { "G001 -1 20/0//0", "G002 -2 10/0//0", "G003 -3 5/0//0" }, Lines(fp));
+                Assert.Equal(new object[] { "1", "1", id, "S01" }, new[] { recount["COUNT_STATUS"], recount["CREATE_TYPE"], recount["ORI_ID"], recount["STO_ID"] });
+                Assert.Equal(new[] { "G001 -1 20/0//0", "G002 -2 10/0//0", "G003 -3 5/0//0" }, Lines(fp, area));
 
                 dialogs.Seen.Clear();
                 Client.Open(frame, "库存盘点");
