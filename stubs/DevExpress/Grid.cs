@@ -596,7 +596,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void RestoreLayoutFromXml(string xmlFile)
         {
-            foreach (var x in XElement.Load(xmlFile).Elements("Column"))
+            foreach (var x in XElement.Parse(System.IO.File.ReadAllText(xmlFile)).Elements("Column"))
             {
                 var c = Columns.FirstOrDefault(k => k.Name == (string)x.Attribute("Name") && k.FieldName == (string)x.Attribute("FieldName"));
                 if (c == null) continue;
@@ -750,6 +750,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var g = G;
             if (g == null) return;
+            if (columnsDirty) g.EndEdit();
             syncing = true;
             try
             {
