@@ -1,8 +1,8 @@
 // Stand-in for the DevExpress frame controls (DevExpress.XtraTab, .XtraBars, .XtraBars.Ribbon, .XtraBars.Docking,
 // .XtraNavBar, .XtraTreeList, .XtraSplashScreen, .XtraReports.UI). Tabs are a TabControl with close buttons,
 // the ribbon is a ToolStrip of its page groups' button links, the nav bar lists its groups and clickable items,
-// dock panels are docked panels, the splash manager shows a plain wait form. The tree list and the report keep
-// the members the code calls (no tree drawing, no report renderer). Written from the callers in this project.
+// dock panels are docked panels, the splash manager shows a plain wait form. The tree list shows its nodes on a
+// TreeView; the report keeps the members the code calls (no report renderer). Written from the callers in this project.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -550,11 +550,34 @@ namespace DevExpress.XtraNavBar
 
 namespace DevExpress.XtraTreeList.Nodes
 {
+    /// <summary>A node: its values (one per column), child nodes, expanded state shown on the tree's TreeView node.</summary>
     public class TreeListNode
     {
+        internal TreeList Owner;
+        internal object[] Values = new object[0];
+        internal TreeNode View;
+        private bool expanded;
+
         public DxCollection<TreeListNode> Nodes { get; } = new DxCollection<TreeListNode>();
-        public bool Expanded { get; set; }
-        public object GetValue(object column) { return null; }
+
+        public bool Expanded
+        {
+            get { return expanded; }
+            set
+            {
+                expanded = value;
+                if (View == null) return;
+                if (value) View.Expand();
+                else View.Collapse(true);
+            }
+        }
+
+        public object GetValue(object column)
+        {
+            int i = Owner == null ? -1 : Owner.Columns.IndexOf(column as TreeListColumn);
+            return i >= 0 && i < Values.Length ? Values[i] : null;
+        }
+
         public void ExpandAll()
         {
             Expanded = true;
@@ -565,6 +588,7 @@ namespace DevExpress.XtraTreeList.Nodes
 
 namespace DevExpress.XtraTreeList
 {
+    using DevExpress.Utils.Drawing;
     using DevExpress.XtraTreeList.Nodes;
 
     public class TreeListColumn
@@ -583,27 +607,113 @@ namespace DevExpress.XtraTreeList
 
     public delegate void CustomDrawNodeIndicatorEventHandler(object sender, CustomDrawNodeIndicatorEventArgs e);
 
-    /// <summary>Keeps columns and nodes; nothing in the project fills or draws a tree.</summary>
+    /// <summary>Shows its nodes on a TreeView under a header of the column captions; expanding and collapsing go both ways.</summary>
     public class TreeList : Control, ISupportInitialize
     {
+        private readonly TreeView view = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
+        private readonly Label header = new Label { Dock = DockStyle.Top, Height = 18 };
+        private TreeListNode focusedNode;
+        private TreeListColumn focusedColumn;
+
+        public TreeList()
+        {
+            Controls.Add(view);
+            Controls.Add(header);
+            Columns.Changed = Rebuild;
+            view.AfterExpand += (s, e) => Shown(e.Node, true);
+            view.AfterCollapse += (s, e) => Shown(e.Node, false);
+            view.AfterSelect += (s, e) => focusedNode = Node(e.Node);
+        }
+
         public DxCollection<TreeListColumn> Columns { get; } = new DxCollection<TreeListColumn>();
         public DxCollection<TreeListNode> Nodes { get; } = new DxCollection<TreeListNode>();
-        public TreeListNode FocusedNode { get; set; }
-        public TreeListColumn FocusedColumn { get; set; }
         public int IndicatorWidth { get; set; }
         public OptionsHolder OptionsView { get; } = new OptionsHolder();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public event CustomDrawNodeIndicatorEventHandler CustomDrawNodeIndicator;
 
+        public TreeListNode FocusedNode
+        {
+            get { return focusedNode; }
+            set
+            {
+                focusedNode = value;
+                if (value?.View != null) view.SelectedNode = value.View;
+            }
+        }
+
+        /// <summary>A tree line has no cell focus: the first column unless one was set.</summary>
+        public TreeListColumn FocusedColumn
+        {
+            get { return focusedColumn ?? Columns.FirstOrDefault(); }
+            set { focusedColumn = value; }
+        }
+
+        /// <summary>Adds a node with these values (object[] in column order) under the parent (null: top level).</summary>
+        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
+        {
+            var node = new TreeListNode { Owner = this, Values = nodeData as object[] ?? new object[0] };
+            (parentNode == null ? Nodes : parentNode.Nodes).Add(node);
+            Rebuild();
+            return node;
+        }
+
+        private static TreeListNode Node(TreeNode n) { return (TreeListNode)n.Tag; }
         private IEnumerable<TreeListNode> All(IEnumerable<TreeListNode> nodes) { return nodes.SelectMany(n => new[] { n }.Concat(All(n.Nodes))); }
         public void ExpandAll() { foreach (var n in Nodes) n.ExpandAll(); }
         public void CollapseAll() { foreach (var n in All(Nodes)) n.Expanded = false; }
-        public int GetVisibleIndexByNode(TreeListNode node) { return All(Nodes).ToList().IndexOf(node); }
+        private IEnumerable<TreeListNode> Visible(IEnumerable<TreeListNode> nodes) { return nodes.SelectMany(n => new[] { n }.Concat(n.Expanded ? Visible(n.Nodes) : new TreeListNode[0])); }
+        public int GetVisibleIndexByNode(TreeListNode node) { return Visible(Nodes).ToList().IndexOf(node); }
 
         public void Export(XtraPrinting.ExportTarget target, string filePath)
         {
             DataHelper.Export(target, filePath, Columns.Select(c => c.Caption ?? c.FieldName).ToArray(),
                 All(Nodes).Select(n => Columns.Select(c => n.GetValue(c)).ToArray()).ToList());
+        }
+
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            view.ContextMenuStrip = ContextMenuStrip;
+        }
+
+        private void Rebuild()
+        {
+            header.Text = string.Join("    ", Columns.Select(c => c.Caption ?? c.FieldName));
+            view.BeginUpdate();
+            view.Nodes.Clear();
+            Add(view.Nodes, Nodes);
+            foreach (var n in All(Nodes)) n.Expanded = n.Expanded;
+            Texts();
+            view.EndUpdate();
+        }
+
+        private void Shown(TreeNode n, bool expanded)
+        {
+            Node(n).Expanded = expanded;
+            Texts();
+        }
+
+        /// <summary>Each line: the indicator text the handlers give (row numbers change with what is expanded) and the values.</summary>
+        private void Texts()
+        {
+            foreach (var n in All(Nodes).Where(k => k.View != null))
+            {
+                var info = new IndicatorObjectInfoArgs();
+                CustomDrawNodeIndicator?.Invoke(this, new CustomDrawNodeIndicatorEventArgs(n, info));
+                string text = string.Join("    ", Columns.Select(c => Convert.ToString(n.GetValue(c))));
+                n.View.Text = string.IsNullOrEmpty(info.DisplayText) ? text : info.DisplayText + ".  " + text;
+            }
+        }
+
+        private void Add(TreeNodeCollection target, IEnumerable<TreeListNode> nodes)
+        {
+            foreach (var n in nodes)
+            {
+                n.View = new TreeNode { Tag = n };
+                target.Add(n.View);
+                Add(n.View.Nodes, n.Nodes);
+            }
         }
 
         public void BeginInit() { }
