@@ -117,7 +117,7 @@ namespace WMS.Tests.Frm
                         Thread.Sleep(100);
                         try
                         {
-                            owner.BeginInvoke(new Action(() => Answer(buttons)));
+                            owner.BeginInvoke(new Action(() => { if (!stop) Answer(buttons); }));
                         }
                         catch (InvalidOperationException)
                         {
