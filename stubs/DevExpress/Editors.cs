@@ -341,6 +341,7 @@ namespace DevExpress.XtraEditors
         public LookUpEdit()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
+            DrawMode = DrawMode.OwnerDrawFixed;
             Properties.Owner = this;
             Properties.Changed += Fill;
         }
@@ -384,6 +385,19 @@ namespace DevExpress.XtraEditors
             filling = true;
             if (index < Items.Count) SelectedIndex = index;
             filling = false;
+        }
+
+        // Mono's own list drawing leaves the rows blank once the font is larger than the default one
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0) TextRenderer.DrawText(e.Graphics, Items[e.Index].ToString(), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter);
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            ItemHeight = Font.Height + 2;
         }
 
         protected override void OnDropDown(EventArgs e)
