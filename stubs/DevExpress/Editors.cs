@@ -431,9 +431,8 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class SplitGroupPanel : Panel
+    public class SplitGroupPanel : PanelControl
     {
-        public new BorderStyles BorderStyle { get; set; }
     }
 
     /// <summary>Two panels with a splitter between them: side by side when Horizontal, else stacked.</summary>
