@@ -107,6 +107,12 @@ namespace WMS.Ctrl
                         frmClumn.Add(item);
                     }
                 }
+                //无显示列时按调用方给的查询取数
+                if (colList.Count == 0 && !string.IsNullOrEmpty(selSql))
+                {
+                    _DictonaryTableName = "(" + selSql + ") s";
+                    colList.Add("*", false);
+                }
 
                 string number = string.Empty;
                 if (!string.IsNullOrEmpty(TextBoxVal))
