@@ -1365,7 +1365,7 @@ namespace WMS.FrmStock
                 {
                     adListInfomodel.NEWCOUNT = value;
                     ChargeLoc(adListInfomodel);
-                    gridView2.SetRowCellValue(gridView2.FocusedRowHandle, colNEWCOUNT, value);
+                    gridView2.SetRowCellValue(gridView2.FocusedRowHandle, colNEWCOUNT1, value);
                 }
             }
 
