@@ -29,12 +29,12 @@ namespace WMS.Common
         }
 
         /// <summary>
-        /// 是/否/取消询问：是返回OK，否返回No，取消返回Cancel
+        /// 是/否/取消询问：是返回OK，否或取消返回No
         /// </summary>
         public static DialogResult ShowMessageBoxResultCancel(string msg)
         {
             DialogResult result = MessageBox.Show(msg, "提示", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            return result == DialogResult.Yes ? DialogResult.OK : result;
+            return result == DialogResult.Yes ? DialogResult.OK : DialogResult.No;
         }
         #endregion
 
