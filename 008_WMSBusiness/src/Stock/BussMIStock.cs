@@ -23,22 +23,31 @@ namespace WMS.Business.Stock
         }
 
         /// <summary>
-        /// 批量写入库存(期初)；成功返回空串
+        /// 库存查看：按仓库、库区、库位、商品、条码、类别查询
+        /// </summary>
+        public List<MIStockModel> GetMiStockForLookUp(MIStockModel model)
+        {
+            return ConvertHelper<MIStockModel>.ConvertToList(DataProvider.Instance.MIStock.GetMiStockForLookUp(model));
+        }
+
+        /// <summary>
+        /// 批量写入库存(期初、导入)；逐条写入，返回未写入行的序号(JSON数组，全部成功为"[]")
         /// </summary>
         public string AddMIStockList(List<MIStockModel> list)
         {
-            try
+            List<int> invalidRows = new List<int>();
+            for (int i = 0; i < list.Count; i++)
             {
-                foreach (MIStockModel model in list)
+                try
                 {
-                    DataProvider.Instance.MIStock.InsertMIStock(model);
+                    DataProvider.Instance.MIStock.InsertMIStock(list[i]);
+                }
+                catch (Exception)
+                {
+                    invalidRows.Add(i);
                 }
             }
-            catch (Exception ex)
-            {
-                return ex.Message;
-            }
-            return "";
+            return "[" + string.Join(",", invalidRows) + "]";
         }
     }
 }
