@@ -934,12 +934,14 @@ alter table T_MI_STOCK_BACK alter ID set default nextval('SEQ_MI_STOCK_BACK');
 alter table T_MI_STOCK_BACK alter OPERATOR_DATE set default localtimestamp(0);
 
 create view T_VIEW_MISTOCKSEARCH as
-    select s.*, i.STORAGE_NAME, a.STORAGE_AREA_NAME, l.STATUS, g.PERIOD, g.UNIT, g.SPECIFICATION
+    select s.*, i.STORAGE_NAME, a.STORAGE_AREA_NAME, l.STATUS, g.PERIOD, g.UNIT, g.SPECIFICATION,
+        a.STORAGE_AREA_NAME AREA_NAME, p.PROVIDER_NAME
     from T_MI_STOCK s
     left join T_BASE_STORAGEINFO i on i.STORAGE_ID = s.STORAGE_ID
     left join T_BASE_STORAGE_AREA a on a.STORAGE_AREA_ID = s.AREA_ID
     left join T_BASE_STORAGE_AREA_LOCATION l on l.LOCATION_ID = s.LOCATION_ID
-    left join T_BASE_GOODS g on g.GOODS_ID = s.GOODS_ID;
+    left join T_BASE_GOODS g on g.GOODS_ID = s.GOODS_ID
+    left join T_BASE_PROVIDER_DICTIONARY p on p.PROVIDER_ID = s.PROVIDER_ID;
 
 create view T_VIEW_MISTOCKBACKSEARCH as
     select b.*, i.STORAGE_NAME, a.STORAGE_AREA_NAME

@@ -268,6 +268,10 @@ namespace WMS.SqlServerData.StockData
             {
                 strSql.AppendLine(" and BARCODE ='" + SqlText(model.BARCODE) + "'");
             }
+            if (!string.IsNullOrEmpty(model.GOODS_TYPEID))
+            {
+                strSql.AppendLine(" and GOODS_TYPEID ='" + SqlText(model.GOODS_TYPEID) + "'");
+            }
             strSql.AppendLine(" order by PRODUCTION_DATE ");
             return SystemDataObject.Instance.GetDataTable(strSql.ToString());
         }
