@@ -62,7 +62,7 @@ namespace WMS.FrmStock
 
             try
             {
-                miStockList = new List<MIStockModel>();
+                miStockList = IBussFactory<WMS.Business.Stock.BussMIStock>.Instance().GetMiStockForLookUp(mistock);
 
                 GVMiStock.RefreshData();
 
@@ -75,6 +75,7 @@ namespace WMS.FrmStock
                     }
 
                     bgsStock.DataSource = miStockList;
+                    GCMiStock.DataSource = bgsStock;
                 }
             }
             catch (Exception)
@@ -249,7 +250,7 @@ namespace WMS.FrmStock
                     
                     try
                     {
-                        
+                        invalidRows = JsonConvert.DeserializeObject<List<int>>(IBussFactory<WMS.Business.Stock.BussMIStock>.Instance().AddMIStockList(importList));
                     }
                     catch (Exception)
                     {
@@ -289,16 +290,16 @@ namespace WMS.FrmStock
 
         private void lueStorage_EditValueChanged(object sender, EventArgs e)
         {
-            if (lueStorage.Properties.KeyMember != null && !string.IsNullOrEmpty(lueStorage.Properties.KeyMember.ToString()))
+            if (lueStorage.EditValue != null && !string.IsNullOrEmpty(lueStorage.EditValue.ToString()))
             {
                 string retmsg = string.Empty;
                 StorageAreaModel storageArea = new StorageAreaModel();
-                storageArea.STORAGE_ID = lueStorage.Properties.KeyMember.ToString();
+                storageArea.STORAGE_ID = lueStorage.EditValue.ToString();
                 string storageAreaJson = JsonConvert.SerializeObject(storageArea);
                 string storageAreaReturnJson = string.Empty;  //json
                 try
                 {
-                   
+                    storageAreaReturnJson = JsonConvert.SerializeObject(IBussFactory<BussStorageArea>.Instance().GetAreaInfoDS(storageArea));
                 }
                 catch (Exception)
                 {
@@ -324,19 +325,19 @@ namespace WMS.FrmStock
 
         private void lueArea_EditValueChanged(object sender, EventArgs e)
         {
-            if (lueArea.Properties.KeyMember != null && !string.IsNullOrEmpty(lueArea.Properties.KeyMember.ToString()))
+            if (lueArea.EditValue != null && !string.IsNullOrEmpty(lueArea.EditValue.ToString()))
             {
                 string retmsg = string.Empty;
                 List<StorageAreaLocationModel> businessModelCollection = new List<StorageAreaLocationModel>();
 
                 StorageAreaLocationModel storageAreaLocation = new StorageAreaLocationModel();
-                storageAreaLocation.STORAGE_AREA_ID = lueArea.Properties.KeyMember.ToString();
+                storageAreaLocation.STORAGE_AREA_ID = lueArea.EditValue.ToString();
                 storageAreaLocation.STATUS = "0";
                 string storageAreaLocationJson = JsonConvert.SerializeObject(storageAreaLocation);
                 string storageAreaLocationReturnJson = string.Empty;  //json
                 try
                 {
-                    
+                    storageAreaLocationReturnJson = JsonConvert.SerializeObject(IBussFactory<BussStorageAreaLocation>.Instance().GetLocationInfoDS(storageAreaLocation));
                 }
                 catch (Exception)
                 {
