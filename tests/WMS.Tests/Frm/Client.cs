@@ -99,6 +99,37 @@ namespace WMS.Tests.Frm
             Pump();
         }
 
+        /// <summary>Answers the next modal form the answer takes (returns true for), once.</summary>
+        public static void OnModal(Func<Form, bool> answer)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    if (answer(f))
+                    {
+                        timer.Dispose();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Answers the next open or save file dialog with that file.</summary>
+        public static void ChooseFile(string path)
+        {
+            OnModal(f =>
+            {
+                ComboBox name = All<ComboBox>(f).FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name == null) return false;
+                name.Text = path;
+                All<Button>(f).First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                return true;
+            });
+        }
+
         /// <summary>
         /// While in use, answers every modal dialog by pressing the first of these buttons it has, and keeps what each said.
         /// </summary>
@@ -129,6 +160,7 @@ namespace WMS.Tests.Frm
 
             private void Answer(string[] buttons)
             {
+                if (stop) return;
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !answered.Contains(f)).ToList())
                 {
                     FieldInfo text = f.GetType().GetField("msgbox_text", Any);
