@@ -148,7 +148,8 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // the line's new count is the old count plus the adjustment; a result of 0 or less is refused and the adjustment reset
+        // the line's new count is the old count plus the adjustment; a result of 0 or less is refused and the adjustment reset;
+        // Move removes the focused line, Clear all lines
         [Fact]
         public void NewCount_IsOldPlusAdjustment_NotBelowOne()
         {
@@ -172,6 +173,13 @@ namespace WMS.Tests.Frm
                 }
                 Assert.Equal(0m, Lines(screen)[0].LIST_INFO_COUNT);
                 Assert.Equal(20m, Lines(screen)[0].NEWCOUNT);
+
+                Press(frame, "Move");
+                Assert.Empty(Lines(screen));
+                PickStock(Goods);
+                Press(frame, "Select");
+                Press(frame, "Clear");
+                Assert.Empty(Lines(screen));
             }
         }
 
