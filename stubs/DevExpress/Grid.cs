@@ -803,7 +803,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (old == rowHandle) return;
             var bs = GridControl?.DataSource as BindingSource;
-            if (bs != null && rowHandle >= 0 && sourceIndex[rowHandle] < bs.Count) bs.Position = sourceIndex[rowHandle];
+            try
+            {
+                if (bs != null && rowHandle >= 0 && sourceIndex[rowHandle] < bs.Count) bs.Position = sourceIndex[rowHandle];
+            }
+            catch (IndexOutOfRangeException)
+            {
+                // Mono's BindingSource refuses a position while it announces a new list (PropertyDescriptorChanged)
+            }
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(rowHandle));
         }
 
