@@ -146,3 +146,9 @@ insert into T_BASE_LOC_AREA (STORAGE_AREA_ID, LOCATION_ID, STORAGE_ID, STORAGE_A
 
 -- supplier replenishment: 矿泉水 also counted in bottles (24 to a case), for the line unit editor
 insert into T_BASE_GOODS_MEASURE (GOODS_ID, UNIT_ID, CONVERSION_RATIO) values ('G001', '01', 24);
+
+-- FrmCounting's 生成方式 (CREATE_TYPE): 0 made by hand, 1 the recount order Audit creates
+insert into T_SYS_DICTIONARYTYPE (DICTIONARYTYPE, DICTIONARYNAME) values ('create_method', '生成方式');
+insert into T_SYS_DICTIONARY_TAB (VC_DICTIONARY_TYPE, VC_DICTIONARY_ID, VC_DICTIONARY_NAME, VC_CHAR_VALUE, N_NUMBER_VALUE, VC_SORT_ID, C_FLAG) values
+    ('create_method', '0', '手工创建', '0', 1, 1, '1'),
+    ('create_method', '1', '复盘生成', '1', 2, 2, '1');
