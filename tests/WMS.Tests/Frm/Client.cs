@@ -99,8 +99,8 @@ namespace WMS.Tests.Frm
             Pump();
         }
 
-        /// <summary>Answers the next modal form the answer takes (returns true for), once.</summary>
-        public static void OnModal(Func<Form, bool> answer)
+        /// <summary>Answers the next modal form the answer takes (returns true for), once; disposing stops waiting.</summary>
+        public static IDisposable OnModal(Func<Form, bool> answer)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -115,12 +115,13 @@ namespace WMS.Tests.Frm
                 }
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>Answers the next open or save file dialog with that file.</summary>
-        public static void ChooseFile(string path)
+        public static IDisposable ChooseFile(string path)
         {
-            OnModal(f =>
+            return OnModal(f =>
             {
                 ComboBox name = All<ComboBox>(f).FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
                 if (name == null) return false;
@@ -160,7 +161,6 @@ namespace WMS.Tests.Frm
 
             private void Answer(string[] buttons)
             {
-                if (stop) return;
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !answered.Contains(f)).ToList())
                 {
                     FieldInfo text = f.GetType().GetField("msgbox_text", Any);

@@ -85,8 +85,10 @@ namespace WMS.Tests.Frm
                 Press(frame, "Clear");
                 Assert.Equal("", goods.Text);
 
-                Client.ChooseFile(file);
-                Press(frame, "Export");
+                using (Client.ChooseFile(file))
+                {
+                    Press(frame, "Export");
+                }
                 Assert.True(File.Exists(file));
             }
         }
@@ -121,8 +123,10 @@ namespace WMS.Tests.Frm
             using (FrmSysFrame frame = Client.Start())
             {
                 FrmSearchMIStock screen = Open(frame);
-                Client.ChooseFile(file);
-                Assert.Contains("所有记录已导入成功", Press(frame, "Import"));
+                using (Client.ChooseFile(file))
+                {
+                    Assert.Contains("所有记录已导入成功", Press(frame, "Import"));
+                }
             }
             DataTable stock = SystemDataObject.Instance.GetDataTable("select * from T_MI_STOCK where GOODS_ID = '" + Goods + "' order by SHELVES_NUM desc");
             Assert.Equal(2, stock.Rows.Count);

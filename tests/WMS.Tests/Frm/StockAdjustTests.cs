@@ -96,10 +96,10 @@ namespace WMS.Tests.Frm
             return Enumerable.Range(0, lines.RowCount).Select(i => (AdjustListInfoModel)lines.GetRow(i)).ToList();
         }
 
-        /// <summary>Answers the goods picker: 查询, tick the stock rows of the goods, 选择.</summary>
-        private static void PickStock(string goodsId)
+        /// <summary>Select, answering the goods picker: 查询, tick the stock rows of the goods, 选择.</summary>
+        private static void SelectStock(FrmSysFrame frame, string goodsId)
         {
-            Client.OnModal(f =>
+            using (Client.OnModal(f =>
             {
                 FrmGoodsSelect picker = f as FrmGoodsSelect;
                 if (picker == null) return false;
@@ -112,7 +112,10 @@ namespace WMS.Tests.Frm
                 }
                 Client.Field<Button>(picker, "btnCommit").PerformClick();
                 return true;
-            });
+            }))
+            {
+                Press(frame, "Select");
+            }
         }
 
         // J10: a new adjustment with a line picked from the stock, saved, confirmed and approved
@@ -125,8 +128,7 @@ namespace WMS.Tests.Frm
                 FrmStockAdjust screen = Open(frame);
                 Press(frame, "Add");
                 Client.Field<LookUpEdit>(screen, "lep_Reason").EditValue = "1";
-                PickStock(Goods);
-                Press(frame, "Select");
+                SelectStock(frame, Goods);
                 Assert.Single(Lines(screen));
                 Adjust(screen, 0, 5m);
 
@@ -159,8 +161,7 @@ namespace WMS.Tests.Frm
                 FrmStockAdjust screen = Open(frame);
                 Press(frame, "Add");
                 Client.Field<LookUpEdit>(screen, "lep_Reason").EditValue = "1";
-                PickStock(Goods);
-                Press(frame, "Select");
+                SelectStock(frame, Goods);
 
                 Adjust(screen, 0, -5m);
                 Assert.Equal(15m, Lines(screen)[0].NEWCOUNT);
@@ -176,8 +177,7 @@ namespace WMS.Tests.Frm
 
                 Press(frame, "Move");
                 Assert.Empty(Lines(screen));
-                PickStock(Goods);
-                Press(frame, "Select");
+                SelectStock(frame, Goods);
                 Press(frame, "Clear");
                 Assert.Empty(Lines(screen));
             }
@@ -226,7 +226,7 @@ namespace WMS.Tests.Frm
             {
                 FrmStockAdjust screen = Open(frame);
                 Press(frame, "Add");
-                Client.OnModal(f =>
+                using (Client.OnModal(f =>
                 {
                     if (!(f is WMS.Ctrl.FormDictonary)) return false;
                     DataGridView grid = Client.All<DataGridView>(f).First();
@@ -237,9 +237,11 @@ namespace WMS.Tests.Frm
                         .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, row, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
                     Client.All<Button>(f).First(b => b.Text.Trim() == "确定").PerformClick();
                     return true;
-                });
-                Client.All<Button>(Client.Field<WMS.Ctrl.CtrlDictonary>(screen, "ctrDicCountid")).First().PerformClick();
-                Client.Pump();
+                }))
+                {
+                    Client.All<Button>(Client.Field<WMS.Ctrl.CtrlDictonary>(screen, "ctrDicCountid")).First().PerformClick();
+                    Client.Pump();
+                }
                 Press(frame, "Save");
 
                 DataRow head = Rows("select * from T_STOCK_ADJUSTLIST where COUNT_ID = '" + countId + "'").Rows.Cast<DataRow>().Single();
@@ -273,8 +275,10 @@ namespace WMS.Tests.Frm
             {
                 FrmStockAdjust screen = Open(frame);
                 Press(frame, "Add");
-                Client.ChooseFile(file);
-                Press(frame, "Import");
+                using (Client.ChooseFile(file))
+                {
+                    Press(frame, "Import");
+                }
 
                 AdjustListInfoModel line = Lines(screen).Single();
                 Assert.Equal(new[] { Goods, "调整测试", "S01", Area, Loc }, new[] { line.LIST_INFO_GOODSID, line.GOODS_NAME, line.Storage_id, line.Area_id, line.LOC_ID });
