@@ -99,6 +99,38 @@ namespace WMS.Tests.Frm
             Pump();
         }
 
+        /// <summary>Answers the next modal form the answer takes (returns true for), once; disposing stops waiting.</summary>
+        public static IDisposable OnModal(Func<Form, bool> answer)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    if (answer(f))
+                    {
+                        timer.Dispose();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>Answers the next open or save file dialog with that file.</summary>
+        public static IDisposable ChooseFile(string path)
+        {
+            return OnModal(f =>
+            {
+                ComboBox name = All<ComboBox>(f).FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name == null) return false;
+                name.Text = path;
+                All<Button>(f).First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                return true;
+            });
+        }
+
         /// <summary>
         /// While in use, answers every modal dialog by pressing the first of these buttons it has, and keeps what each said.
         /// </summary>
