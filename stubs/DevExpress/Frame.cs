@@ -87,13 +87,14 @@ namespace DevExpress.XtraTab
     public class XtraTabPageCollection : IEnumerable
     {
         private readonly TabControl.TabPageCollection pages;
-        internal XtraTabPageCollection(TabControl.TabPageCollection pages) { this.pages = pages; }
+        private readonly XtraTabControl owner;
+        internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; pages = ((TabControl)owner).TabPages; }
         public int Count => pages.Count;
         public XtraTabPage this[int index] => (XtraTabPage)pages[index];
         public XtraTabPage Add() { var p = new XtraTabPage(); pages.Add(p); return p; }
         public void Add(XtraTabPage page) { pages.Add(page); }
         public void AddRange(XtraTabPage[] items) { foreach (var p in items) pages.Add(p); }
-        public void Remove(XtraTabPage page) { pages.Remove(page); }
+        public void Remove(XtraTabPage page) { pages.Remove(page); owner.OnPageRemoved(); }
         public int IndexOf(XtraTabPage page) { return pages.IndexOf(page); }
         public IEnumerator GetEnumerator() { return pages.GetEnumerator(); }
     }
@@ -103,7 +104,9 @@ namespace DevExpress.XtraTab
     {
         private ClosePageButtonShowMode closeMode;
 
-        public XtraTabControl() { TabPages = new XtraTabPageCollection(base.TabPages); }
+        private TabPage shown;
+
+        public XtraTabControl() { TabPages = new XtraTabPageCollection(this); }
 
         public new XtraTabPageCollection TabPages { get; }
         public AppearanceObject AppearancePage { get; } = new AppearanceObject();
@@ -170,7 +173,16 @@ namespace DevExpress.XtraTab
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            shown = SelectedTab;
             SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs());
+        }
+
+        /// <summary>Removing a page can select another one at the same index: it is shown and SelectedPageChanged raised.</summary>
+        internal void OnPageRemoved()
+        {
+            if (SelectedTab == shown) return;
+            SelectedTab?.Show();
+            OnSelectedIndexChanged(EventArgs.Empty);
         }
 
         public void BeginInit() { }

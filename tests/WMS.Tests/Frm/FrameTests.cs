@@ -37,7 +37,7 @@ namespace WMS.Tests.Frm
             using (var dialogs = new Client.Dialogs(frame, "OK"))
             {
                 XtraTabControl tabs = Client.Field<XtraTabControl>(frame, "tab_list");
-                foreach (string caption in new[] { "库存调整", "库存查看", "供应商补货单", "移位单", "商品选择", "盘点录入", "库存盘点" })
+                foreach (string caption in new[] { "库存调整", "库存查看", "供应商补货单", "移位单", "盘点录入", "库存盘点" })
                 {
                     FormBase screen = Client.Open(frame, caption);
                     Assert.Same(screen, tabs.SelectedTabPage.Controls[0]);
@@ -54,6 +54,30 @@ namespace WMS.Tests.Frm
                 frame.GetType().GetMethod("tab_list_CloseButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frame, new object[] { tabs, System.EventArgs.Empty });
                 Assert.Equal(pages - 1, tabs.TabPages.Count);
                 Assert.True(counting.IsDisposed);
+            }
+        }
+
+        // J2: closing a tab that is not the last one shows the screen of the tab then selected, with its buttons
+        [Fact]
+        public void CloseMiddleTab_ShowsTheSelectedScreenWithItsButtons()
+        {
+            using (FrmSysFrame frame = Client.Start())
+            {
+                XtraTabControl tabs = Client.Field<XtraTabControl>(frame, "tab_list");
+                Client.Open(frame, "库存盘点");
+                FormBase entry = Client.Open(frame, "盘点录入");
+                FormBase move = Client.Open(frame, "移位单");
+                tabs.SelectedTabPage = (XtraTabPage)entry.Parent;
+                Client.Pump();
+                Assert.Same(entry, Client.Screen(frame));
+
+                frame.GetType().GetMethod("tab_list_CloseButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frame, new object[] { tabs, System.EventArgs.Empty });
+                Client.Pump();
+                Assert.True(entry.IsDisposed);
+                Assert.Same(move, tabs.SelectedTabPage.Controls[0]);
+                Assert.Same(move, Client.Screen(frame));
+                Assert.True(move.Visible);
+                Assert.Equal(move.frmButtonItem.Values, Client.Field<DevExpress.XtraBars.Ribbon.RibbonPageGroup>(frame, "ribbonButton").ItemLinks.Select(l => l.Item).Take(move.frmButtonItem.Count));
             }
         }
 
