@@ -404,6 +404,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         private IList source = new object[0];
         private IBindingList watched;
+        private IList bound; // the list under a BindingSource data source
         private List<object> rows = new List<object>();
         private List<int> sourceIndex = new List<int>();
         private int focused = GridControl.InvalidRowHandle;
@@ -638,6 +639,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             source = newSource;
             watched = source as IBindingList;
             if (watched != null) watched.ListChanged += OnListChanged;
+            bound = (source as BindingSource)?.List;
             if (Columns.Count == 0)
                 foreach (PropertyDescriptor pd in DataHelper.Properties(source))
                     Columns.Add(new GridColumn { Name = "col" + pd.Name, FieldName = pd.Name, VisibleIndex = Columns.Count });
@@ -650,7 +652,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             DataHelper.Ui(G, () =>
             {
-                if (e.ListChangedType == ListChangedType.ItemChanged && string.IsNullOrEmpty(filter) && SortInfo.Count == 0) G?.Invalidate();
+                // a new list under the BindingSource: focus its position (the first row) and raise FocusedRowChanged
+                var bs = source as BindingSource;
+                if (bs != null && !ReferenceEquals(bs.List, bound))
+                {
+                    bound = bs.List;
+                    Refresh(true);
+                }
+                else if (e.ListChangedType == ListChangedType.ItemChanged && string.IsNullOrEmpty(filter) && SortInfo.Count == 0) G?.Invalidate();
                 else RefreshData();
             });
         }

@@ -113,7 +113,7 @@ namespace WMS.Tests.Frm
             Assert.True(Client.WaitFor(() => mine() >= 0));
             if (F<MoveLocModel>(s, "moveLocModel").AREA_ID != area)
             {
-                // the list was reloaded under an unchanged focused row: leave it and come back
+                // the reloaded list focuses its first row: leave it and come to this order
                 view.FocusedRowHandle = mine() == 0 ? 1 : 0;
                 view.FocusedRowHandle = mine();
             }
@@ -204,8 +204,8 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J7 Confirm approves the ticked order (state 1), Finish takes the real quantities (state 2), Print prints it and counts
-        // the print, Close moves it to history (state 3)
+        // J7 Confirm approves the ticked order (state 1), Print prints it for its mover and counts the print, Finish takes the
+        // real quantities (state 2), Close moves it to history (state 3)
         [Fact]
         public void ConfirmFinishPrintClose_MoveTheOrderThroughItsStates()
         {
@@ -220,6 +220,13 @@ namespace WMS.Tests.Frm
                 Assert.Equal("1", Order()["STATE"]);
                 Assert.Equal("admin", Order()["CONFIRM_PERSON"]);
 
+                SystemDataObject.Instance.ExecuteSql("update T_STOCK_MOVELOC set MOVE_PERSON = 'admin' where MOVELOC_ID = '" + id + "'");
+                ClickAndReload(s, "Refresh");
+                Focus(s);
+                Client.Click(frame, "Print");
+                Assert.Contains("打印成功", dialogs.Seen);
+                Assert.Equal(1m, Order()["PRINT_COUNT"]);
+
                 Focus(s);
                 Client.Click(frame, "Finish");
                 Enter(s, 0, "REAL_NUM", 4m);
@@ -229,12 +236,7 @@ namespace WMS.Tests.Frm
                 Assert.Equal("admin", Order()["MOVE_PERSON"]);
                 Assert.Equal(4m, OrderLines().Single()["REAL_NUM"]);
 
-                ClickAndReload(s, "Refresh");
                 Focus(s);
-                Client.Click(frame, "Print");
-                Assert.Contains("打印成功", dialogs.Seen);
-                Assert.Equal(1m, Order()["PRINT_COUNT"]);
-
                 ClickAndReload(s, "Close");
                 Assert.Contains("关闭成功", dialogs.Seen);
                 Assert.Null(Order());

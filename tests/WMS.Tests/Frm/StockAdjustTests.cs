@@ -214,6 +214,31 @@ namespace WMS.Tests.Frm
             }
         }
 
+        // Confirm of an order below the first reloads the list: the first row is focused, the order and its buttons follow it
+        [Fact]
+        public void Confirm_ReloadsTheList_FocusingItsFirstOrder()
+        {
+            MakeStock();
+            string[] ids = { MakeOrder("1"), MakeOrder("2"), MakeOrder("3") };
+            using (FrmSysFrame frame = Client.Start())
+            {
+                FrmStockAdjust screen = Open(frame);
+                FocusOrder(frame, screen, ids[0]);
+                GridView orders = Client.Field<GridView>(screen, "gridView1");
+                Func<string, int> index = id => Enumerable.Range(0, orders.RowCount).First(i => ((AdjustListModel)orders.GetRow(i)).List_id == id);
+                orders.FocusedRowHandle = ids.Select(index).Max();
+                Client.Pump();
+                object first = orders.GetRow(0);
+                Press(frame, "Confirm");
+                Assert.True(Client.WaitFor(() => !ReferenceEquals(first, orders.GetRow(0))));
+
+                Assert.Equal(0, orders.FocusedRowHandle);
+                AdjustListModel shown = (AdjustListModel)orders.GetRow(0);
+                Assert.Same(shown, Client.Field<AdjustListModel>(screen, "adListmodel"));
+                Assert.Equal(shown.Status == "1", screen.frmButtonItem["Check"].Enabled);
+            }
+        }
+
         // reason 盘点生成: the lines are the counted order's differences (lines without a difference left out)
         [Fact]
         public void CountingOrder_GivesTheLinesOfItsDifferences()
