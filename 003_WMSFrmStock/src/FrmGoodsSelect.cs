@@ -16,13 +16,6 @@ namespace WMS.FrmStock
         WMS.Model.Stock.MIStockModel miModel = new WMS.Model.Stock.MIStockModel();
         public List<WMS.Model.Stock.MIStockModel> miStockModelList = new List<WMS.Model.Stock.MIStockModel>();
 
-        /// <summary>
-        /// 从菜单打开：仓库由用户选择
-        /// </summary>
-        public FrmGoodsSelect() : this(string.Empty)
-        {
-        }
-
         public FrmGoodsSelect(string sto_id)
         {
             miModel.STORAGE_ID = sto_id;

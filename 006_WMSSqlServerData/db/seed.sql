@@ -15,7 +15,6 @@ insert into T_BASE_MENU (MENU_ID, P_MENU_ID, MENU_NAME, MENU_LEVEL, MENU_FORM, M
     ('100', '0', '库存管理', '1', '', 'WMS.FrmStock', '0', 1, '1', '0'),
     ('101', '100', '库存盘点', '2', 'FrmCounting', 'WMS.FrmStock', '0', 1, '1', '0'),
     ('1001', '100', '盘点录入', '2', 'FrmCountingDet', 'WMS.FrmStock', '0', 2, '1', '0'),
-    ('102', '100', '商品选择', '2', 'FrmGoodsSelect', 'WMS.FrmStock', '0', 3, '1', '0'),
     ('103', '100', '移位单', '2', 'FrmMoveLoc', 'WMS.FrmStock', '0', 4, '1', '0'),
     ('104', '100', '供应商补货单', '2', 'FrmProviderREP', 'WMS.FrmStock', '0', 5, '1', '0'),
     ('105', '100', '库存查看', '2', 'FrmSearchMIStock', 'WMS.FrmStock', '0', 6, '1', '0'),

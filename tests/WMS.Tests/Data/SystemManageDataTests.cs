@@ -102,10 +102,10 @@ namespace WMS.Tests.Data
             var right = new MenuRoleModel { ROLE_ID = Id(), MENU_ID = "101" };
             var data = P.MenuRole;
             data.AddRole(right);
-            right.MENU_ID = "102";
+            right.MENU_ID = "103";
             data.Update(right);
             DataRow row = data.GetList(right).Rows[0];
-            Assert.Equal(new object[] { "商品选择", "100" }, new[] { row["MENU_NAME"], row["P_MENU_ID"] });
+            Assert.Equal(new object[] { "移位单", "100" }, new[] { row["MENU_NAME"], row["P_MENU_ID"] });
             data.Delete(right);
             Assert.Equal(0, data.GetList(right).Rows.Count);
         }
