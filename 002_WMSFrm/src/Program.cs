@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using WMS.Business;
 using WMS.Business.Base;
+using WMS.Common;
 using WMS.Frm.Base;
 
 namespace WMS.Frm
@@ -16,6 +17,7 @@ namespace WMS.Frm
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.ThreadException += (sender, e) => SystemCommon.ShowErrorMessageBox(e.Exception.Message);
             FormBase.LoginUser = FrmSysFrame.userData = IBussFactory<BussSystemUser>.Instance().GetUserData(args[0]);
             Application.Run(new FrmSysFrame());
         }
