@@ -14,7 +14,7 @@ namespace WMS.Common
     public class NPOIHelper<T> where T : new()
     {
         /// <summary>
-        /// 读取所选文件第一个工作表，按表头把各列写入T的属性
+        /// 读取所选文件第一个工作表，按表头把各列写入T的属性；文件无法读取或单元格无法转换时提示并返回null
         /// </summary>
         /// <param name="dialog">已选好文件的对话框</param>
         /// <param name="fieldName">属性名-Excel表头；表头以ISNAME结尾而表中没有时，取去掉ISNAME的列</param>
@@ -22,9 +22,17 @@ namespace WMS.Common
         {
             List<T> list = new List<T>();
             IWorkbook book;
-            using (FileStream fs = File.OpenRead(dialog.FileName))
+            try
             {
-                book = WorkbookFactory.Create(fs);
+                using (FileStream fs = File.OpenRead(dialog.FileName))
+                {
+                    book = WorkbookFactory.Create(fs);
+                }
+            }
+            catch (Exception ex)
+            {
+                SystemCommon.ShowErrorMessageBox("文件无法读取：" + ex.Message);
+                return null;
             }
             ISheet sheet = book.GetSheetAt(0);
             IRow header = sheet.GetRow(sheet.FirstRowNum);
@@ -72,17 +80,25 @@ namespace WMS.Common
                     }
                     Type type = Nullable.GetUnderlyingType(pair.Key.PropertyType) ?? pair.Key.PropertyType;
                     object value;
-                    if (type == typeof(DateTime) && cell.CellType == CellType.Numeric)
+                    try
                     {
-                        value = cell.DateCellValue;
+                        if (type == typeof(DateTime) && cell.CellType == CellType.Numeric)
+                        {
+                            value = cell.DateCellValue;
+                        }
+                        else if (cell.CellType == CellType.Numeric && type != typeof(string))
+                        {
+                            value = Convert.ChangeType(cell.NumericCellValue, type);
+                        }
+                        else
+                        {
+                            value = Convert.ChangeType(cell.ToString().Trim(), type);
+                        }
                     }
-                    else if (cell.CellType == CellType.Numeric && type != typeof(string))
+                    catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
                     {
-                        value = Convert.ChangeType(cell.NumericCellValue, type);
-                    }
-                    else
-                    {
-                        value = Convert.ChangeType(cell.ToString().Trim(), type);
+                        SystemCommon.ShowErrorMessageBox("第" + (r + 1) + "行“" + header.GetCell(pair.Value) + "”列的值“" + cell + "”无法转换：" + ex.Message);
+                        return null;
                     }
                     pair.Key.SetValue(item, value, null);
                 }

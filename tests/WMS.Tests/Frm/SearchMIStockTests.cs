@@ -51,6 +51,23 @@ namespace WMS.Tests.Frm
             }
         }
 
+        /// <summary>A sheet of those rows: numbers below the header as numeric cells, the rest as text.</summary>
+        private static void Write(string file, string[][] cells)
+        {
+            XSSFWorkbook book = new XSSFWorkbook();
+            ISheet sheet = book.CreateSheet("库存");
+            for (int r = 0; r < cells.Length; r++)
+            {
+                IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < cells[r].Length; c++)
+                {
+                    decimal n;
+                    if (r > 0 && decimal.TryParse(cells[r][c], out n)) row.CreateCell(c).SetCellValue((double)n); else row.CreateCell(c).SetCellValue(cells[r][c]);
+                }
+            }
+            using (FileStream fs = File.Create(file)) book.Write(fs);
+        }
+
         // J9: the goods' stock found by goods number, with its due date; narrowed by storage, area and location;
         // Clear empties the conditions; Export writes the grid to a file
         [Fact]
@@ -101,24 +118,13 @@ namespace WMS.Tests.Frm
             Sql("insert into T_BASE_STORAGE_AREA (STORAGE_AREA_ID, STORAGE_AREA_NAME, STORAGE_ID, STATUS, SORT) select 'AJP', '拣配区', 'S01', '1', 9 where not exists (select 1 from T_BASE_STORAGE_AREA where STORAGE_AREA_ID = 'AJP')");
             Sql("insert into T_BASE_STORAGE_AREA (STORAGE_AREA_ID, STORAGE_AREA_NAME, STORAGE_ID, STATUS, SORT) select 'ALC', '冷藏区', 'S01', '1', 9 where not exists (select 1 from T_BASE_STORAGE_AREA where STORAGE_AREA_ID = 'ALC')");
             string file = Path.Combine(Path.GetTempPath(), "import" + u + ".xlsx");
-            XSSFWorkbook book = new XSSFWorkbook();
-            ISheet sheet = book.CreateSheet("库存");
             string[][] cells =
             {
                 new[] { "仓库名称", "商品类别", "商品代码", "商品名称", "库存数", "可用数", "供应商", "库位信息" },
                 new[] { "二号仓", "T01", Goods, "导入测试", "8", "6", "P01", "JP" + u + ",拣配区" },
                 new[] { "一号仓", "", Goods, "导入测试", "3", "3", "P01", "冷藏" + u + ",冷藏区" },
             };
-            for (int r = 0; r < cells.Length; r++)
-            {
-                IRow row = sheet.CreateRow(r);
-                for (int c = 0; c < cells[r].Length; c++)
-                {
-                    decimal n;
-                    if (r > 0 && decimal.TryParse(cells[r][c], out n)) row.CreateCell(c).SetCellValue((double)n); else row.CreateCell(c).SetCellValue(cells[r][c]);
-                }
-            }
-            using (FileStream fs = File.Create(file)) book.Write(fs);
+            Write(file, cells);
 
             using (FrmSysFrame frame = Client.Start())
             {
@@ -133,6 +139,29 @@ namespace WMS.Tests.Frm
             Assert.Equal(new object[] { "S01", "AJP", "JP" + u, "T01", "P01" }, new[] { "STORAGE_ID", "AREA_ID", "LOCATION_ID", "GOODS_TYPEID", "PROVIDER_ID" }.Select(c => stock.Rows[0][c]));
             Assert.Equal(new[] { 8m, 2m }, new[] { stock.Rows[0]["SHELVES_NUM"], stock.Rows[0]["OCCUPY_NUM"] }.Select(Convert.ToDecimal));
             Assert.Equal(new object[] { "ALC", "LC001", "SPFL1105" }, new[] { "AREA_ID", "LOCATION_ID", "GOODS_TYPEID" }.Select(c => stock.Rows[1][c]));
+        }
+
+        // Import of a sheet with a text in a number column, or of a file that is no sheet: the user is told where, nothing is stored
+        [Fact]
+        public void Import_OfABadSheet_TellsTheCell_AndStoresNothing()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "bad" + u + ".xlsx");
+            Write(file, new[] { new[] { "仓库名称", "商品代码", "库存数", "库位信息" }, new[] { "一号仓", Goods, "abc", "L" + u + ",冷藏区" } });
+            string text = Path.Combine(Path.GetTempPath(), "text" + u + ".xlsx");
+            File.WriteAllText(text, "no sheet");
+            using (FrmSysFrame frame = Client.Start())
+            {
+                Open(frame);
+                using (Client.ChooseFile(file))
+                {
+                    Assert.Contains(Press(frame, "Import"), m => m.Contains("第2行") && m.Contains("库存数") && m.Contains("abc"));
+                }
+                using (Client.ChooseFile(text))
+                {
+                    Assert.Contains(Press(frame, "Import"), m => m.StartsWith("文件无法读取"));
+                }
+            }
+            Assert.Equal(0, SystemDataObject.Instance.GetDataTable("select * from T_MI_STOCK where GOODS_ID = '" + Goods + "'").Rows.Count);
         }
     }
 }
