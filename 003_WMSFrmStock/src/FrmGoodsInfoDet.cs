@@ -71,6 +71,7 @@ namespace WMS.FrmBaseData
                 item.Value.Text = dt.Rows.Count > 0 && dt.Columns.Contains(item.Key) ? dt.Rows[0][item.Key].ToString() : string.Empty;
                 item.Value.ReadOnly = IFlag == 2;
             }
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
         }
         #endregion
     }
