@@ -934,14 +934,14 @@ namespace WMS.Ctrl
                 {
                     return;
                 }
-                string path = Application.StartupPath + "\\Layout";
+                string path = System.IO.Path.Combine(Application.StartupPath, "Layout");
 
                 if (!System.IO.Directory.Exists(path))
                 {
                     System.IO.Directory.CreateDirectory(path);
                 }
 
-                path = path + "\\" + GetSaveConFingName() + ".xml";
+                path = System.IO.Path.Combine(path, GetSaveConFingName() + ".xml");
 
                 g.SaveLayoutToXml(path);
             }
@@ -982,7 +982,7 @@ namespace WMS.Ctrl
         {
             try
             {
-                string path = Application.StartupPath + "\\Layout\\" + GetSaveConFingName() + ".xml";
+                string path = System.IO.Path.Combine(Application.StartupPath, "Layout", GetSaveConFingName() + ".xml");
 
                 if (System.IO.File.Exists(path))
                 {
@@ -1187,7 +1187,7 @@ namespace WMS.Ctrl
                     return;
                 }
 
-                string path = Application.StartupPath + "\\Layout\\" + GetSaveConFingName() + ".xml";
+                string path = System.IO.Path.Combine(Application.StartupPath, "Layout", GetSaveConFingName() + ".xml");
 
                 if (!System.IO.File.Exists(path)) return;
 

@@ -70,7 +70,7 @@ namespace WMS.Tests.Ctrl
                 {
                     Assert.Equal(FixedStyle.None, ((GridView)grid3.MainView).Columns["GOODS_NAME"].Fixed);
                 }
-                Directory.Delete(Application.StartupPath + "\\Layout");
+                Directory.Delete(Path.Combine(Application.StartupPath, "Layout"));
 
                 string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
                 using (SaveAs(form, file))
