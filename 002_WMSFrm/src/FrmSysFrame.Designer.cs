@@ -718,6 +718,7 @@ namespace WMS.Frm
             this.Text = "WMS";
             this.Load += new System.EventHandler(this.FrmSysFrame_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmSysFrame_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmSysFrame_FormClosing);
             dockPanel1.ResumeLayout(false);
             this.dockPanel1_Container.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.MenuBar)).EndInit();
