@@ -17,7 +17,7 @@ namespace WMS.Frm
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.ThreadException += (sender, e) => SystemCommon.ShowErrorMessageBox(e.Exception.Message);
+            Application.ThreadException += (sender, e) => SystemCommon.ShowErrorMessageBox(e.Exception.GetBaseException().Message);
             FormBase.LoginUser = FrmSysFrame.userData = IBussFactory<BussSystemUser>.Instance().GetUserData(args[0]);
             Application.Run(new FrmSysFrame());
         }
