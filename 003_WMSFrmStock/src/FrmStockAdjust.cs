@@ -730,6 +730,7 @@ namespace WMS.FrmStock
                     adListInfomodel.LIST_INFO_COUNT = 0;
                     adListInfomodel.LIST_INFO_GOODSID = model.GOODS_ID;
                     adListInfomodel.LOC_ID = model.LOCATION_ID;
+                    adListInfomodel.PUTIN_ID = model.PUTIN_ID;
                     adListInfomodel.Oldcount = model.SHELVES_NUM;
                     adListInfomodel.NEWCOUNT = model.SHELVES_NUM;
                     adListInfomodel.GOODS_NAME = model.GOODS_NAME;

@@ -84,6 +84,18 @@ namespace WMS.Business.Stock
                 model.List_checkper = userId;
                 model.List_checkdate = DateTime.Now;
                 DataProvider.Instance.AdjustList.Check(model);
+                AdjustListInfoModel where = new AdjustListInfoModel();
+                where.LIST_ID = model.List_id;
+                foreach (AdjustListInfoModel info in ConvertHelper<AdjustListInfoModel>.ConvertToList(DataProvider.Instance.AdjustListInfo.GetAdjustList(where)))
+                {
+                    MIStockModel stock = new MIStockModel();
+                    stock.PUTIN_ID = info.PUTIN_ID;
+                    stock.GOODS_ID = info.LIST_INFO_GOODSID;
+                    stock.LOCATION_ID = info.LOC_ID;
+                    stock.STORAGE_ID = info.Storage_id;
+                    stock.SHELVES_NUM = info.NEWCOUNT;
+                    DataProvider.Instance.MIStock.UpdateMIStockNum(stock);
+                }
             }
             catch (Exception ex)
             {

@@ -118,7 +118,8 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J10: a new adjustment with a line picked from the stock, saved, confirmed and approved
+        // J10: a new adjustment with a line picked from the stock, saved, confirmed and approved; approval sets the
+        // line's stock row (its batch at its location) to the new count
         [Fact]
         public void Add_PickStock_Save_Confirm_Check()
         {
@@ -136,6 +137,7 @@ namespace WMS.Tests.Frm
                 string listId = Client.Field<TextEdit>(screen, "txt_ListID").Text;
                 Press(frame, "Confirm");
                 Press(frame, "Check");
+                Assert.Equal(25m, Convert.ToDecimal(Rows("select SHELVES_NUM from T_MI_STOCK where STOCK_ID = '" + u + "'").Rows[0][0]));
 
                 DataRow head = Rows("select * from T_STOCK_ADJUSTLIST where LIST_ID = '" + listId + "'").Rows[0];
                 Assert.Equal("2", head["STATUS"]);
@@ -146,6 +148,7 @@ namespace WMS.Tests.Frm
                 Assert.Equal(Goods, line["LIST_INFO_GOODSID"]);
                 Assert.Equal(Loc, line["LOC_ID"]);
                 Assert.Equal(Area, line["AREA_ID"]);
+                Assert.Equal("B" + u, line["PUTIN_ID"]);
                 Assert.Equal(new[] { 20m, 5m, 25m }, new[] { line["OLDCOUNT"], line["LIST_INFO_COUNT"], line["NEWCOUNT"] }.Select(Convert.ToDecimal));
             }
         }
