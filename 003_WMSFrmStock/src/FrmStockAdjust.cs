@@ -619,6 +619,7 @@ namespace WMS.FrmStock
 
             this.flg = 0;
             this.xtraTabControl1.TabPages[1].PageEnabled = true;
+            this.spEdit.Enabled = true;
             this.spEdit.Panel1.Enabled = true;
             if (frmButtonItem.ContainsKey("Add"))
             {
@@ -906,6 +907,7 @@ namespace WMS.FrmStock
             {
                 return;
             }
+            this.spEdit.Enabled = true;
             this.spEdit.Panel1.Enabled = true;
             this.xtraTabControl1.TabPages[1].PageEnabled = true;
             flg = 1;
