@@ -466,8 +466,8 @@ namespace WMS.FrmStock
                     WMS.Common.SystemCommon.ShowInfoMessageBox("请选择要补货的供应商！");
                     return;
                 }
-                UpdateProvideRep();
-                flag = 3;
+                if (UpdateProvideRep())
+                    flag = 3;
             }
 
             #endregion  
@@ -1029,7 +1029,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// 补货申请单更新
         /// </summary>
-        public void UpdateProvideRep()
+        public bool UpdateProvideRep()
         {
             string ss;
             string r = string.Empty;
@@ -1045,7 +1045,7 @@ namespace WMS.FrmStock
                         if (item.GOODS_COUNT == 0)
                         {
                             WMS.Common.SystemCommon.ShowInfoMessageBox("新增明细商品中含有未填写补货数量的数据，请填写完毕！");
-                            return;
+                            return false;
                         }
                     }
                     ProvideRepModel modelss = (ProvideRepModel)this.bgsProvide.DataSource;
@@ -1084,6 +1084,7 @@ namespace WMS.FrmStock
             dicConfirm.Enabled = false;
             daConfirmDate.Enabled = false;
             #endregion 编辑以前的数据
+            return true;
         }
 
 
