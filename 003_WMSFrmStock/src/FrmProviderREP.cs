@@ -569,7 +569,8 @@ namespace WMS.FrmStock
                 stockModel = new MIStockModel();
                 stockModel.GOODS_ID = item.GOODS_ID;
                 lm = IBussFactory<WMS.Business.Stock.BussMIStock>.Instance().GetMIStockList(stockModel);
-                bindInfoList.Add(new ProvideRepInfoModel { PROREP_ID = proModel.PROREP_ID, GOODS_ID = item.GOODS_ID, GOODS_NAME = item.GOODS_NAME, SHEVL_NUM = lm.Sum(r => r.SHELVES_NUM), PRICE = lm.Count > 0 ? lm[0].COST_PRICE : 0 });
+                JWGoodsInfoModel goods = ConvertHelper<JWGoodsInfoModel>.ConvertToList(IBussFactory<BussGoods>.Instance().GetGoodsDTByIDList(new List<string> { item.GOODS_ID }))[0];
+                bindInfoList.Add(new ProvideRepInfoModel { PROREP_ID = proModel.PROREP_ID, GOODS_ID = item.GOODS_ID, GOODS_NAME = item.GOODS_NAME, SHEVL_NUM = lm.Sum(r => r.SHELVES_NUM), PRICE = goods.PRICE, UNIT = goods.UNIT });
 
                 stockList.AddRange(lm); lm = new List<MIStockModel>();
             }

@@ -36,11 +36,11 @@ namespace WMS.Tests.Frm
             return SystemDataObject.Instance.GetDataTable(sql);
         }
 
-        /// <summary>A goods with 7 in stock (at a location of its own, so no free-location search sees it) and a cost price of 2.5</summary>
+        /// <summary>A goods with 7 in stock (at a location of its own, so no free-location search sees it), unit 02 (箱) and a price of 2.5</summary>
         private static string GoodsInStock()
         {
             string id = NewId("GR");
-            Exec("insert into T_BASE_GOODS (GOODS_ID, INVENTORY_ITEM_ID, GOODS_NAME, UNIT, COST_PRICE, PROVIDER_ID, STATUS) values ('" + id + "', '" + id + "', '补货" + id + "', '02', 2.5, 'P01', '1')");
+            Exec("insert into T_BASE_GOODS (GOODS_ID, INVENTORY_ITEM_ID, GOODS_NAME, UNIT, PRICE, PROVIDER_ID, STATUS) values ('" + id + "', '" + id + "', '补货" + id + "', '02', 2.5, 'P01', '1')");
             Exec("insert into T_MI_STOCK (STOCK_ID, STORAGE_ID, LOCATION_ID, GOODS_ID, SHELVES_NUM, OCCUPY_NUM) values ('" + id + "', 'S01', '" + id + "', '" + id + "', 7, 0)");
             return id;
         }
@@ -102,7 +102,7 @@ namespace WMS.Tests.Frm
                 .ToDictionary(r => (string)r["GOODS_ID"], r => (decimal)r["GOODS_COUNT"]);
         }
 
-        // Add: a new number, the supplier, goods picked into lines (stock and price filled in), quantities; Save writes
+        // Add: a new number, the supplier, goods picked into lines (stock, unit and price filled in), quantities; Save writes
         // the order and its lines, and the list shows it
         [Fact]
         public void Add_PickGoods_Save_WritesTheOrderWithItsLines()
@@ -122,6 +122,7 @@ namespace WMS.Tests.Frm
                 ProvideRepInfoModel line = Client.Field<List<ProvideRepInfoModel>>(screen, "bindInfoList").Single();
                 Assert.Equal(7m, line.SHEVL_NUM);
                 Assert.Equal(2.5m, line.PRICE);
+                Assert.Equal("02", line.UNIT);
                 Count(screen, goods, 4);
 
                 Client.Click(frame, "Save");
