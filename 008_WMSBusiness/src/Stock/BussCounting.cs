@@ -50,6 +50,10 @@ namespace WMS.Business.Stock
             {
                 DataProvider.Instance.Counting.Update(model);
                 DeleteInfo(model.COUNT_ID);
+                foreach (CountingInfoModel info in infoList)
+                {
+                    info.COUNT_ID = model.COUNT_ID;
+                }
                 AddInfo(infoList);
             }
             catch (Exception ex)

@@ -248,6 +248,27 @@ namespace WMS.Tests.Frm
             Assert.Empty(Lines(id, area));
         }
 
+        // J4: Edit, another type picked, Save: the order keeps the lines of its new type under its number
+        [Fact]
+        public void Counting_EditWithAnotherType_SaveKeepsTheNewLinesOnTheOrder()
+        {
+            string area = NewArea();
+            string id = NewOrder(area, "0", 0, 0, 0);
+            using (FrmSysFrame frame = Client.Start())
+            using (var dialogs = new Client.Dialogs(frame, "OK"))
+            {
+                FormBase counting = Client.Open(frame, "库存盘点");
+                Assert.True(Client.WaitFor(() => counting.frmButtonItem.ContainsKey("Add")));
+                SelectOrder(counting, id);
+                Client.Click(frame, "Edit");
+                Pick(counting, "S01", "1");
+                Client.Click(frame, "Save");
+                Assert.Equal(new[] { "操作成功!" }, dialogs.Seen);
+            }
+            Assert.Equal("1", Order(id)["COUNT_TYPE"]);
+            Assert.Equal(new[] { "G002 -2 7/0//0" }, Lines(id, area));
+        }
+
         // J5 and the rules of a count: a typed count equal to the book gives line status 0, more 1 (盈), less 2 (亏),
         // and the difference; Save sets status 2, the counter, and COUNT_BACK 1 when a line differs, 0 when none does
         [Fact]
