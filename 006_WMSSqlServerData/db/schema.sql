@@ -941,6 +941,8 @@ create sequence SEQ_USER_NUMBER;
 -- FrmCounting's dynamic count takes the rows of today's OPERATOR_DATE
 alter table T_MI_STOCK_BACK alter ID set default nextval('SEQ_MI_STOCK_BACK');
 alter table T_MI_STOCK_BACK alter OPERATOR_DATE set default localtimestamp(0);
+-- no statement writes T_ONGOODSSHELF.ONDATE: the inbound report (VIEW_RKREPORT) finds a shelving task by its insert time
+alter table T_ONGOODSSHELF alter ONDATE set default localtimestamp(0);
 
 create view T_VIEW_MISTOCKSEARCH as
     select s.*, i.STORAGE_NAME, a.STORAGE_AREA_NAME, l.STATUS, g.PERIOD, g.UNIT, g.SPECIFICATION,
