@@ -466,8 +466,8 @@ namespace WMS.FrmStock
                     WMS.Common.SystemCommon.ShowInfoMessageBox("请选择要补货的供应商！");
                     return;
                 }
-                UpdateProvideRep();
-                flag = 3;
+                if (UpdateProvideRep())
+                    flag = 3;
             }
 
             #endregion  
@@ -569,7 +569,8 @@ namespace WMS.FrmStock
                 stockModel = new MIStockModel();
                 stockModel.GOODS_ID = item.GOODS_ID;
                 lm = IBussFactory<WMS.Business.Stock.BussMIStock>.Instance().GetMIStockList(stockModel);
-                bindInfoList.Add(new ProvideRepInfoModel { PROREP_ID = proModel.PROREP_ID, GOODS_ID = item.GOODS_ID, GOODS_NAME = item.GOODS_NAME, SHEVL_NUM = lm.Sum(r => r.SHELVES_NUM), PRICE = lm.Count > 0 ? lm[0].COST_PRICE : 0 });
+                JWGoodsInfoModel goods = ConvertHelper<JWGoodsInfoModel>.ConvertToList(IBussFactory<BussGoods>.Instance().GetGoodsDTByIDList(new List<string> { item.GOODS_ID }))[0];
+                bindInfoList.Add(new ProvideRepInfoModel { PROREP_ID = proModel.PROREP_ID, GOODS_ID = item.GOODS_ID, GOODS_NAME = item.GOODS_NAME, SHEVL_NUM = lm.Sum(r => r.SHELVES_NUM), PRICE = goods.PRICE, UNIT = goods.UNIT });
 
                 stockList.AddRange(lm); lm = new List<MIStockModel>();
             }
@@ -1029,7 +1030,7 @@ namespace WMS.FrmStock
         /// <summary>
         /// 补货申请单更新
         /// </summary>
-        public void UpdateProvideRep()
+        public bool UpdateProvideRep()
         {
             string ss;
             string r = string.Empty;
@@ -1045,7 +1046,7 @@ namespace WMS.FrmStock
                         if (item.GOODS_COUNT == 0)
                         {
                             WMS.Common.SystemCommon.ShowInfoMessageBox("新增明细商品中含有未填写补货数量的数据，请填写完毕！");
-                            return;
+                            return false;
                         }
                     }
                     ProvideRepModel modelss = (ProvideRepModel)this.bgsProvide.DataSource;
@@ -1084,6 +1085,7 @@ namespace WMS.FrmStock
             dicConfirm.Enabled = false;
             daConfirmDate.Enabled = false;
             #endregion 编辑以前的数据
+            return true;
         }
 
 

@@ -619,6 +619,7 @@ namespace WMS.FrmStock
 
             this.flg = 0;
             this.xtraTabControl1.TabPages[1].PageEnabled = true;
+            this.spEdit.Enabled = true;
             this.spEdit.Panel1.Enabled = true;
             if (frmButtonItem.ContainsKey("Add"))
             {
@@ -730,6 +731,7 @@ namespace WMS.FrmStock
                     adListInfomodel.LIST_INFO_COUNT = 0;
                     adListInfomodel.LIST_INFO_GOODSID = model.GOODS_ID;
                     adListInfomodel.LOC_ID = model.LOCATION_ID;
+                    adListInfomodel.PUTIN_ID = model.PUTIN_ID;
                     adListInfomodel.Oldcount = model.SHELVES_NUM;
                     adListInfomodel.NEWCOUNT = model.SHELVES_NUM;
                     adListInfomodel.GOODS_NAME = model.GOODS_NAME;
@@ -905,6 +907,7 @@ namespace WMS.FrmStock
             {
                 return;
             }
+            this.spEdit.Enabled = true;
             this.spEdit.Panel1.Enabled = true;
             this.xtraTabControl1.TabPages[1].PageEnabled = true;
             flg = 1;
