@@ -50,6 +50,7 @@ namespace WMS.Business.Stock
         {
             try
             {
+                GiveBack(model);
                 DataProvider.Instance.MoveLoc.UpdateMoveLoc(model);
                 DataProvider.Instance.MoveLocTab.DeleteMoveLocTab(model.MOVELOC_ID);
                 AddTab(model, tabList);
@@ -78,12 +79,13 @@ namespace WMS.Business.Stock
         }
 
         /// <summary>
-        /// 关闭：移位单转入历史表，明细按单号留在明细表
+        /// 关闭：归还未完成移位单的计划占用，移位单转入历史表，明细按单号留在明细表
         /// </summary>
         public string MoveMoveLocAndTabIntoBack(MoveLocModel model)
         {
             try
             {
+                GiveBack(model);
                 DataProvider.Instance.MoveLoc.UpdateMoveLocState(model);
                 DataProvider.Instance.MoveLoc.InsertMoveLocBack(model.MOVELOC_ID);
                 DataProvider.Instance.MoveLoc.DeleteMoveLoc(model.MOVELOC_ID);
@@ -123,7 +125,35 @@ namespace WMS.Business.Stock
                 tabList[i].MOVELOC_ID = model.MOVELOC_ID;
                 tabList[i].MOVELOC_TAB_ID = model.MOVELOC_ID + (i + 1).ToString("000");
                 DataProvider.Instance.MoveLocTab.InsertMoveLocTab(tabList[i]);
+                Occupy(model, tabList[i], tabList[i].PLAN_NUM);
             }
+        }
+
+        /// <summary>
+        /// 归还库中移位单明细的计划占用
+        /// </summary>
+        private void GiveBack(MoveLocModel model)
+        {
+            MoveLocTabModel where = new MoveLocTabModel();
+            where.MOVELOC_ID = model.MOVELOC_ID;
+            foreach (MoveLocTabModel tab in GetMoveLocTabList(where))
+            {
+                Occupy(model, tab, -tab.PLAN_NUM);
+            }
+        }
+
+        /// <summary>
+        /// 明细批次在原库位上的库存占用增减
+        /// </summary>
+        private static void Occupy(MoveLocModel model, MoveLocTabModel tab, decimal num)
+        {
+            MIStockModel stock = new MIStockModel();
+            stock.PUTIN_ID = tab.PUTIN_ID;
+            stock.GOODS_ID = tab.GOODS_ID;
+            stock.LOCATION_ID = tab.OLD_LOC_ID;
+            stock.STORAGE_ID = model.STORAGE_ID;
+            stock.OCCUPY_NUM = num;
+            DataProvider.Instance.MIStock.UpdateMIStockOccupyNum(stock);
         }
         #endregion
     }

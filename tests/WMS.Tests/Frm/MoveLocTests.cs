@@ -105,6 +105,13 @@ namespace WMS.Tests.Frm
             return SystemDataObject.Instance.GetDataTable("select t.* from T_STOCK_MOVELOC_TAB t join T_STOCK_MOVELOC m on m.MOVELOC_ID = t.MOVELOC_ID where m.AREA_ID = '" + area + "' order by t.MOVELOC_TAB_ID").Rows.Cast<DataRow>().ToArray();
         }
 
+        /// <summary>Location/SHELVES_NUM/OCCUPY_NUM of each stock row of this test's area.</summary>
+        private string[] Stock()
+        {
+            return SystemDataObject.Instance.GetDataTable("select * from T_MI_STOCK where AREA_ID = '" + area + "' order by LOCATION_ID").Rows.Cast<DataRow>()
+                .Select(r => r["LOCATION_ID"] + "/" + Convert.ToDecimal(r["SHELVES_NUM"]).ToString("0") + "/" + Convert.ToDecimal(r["OCCUPY_NUM"]).ToString("0")).ToArray();
+        }
+
         /// <summary>Focuses the order of this test's area in the list.</summary>
         private void Focus(FormBase s)
         {
@@ -178,7 +185,7 @@ namespace WMS.Tests.Frm
                 FormBase s = Open();
                 Focus(s);
                 Assert.Equal(new[] { area + "-2" }, Lines(s).Select(l => l.NEW_LOC_ID));
-                Assert.Equal(25m, Lines(s)[0].LOC_NUM);
+                Assert.Equal(20m, Lines(s)[0].LOC_NUM);
                 Client.Click(frame, "Clear");
                 TextEdit txtID = F<TextEdit>(s, "txtID");
                 txtID.EditValue = id;
@@ -201,6 +208,7 @@ namespace WMS.Tests.Frm
                 Assert.Contains("修改成功", dialogs.Seen);
                 Assert.Equal(4m, Order()["TOTAL_PLAN_NUM"]);
                 Assert.Equal(new[] { area + "-3/4" }, OrderLines().Select(r => r["NEW_LOC_ID"] + "/" + Convert.ToDecimal(r["PLAN_NUM"]).ToString("0")));
+                Assert.Equal(new[] { area + "-1/20/4" }, Stock());
             }
         }
 
