@@ -44,7 +44,7 @@ namespace WMS.Business.Stock
         }
 
         /// <summary>
-        /// 修改(含完成)移位单，明细按传入的重写
+        /// 修改(含完成)移位单，明细按传入的重写；完成时移动库存并转入历史表
         /// </summary>
         public string UpdateMoveLocAndTab(MoveLocModel model, List<MoveLocTabModel> tabList, List<SKUTabModel> skuList)
         {
@@ -54,6 +54,31 @@ namespace WMS.Business.Stock
                 DataProvider.Instance.MoveLoc.UpdateMoveLoc(model);
                 DataProvider.Instance.MoveLocTab.DeleteMoveLocTab(model.MOVELOC_ID);
                 AddTab(model, tabList);
+                if (model.STATE == "2")
+                {
+                    foreach (MoveLocTabModel tab in tabList)
+                    {
+                        Occupy(model, tab, -tab.PLAN_NUM);
+                        MIStockModel oldStock = GetStock(model, tab, tab.OLD_LOC_ID);
+                        oldStock.SHELVES_NUM -= tab.REAL_NUM;
+                        DataProvider.Instance.MIStock.UpdateMIStockNum(oldStock);
+                        MIStockModel newStock = GetStock(model, tab, tab.NEW_LOC_ID);
+                        if (newStock != null)
+                        {
+                            newStock.SHELVES_NUM += tab.REAL_NUM;
+                            DataProvider.Instance.MIStock.UpdateMIStockNum(newStock);
+                        }
+                        else
+                        {
+                            oldStock.LOCATION_ID = tab.NEW_LOC_ID;
+                            oldStock.SHELVES_NUM = tab.REAL_NUM;
+                            oldStock.OCCUPY_NUM = 0;
+                            DataProvider.Instance.MIStock.InsertMIStock(oldStock);
+                        }
+                    }
+                    DataProvider.Instance.MoveLoc.InsertMoveLocBack(model.MOVELOC_ID);
+                    DataProvider.Instance.MoveLoc.DeleteMoveLoc(model.MOVELOC_ID);
+                }
             }
             catch (Exception ex)
             {
@@ -154,6 +179,15 @@ namespace WMS.Business.Stock
             stock.STORAGE_ID = model.STORAGE_ID;
             stock.OCCUPY_NUM = num;
             DataProvider.Instance.MIStock.UpdateMIStockOccupyNum(stock);
+        }
+
+        /// <summary>
+        /// 明细批次在库位上的库存行，没有时为null
+        /// </summary>
+        private static MIStockModel GetStock(MoveLocModel model, MoveLocTabModel tab, string locationId)
+        {
+            return ConvertHelper<MIStockModel>.ConvertToList(DataProvider.Instance.MIStock.GetMisDataOut(locationId, tab.GOODS_ID, model.STORAGE_ID))
+                .Find(p => p.PUTIN_ID == tab.PUTIN_ID && p.STORAGE_ID == model.STORAGE_ID);
         }
         #endregion
     }

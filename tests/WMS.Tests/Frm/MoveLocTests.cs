@@ -212,10 +212,9 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J7 Confirm approves the ticked order (state 1), Finish takes the real quantities (state 2), Print prints it and counts
-        // the print, Close moves it to history (state 3)
+        // J7 Confirm approves the ticked order (state 1), Close moves it to history (state 3) and gives back its plan
         [Fact]
-        public void ConfirmFinishPrintClose_MoveTheOrderThroughItsStates()
+        public void ConfirmClose_MoveTheOrderThroughItsStates()
         {
             string id = SaveOrder();
             using (frame = Client.Start())
@@ -229,25 +228,45 @@ namespace WMS.Tests.Frm
                 Assert.Equal("admin", Order()["CONFIRM_PERSON"]);
 
                 Focus(s);
-                Client.Click(frame, "Finish");
-                Enter(s, 0, "REAL_NUM", 4m);
-                ClickAndReload(s, "Save");
-                Assert.Contains("完成成功", dialogs.Seen);
-                Assert.Equal("2", Order()["STATE"]);
-                Assert.Equal("admin", Order()["MOVE_PERSON"]);
-                Assert.Equal(4m, OrderLines().Single()["REAL_NUM"]);
-
-                ClickAndReload(s, "Refresh");
-                Focus(s);
-                Client.Click(frame, "Print");
-                Assert.Contains("打印成功", dialogs.Seen);
-                Assert.Equal(1m, Order()["PRINT_COUNT"]);
-
                 ClickAndReload(s, "Close");
                 Assert.Contains("关闭成功", dialogs.Seen);
                 Assert.Null(Order());
                 Assert.Equal("3", SystemDataObject.Instance.GetDataTable("select STATE from T_STOCK_MOVELOC_BACK where MOVELOC_ID = '" + id + "'").Rows[0][0]);
                 Assert.DoesNotContain(F<List<MoveLocModel>>(s, "listmoveLocModel"), m => m.MOVELOC_ID == id);
+                Assert.Equal(new[] { area + "-1/20/0" }, Stock());
+            }
+        }
+
+        // J7 Save occupies the plan on its batch; Finish gives it back, moves the real quantity from the old location to a new
+        // stock row at the new one and files the order, which Search finds under 移位完成
+        [Fact]
+        public void SaveThenFinish_OccupiesThePlanThenMovesTheStock()
+        {
+            using (frame = Client.Start())
+            using (var dialogs = new Client.Dialogs(frame, "OK", "Yes", "确定"))
+            {
+                FormBase s = Open();
+                AddLine(s, 5);
+                ClickAndReload(s, "Save");
+                Assert.Equal(new[] { area + "-1/20/5" }, Stock());
+
+                Focus(s);
+                ((MoveLocModel)F<GridView>(s, "GVMoveLoc").GetFocusedRow()).IsCheck = true;
+                ClickAndReload(s, "Confirm");
+                Focus(s);
+                Client.Click(frame, "Finish");
+                Enter(s, 0, "REAL_NUM", 4m);
+                ClickAndReload(s, "Save");
+                Assert.Contains("完成成功", dialogs.Seen);
+                Assert.Equal(new[] { area + "-1/16/0", area + "-2/4/0" }, Stock());
+                Assert.Null(Order());
+
+                Client.Click(frame, "Clear");
+                Pick(F<LookUpEdit>(s, "lueState"), "移位完成");
+                F<LookUpEdit>(s, "lueState").DataBindings["EditValue"].WriteValue();
+                ClickAndReload(s, "Search");
+                MoveLocModel done = F<List<MoveLocModel>>(s, "listmoveLocModel").Single(m => m.AREA_ID == area);
+                Assert.Equal("2/admin/4", done.STATE + "/" + done.MOVE_PERSON + "/" + done.TOTAL_REAL_NUM.ToString("0"));
             }
         }
 
