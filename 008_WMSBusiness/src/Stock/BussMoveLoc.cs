@@ -123,22 +123,22 @@ namespace WMS.Business.Stock
         }
 
         /// <summary>
-        /// 打印后打印次数加一
+        /// 打印后库中移位单的打印次数加一，其余不变
         /// </summary>
         public string PrintOK(MoveLocModel model)
         {
             try
             {
-                model.PRINT_COUNT++;
-                DataProvider.Instance.MoveLoc.UpdateMoveLoc(model);
+                MoveLocModel where = new MoveLocModel();
+                where.MOVELOC_ID = model.MOVELOC_ID;
+                where.CREATE_TIME = where.CONFIRM_TIME = where.MOVE_TIME = new DateTime();
+                MoveLocModel stored = GetMoveLocList(where).Find(p => p.MOVELOC_ID == model.MOVELOC_ID);
+                stored.PRINT_COUNT++;
+                DataProvider.Instance.MoveLoc.UpdateMoveLoc(stored);
             }
             catch (Exception ex)
             {
                 return ex.Message;
-            }
-            finally
-            {
-                model.PRINT_COUNT--;
             }
             return "";
         }

@@ -270,6 +270,30 @@ namespace WMS.Tests.Frm
             }
         }
 
+        // J7 Print adds one to the print count of the order as stored and writes nothing else: not what the screen holds
+        // unsaved (a reason typed into the approved order's panel)
+        [Fact]
+        public void Print_CountsThePrintOfTheStoredOrderOnly()
+        {
+            SaveOrder();
+            SystemDataObject.Instance.ExecuteSql("update T_STOCK_MOVELOC set STATE = '1', CONFIRM_PERSON = 'admin', MOVE_PERSON = 'admin' where AREA_ID = '" + area + "'");
+            using (frame = Client.Start())
+            using (var dialogs = new Client.Dialogs(frame, "OK", "Yes", "确定"))
+            {
+                FormBase s = Open();
+                Focus(s);
+                DataRow order = Order();
+                MemoEdit txtReason = F<MemoEdit>(s, "txtReason");
+                txtReason.EditValue = "未保存的原因";
+                txtReason.DataBindings["EditValue"].WriteValue();
+
+                Client.Click(frame, "Print");
+                Assert.Contains("打印成功", dialogs.Seen);
+                order["PRINT_COUNT"] = 1m;
+                Assert.Equal(order.ItemArray, Order().ItemArray);
+            }
+        }
+
         // Save refuses a line with no plan, a new location equal to the old one, a real quantity above the plan, and two
         // lines of one goods to one new location
         [Theory]
