@@ -636,7 +636,7 @@ namespace WMS.FrmStock
                 //商品下拉框
                 ctrlDicGoods.SqlStr = "where goods_id in (select goods_id from t_mi_stock where AREA_ID = '"+areaId+"' and SHELVES_NUM-OCCUPY_NUM != '0')";
 
-                dicMove.SqlStr = " left join T_BASE_USERAREA on t_Base_UserInfo.user_id = T_BASE_USERAREA.user_id where T_BASE_USERAREA.WORKKIND_ID = 3 and AREA_ID = '" + areaId + "'";
+                dicMove.SqlStr = " user_id in (select user_id from T_BASE_USERAREA where WORKKIND_ID = '3' and AREA_ID = '" + areaId + "')";
 
                 string tempString = string.Empty;
                 List<LocAreaModel> Locs = new List<LocAreaModel>();
@@ -2323,7 +2323,7 @@ namespace WMS.FrmStock
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("dicMove.ShowColumns"))),
             ((WMS.Ctrl.ColumnsItem)(resources.GetObject("dicMove.ShowColumns1")))});
             this.dicMove.Size = new System.Drawing.Size(266, 27);
-            this.dicMove.SqlStr = " left join T_BASE_USERAREA on t_Base_UserInfo.user_id = T_BASE_USERAREA.user_id where T_BASE_USERAREA.WORKKIND_ID = 3 ";
+            this.dicMove.SqlStr = " user_id in (select user_id from T_BASE_USERAREA where WORKKIND_ID = '3') ";
             this.dicMove.TabIndex = 107;
             this.dicMove.TextBoxFlag = "";
             this.dicMove.TextBoxValue = "";
