@@ -105,6 +105,13 @@ namespace WMS.Tests.Frm
             return SystemDataObject.Instance.GetDataTable("select t.* from T_STOCK_MOVELOC_TAB t join T_STOCK_MOVELOC m on m.MOVELOC_ID = t.MOVELOC_ID where m.AREA_ID = '" + area + "' order by t.MOVELOC_TAB_ID").Rows.Cast<DataRow>().ToArray();
         }
 
+        /// <summary>Location/SHELVES_NUM/OCCUPY_NUM of each stock row of this test's area.</summary>
+        private string[] Stock()
+        {
+            return SystemDataObject.Instance.GetDataTable("select * from T_MI_STOCK where AREA_ID = '" + area + "' order by LOCATION_ID").Rows.Cast<DataRow>()
+                .Select(r => r["LOCATION_ID"] + "/" + Convert.ToDecimal(r["SHELVES_NUM"]).ToString("0") + "/" + Convert.ToDecimal(r["OCCUPY_NUM"]).ToString("0")).ToArray();
+        }
+
         /// <summary>Focuses the order of this test's area in the list.</summary>
         private void Focus(FormBase s)
         {
@@ -178,7 +185,7 @@ namespace WMS.Tests.Frm
                 FormBase s = Open();
                 Focus(s);
                 Assert.Equal(new[] { area + "-2" }, Lines(s).Select(l => l.NEW_LOC_ID));
-                Assert.Equal(25m, Lines(s)[0].LOC_NUM);
+                Assert.Equal(20m, Lines(s)[0].LOC_NUM);
                 Client.Click(frame, "Clear");
                 TextEdit txtID = F<TextEdit>(s, "txtID");
                 txtID.EditValue = id;
@@ -201,13 +208,13 @@ namespace WMS.Tests.Frm
                 Assert.Contains("修改成功", dialogs.Seen);
                 Assert.Equal(4m, Order()["TOTAL_PLAN_NUM"]);
                 Assert.Equal(new[] { area + "-3/4" }, OrderLines().Select(r => r["NEW_LOC_ID"] + "/" + Convert.ToDecimal(r["PLAN_NUM"]).ToString("0")));
+                Assert.Equal(new[] { area + "-1/20/4" }, Stock());
             }
         }
 
-        // J7 Confirm approves the ticked order (state 1), Print prints it for its mover and counts the print, Finish takes the
-        // real quantities (state 2), Close moves it to history (state 3)
+        // J7 Confirm approves the ticked order (state 1), Close moves it to history (state 3) and gives back its plan
         [Fact]
-        public void ConfirmFinishPrintClose_MoveTheOrderThroughItsStates()
+        public void ConfirmClose_MoveTheOrderThroughItsStates()
         {
             string id = SaveOrder();
             using (frame = Client.Start())
@@ -220,28 +227,70 @@ namespace WMS.Tests.Frm
                 Assert.Equal("1", Order()["STATE"]);
                 Assert.Equal("admin", Order()["CONFIRM_PERSON"]);
 
-                SystemDataObject.Instance.ExecuteSql("update T_STOCK_MOVELOC set MOVE_PERSON = 'admin' where MOVELOC_ID = '" + id + "'");
-                ClickAndReload(s, "Refresh");
-                Focus(s);
-                Client.Click(frame, "Print");
-                Assert.Contains("打印成功", dialogs.Seen);
-                Assert.Equal(1m, Order()["PRINT_COUNT"]);
-
-                Focus(s);
-                Client.Click(frame, "Finish");
-                Enter(s, 0, "REAL_NUM", 4m);
-                ClickAndReload(s, "Save");
-                Assert.Contains("完成成功", dialogs.Seen);
-                Assert.Equal("2", Order()["STATE"]);
-                Assert.Equal("admin", Order()["MOVE_PERSON"]);
-                Assert.Equal(4m, OrderLines().Single()["REAL_NUM"]);
-
                 Focus(s);
                 ClickAndReload(s, "Close");
                 Assert.Contains("关闭成功", dialogs.Seen);
                 Assert.Null(Order());
                 Assert.Equal("3", SystemDataObject.Instance.GetDataTable("select STATE from T_STOCK_MOVELOC_BACK where MOVELOC_ID = '" + id + "'").Rows[0][0]);
                 Assert.DoesNotContain(F<List<MoveLocModel>>(s, "listmoveLocModel"), m => m.MOVELOC_ID == id);
+                Assert.Equal(new[] { area + "-1/20/0" }, Stock());
+            }
+        }
+
+        // J7 Save occupies the plan on its batch; Finish gives it back, moves the real quantity from the old location to a new
+        // stock row at the new one and files the order, which Search finds under 移位完成
+        [Fact]
+        public void SaveThenFinish_OccupiesThePlanThenMovesTheStock()
+        {
+            using (frame = Client.Start())
+            using (var dialogs = new Client.Dialogs(frame, "OK", "Yes", "确定"))
+            {
+                FormBase s = Open();
+                AddLine(s, 5);
+                ClickAndReload(s, "Save");
+                Assert.Equal(new[] { area + "-1/20/5" }, Stock());
+
+                Focus(s);
+                ((MoveLocModel)F<GridView>(s, "GVMoveLoc").GetFocusedRow()).IsCheck = true;
+                ClickAndReload(s, "Confirm");
+                Focus(s);
+                Client.Click(frame, "Finish");
+                Enter(s, 0, "REAL_NUM", 4m);
+                ClickAndReload(s, "Save");
+                Assert.Contains("完成成功", dialogs.Seen);
+                Assert.Equal(new[] { area + "-1/16/0", area + "-2/4/0" }, Stock());
+                Assert.Null(Order());
+
+                Client.Click(frame, "Clear");
+                Pick(F<LookUpEdit>(s, "lueState"), "移位完成");
+                F<LookUpEdit>(s, "lueState").DataBindings["EditValue"].WriteValue();
+                ClickAndReload(s, "Search");
+                MoveLocModel done = F<List<MoveLocModel>>(s, "listmoveLocModel").Single(m => m.AREA_ID == area);
+                Assert.Equal("2/admin/4", done.STATE + "/" + done.MOVE_PERSON + "/" + done.TOTAL_REAL_NUM.ToString("0"));
+            }
+        }
+
+        // J7 Print adds one to the print count of the order as stored and writes nothing else: not what the screen holds
+        // unsaved (a reason typed into the approved order's panel)
+        [Fact]
+        public void Print_CountsThePrintOfTheStoredOrderOnly()
+        {
+            SaveOrder();
+            SystemDataObject.Instance.ExecuteSql("update T_STOCK_MOVELOC set STATE = '1', CONFIRM_PERSON = 'admin', MOVE_PERSON = 'admin' where AREA_ID = '" + area + "'");
+            using (frame = Client.Start())
+            using (var dialogs = new Client.Dialogs(frame, "OK", "Yes", "确定"))
+            {
+                FormBase s = Open();
+                Focus(s);
+                DataRow order = Order();
+                MemoEdit txtReason = F<MemoEdit>(s, "txtReason");
+                txtReason.EditValue = "未保存的原因";
+                txtReason.DataBindings["EditValue"].WriteValue();
+
+                Client.Click(frame, "Print");
+                Assert.Contains("打印成功", dialogs.Seen);
+                order["PRINT_COUNT"] = 1m;
+                Assert.Equal(order.ItemArray, Order().ItemArray);
             }
         }
 
