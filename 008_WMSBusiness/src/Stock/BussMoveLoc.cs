@@ -58,7 +58,6 @@ namespace WMS.Business.Stock
                 {
                     foreach (MoveLocTabModel tab in tabList)
                     {
-                        Occupy(model, tab, -tab.PLAN_NUM);
                         MIStockModel oldStock = GetStock(model, tab, tab.OLD_LOC_ID);
                         oldStock.SHELVES_NUM -= tab.REAL_NUM;
                         DataProvider.Instance.MIStock.UpdateMIStockNum(oldStock);
@@ -143,6 +142,9 @@ namespace WMS.Business.Stock
             return "";
         }
 
+        /// <summary>
+        /// 写入明细；未完成的移位单按计划数占用库存
+        /// </summary>
         private static void AddTab(MoveLocModel model, List<MoveLocTabModel> tabList)
         {
             for (int i = 0; i < tabList.Count; i++)
@@ -150,7 +152,10 @@ namespace WMS.Business.Stock
                 tabList[i].MOVELOC_ID = model.MOVELOC_ID;
                 tabList[i].MOVELOC_TAB_ID = model.MOVELOC_ID + (i + 1).ToString("000");
                 DataProvider.Instance.MoveLocTab.InsertMoveLocTab(tabList[i]);
-                Occupy(model, tabList[i], tabList[i].PLAN_NUM);
+                if (model.STATE != "2")
+                {
+                    Occupy(model, tabList[i], tabList[i].PLAN_NUM);
+                }
             }
         }
 
