@@ -88,6 +88,7 @@ namespace WMS.Frm
                             fnew.FormBorderStyle = FormBorderStyle.None;
                             fnew.Visible = true;
                             fnew.Dock = DockStyle.Fill;
+                            fnew.BindingContext = new BindingContext();
                             new_page.Controls.Add(fnew);
 
 

@@ -212,6 +212,20 @@ namespace WMS.Tests.Frm
             }
         }
 
+        // J7 opened after another screen: its panel is bound, the focused order's number shows
+        [Fact]
+        public void OpenedAfterAnotherScreen_ThePanelShowsTheFocusedOrder()
+        {
+            string id = SaveOrder();
+            using (frame = Client.Start())
+            {
+                Client.Open(frame, "供应商补货单");
+                FormBase s = Open();
+                Focus(s);
+                Assert.Equal(id, F<TextEdit>(s, "txtID").Text);
+            }
+        }
+
         // J7 Confirm approves the ticked order (state 1), Close moves it to history (state 3) and gives back its plan
         [Fact]
         public void ConfirmClose_MoveTheOrderThroughItsStates()
