@@ -627,6 +627,8 @@ namespace WMS.FrmStock
                 this.GVCountInfoWork.CloseEditor();
                 this.GVCountInfoWork.UpdateCurrentRow();
                 countingWorkModel = BSCountingWork.DataSource as CountingModel;
+                countingWorkModel.PLAN_MAN = this.DicPlanMan.TextBoxFlag;
+                countingWorkModel.COUNT_MAN = this.DicCount.TextBoxFlag;
                 LoadForm loadform = new LoadForm();
                 DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(loadform, loadform.GetType(), false, true, false, 50);
                 DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription("正在处理数据,请稍等....");

@@ -140,6 +140,8 @@ namespace WMS.Tests.Frm
                 Assert.True(Client.WaitFor(() => counting.frmButtonItem.ContainsKey("Add")));
                 Client.Click(frame, "Add");
                 Pick(counting, "S01", "0");
+                Client.Field<WMS.Ctrl.CtrlDictonary>(counting, "DicPlanMan").TextBoxFlag = "planner";
+                Client.Field<WMS.Ctrl.CtrlDictonary>(counting, "DicCount").TextBoxFlag = "counter";
                 Client.Click(frame, "Save");
                 Client.Click(frame, "Add");
                 Pick(counting, "S01", "1");
@@ -150,6 +152,7 @@ namespace WMS.Tests.Frm
             Assert.Equal(new[] { "0", "1" }, orders.Select(r => r["COUNT_TYPE"].ToString()));
             Assert.All(orders, r => Assert.Matches("^PD" + Today + "[0-9]+$", r["COUNT_ID"].ToString()));
             Assert.All(orders, r => Assert.Equal("0", r["COUNT_STATUS"]));
+            Assert.Equal(new object[] { "planner", "counter" }, new[] { orders[0]["PLAN_MAN"], orders[0]["COUNT_MAN"] });
             Assert.Equal(new[] { "G001 -1 20/0//0", "G002 -2 10/0//0", "G003 -3 5/0//0" }, Lines(orders[0]["COUNT_ID"].ToString(), area));
             Assert.Equal(new[] { "G002 -2 7/0//0" }, Lines(orders[1]["COUNT_ID"].ToString(), area));
         }
