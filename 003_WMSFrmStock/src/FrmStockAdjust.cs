@@ -710,8 +710,10 @@ namespace WMS.FrmStock
             mis_list = new List<MIStockModel>();
 
             FrmGoodsSelect fmGoodsSelect = new FrmGoodsSelect(adListmodel.Storage_id);
-            fmGoodsSelect.ShowDialog();
-            mis_list = fmGoodsSelect.miStockModelList;
+            if (fmGoodsSelect.ShowDialog() == DialogResult.OK)
+            {
+                mis_list = fmGoodsSelect.miStockModelList;
+            }
             if (mis_list.Count <= 0 && list_info.Count <= 0)
             {
                 SystemCommon.ShowInfoMessageBox("请选择商品！");
