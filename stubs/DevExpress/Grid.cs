@@ -168,6 +168,7 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get { return width; } set { width = value; Changed(); } }
         internal void SetWidth(int w) { width = w; }
         public FixedStyle Fixed { get { return fixedStyle; } set { fixedStyle = value; Changed(); } }
+        internal void SetFixed(FixedStyle f) { fixedStyle = f; }
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(); } }
 
         public int VisibleIndex
@@ -603,7 +604,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (c == null) continue;
                 c.SetVisibleIndex((int)x.Attribute("VisibleIndex"));
                 c.SetWidth((int)x.Attribute("Width"));
-                c.Fixed = (FixedStyle)Enum.Parse(typeof(FixedStyle), (string)x.Attribute("Fixed"));
+                c.SetFixed((FixedStyle)Enum.Parse(typeof(FixedStyle), (string)x.Attribute("Fixed")));
             }
             LayoutChanged();
         }

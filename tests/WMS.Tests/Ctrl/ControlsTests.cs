@@ -32,7 +32,7 @@ namespace WMS.Tests.Ctrl
 
         #region J12 GridControlCustom
 
-        // J12: find column filters the rows; the right-clicked column (a cell of it in edit) is fixed; the layout saved
+        // J12: find column filters the rows; the right-clicked columns (a cell of one in edit) are fixed in that order; the layout saved
         // is restored on the next screen of that form (the code's hidden column stays hidden) until cleared; the export
         // file holds the rows
         [Fact]
@@ -48,6 +48,8 @@ namespace WMS.Tests.Ctrl
                 Assert.Equal(new[] { "G002" }, Ids(view));
                 view.ActiveFilterString = "";
 
+                Click(grid, view.Columns["NUM"], 1, MouseButtons.Right);
+                Menu(grid, "锁定当前列");
                 Click(grid, view.Columns["GOODS_NAME"], 1, MouseButtons.Left);
                 Click(grid, view.Columns["GOODS_NAME"], 1, MouseButtons.Right);
                 Menu(grid, "锁定当前列");
@@ -58,7 +60,9 @@ namespace WMS.Tests.Ctrl
                 {
                     GridColumn name = ((GridView)grid2.MainView).Columns["GOODS_NAME"];
                     Assert.Equal(FixedStyle.Left, name.Fixed);
-                    Assert.Equal(0, name.VisibleIndex);
+                    Assert.Equal(1, name.VisibleIndex);
+                    Assert.Equal(FixedStyle.Left, ((GridView)grid2.MainView).Columns["NUM"].Fixed);
+                    Assert.Equal(0, ((GridView)grid2.MainView).Columns["NUM"].VisibleIndex);
                     Assert.Equal(120, ((GridView)grid2.MainView).Columns["NUM"].Width);
                     Assert.False(((GridView)grid2.MainView).Columns["GOODS_ID"].Visible);
                     using (new Client.Dialogs(again, "OK"))
@@ -77,7 +81,7 @@ namespace WMS.Tests.Ctrl
                 {
                     grid.ShowExportDialog();
                 }
-                Assert.Equal(new[] { "商品名称,选择,商品编号,数量,安全库存", "矿泉水,0,G001,10,12", "方便面,0,G002,5,3", "饼干,0,G003,7,7" }, File.ReadAllLines(file));
+                Assert.Equal(new[] { "数量,商品名称,选择,商品编号,安全库存", "10,矿泉水,0,G001,12", "5,方便面,0,G002,3", "7,饼干,0,G003,7" }, File.ReadAllLines(file));
                 File.Delete(file);
             }
         }
