@@ -944,8 +944,13 @@ alter table T_MI_STOCK_BACK alter OPERATOR_DATE set default localtimestamp(0);
 -- no statement writes T_ONGOODSSHELF.ONDATE: the inbound report (VIEW_RKREPORT) finds a shelving task by its insert time
 alter table T_ONGOODSSHELF alter ONDATE set default localtimestamp(0);
 
+-- the inquiry's ABLE_NUM is SHELVES_NUM - OCCUPY_NUM, as MIStockData reads it: no statement keeps the stored one
 create view T_VIEW_MISTOCKSEARCH as
-    select s.*, i.STORAGE_NAME, a.STORAGE_AREA_NAME, l.STATUS, g.PERIOD, g.UNIT, g.SPECIFICATION,
+    select s.LOCATION_ID, s.STS, s.CTL, s.GOODS_ID, s.SHELVES_NUM, s.STORAGE_ID, s.WARE_DATE, s.STOCK_ID, s.PUTIN_ID,
+        s.AREA_ID, s.GOODS_TYPEID, s.REMARK, s.VERSION, s.STORAGE_MODE, s.PRODUCTION_DATE, s.DOCCTNUMBER, s.OCCUPY_NUM,
+        s.NOTICE_ID, s.ORI_BILL, s.BARCODE, s.CUSTOMER_ID, s.PRODUCLOTID, s.PROVIDER_ID, s.WHSELOC, s.HIGH, s.WGH,
+        s.GOODS_NAME, s.GOODS_SKU, s.SHELVES_NUM - s.OCCUPY_NUM ABLE_NUM, s.GOODS_MEASURE_ID, s.GOODS_MEASURE_NAME,
+        s.GOODSVOLUME, s.STORAGE_AREA_ID, i.STORAGE_NAME, a.STORAGE_AREA_NAME, l.STATUS, g.PERIOD, g.UNIT, g.SPECIFICATION,
         a.STORAGE_AREA_NAME AREA_NAME, p.PROVIDER_NAME
     from T_MI_STOCK s
     left join T_BASE_STORAGEINFO i on i.STORAGE_ID = s.STORAGE_ID

@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using NPOI.XSSF.UserModel;
+using WMS.Business;
+using WMS.Business.Stock;
 using WMS.Frm;
 using WMS.Frm.Base;
 using WMS.FrmStock;
@@ -119,7 +121,7 @@ namespace WMS.Tests.Frm
         }
 
         // J10: a new adjustment with a line picked from the stock, saved, confirmed and approved; approval sets the
-        // line's stock row (its batch at its location) to the new count
+        // line's stock row (its batch at its location) to the new count, which the inquiry shows less the occupied as 可用数
         [Fact]
         public void Add_PickStock_Save_Confirm_Check()
         {
@@ -136,8 +138,10 @@ namespace WMS.Tests.Frm
                 Assert.Contains("操作成功！", Press(frame, "Save"));
                 string listId = Client.Field<TextEdit>(screen, "txt_ListID").Text;
                 Press(frame, "Confirm");
+                Sql("update T_MI_STOCK set OCCUPY_NUM = 2 where STOCK_ID = '" + u + "'");
                 Press(frame, "Check");
                 Assert.Equal(25m, Convert.ToDecimal(Rows("select SHELVES_NUM from T_MI_STOCK where STOCK_ID = '" + u + "'").Rows[0][0]));
+                Assert.Equal(23m, IBussFactory<BussMIStock>.Instance().GetMiStockForLookUp(new MIStockModel { GOODS_ID = Goods }).Single().ABLE_NUM);
 
                 DataRow head = Rows("select * from T_STOCK_ADJUSTLIST where LIST_ID = '" + listId + "'").Rows[0];
                 Assert.Equal("2", head["STATUS"]);
