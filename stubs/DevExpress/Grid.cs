@@ -700,6 +700,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             rows = r;
             sourceIndex = idx;
+            // Mono's CurrencyManager throws on a position past the end of a list cleared under the BindingSource: reset it
+            var bs = GridControl?.DataSource as BindingSource;
+            if (bs != null && bs.Position >= bs.Count) bs.ResetBindings(false);
             SyncGrid();
             if (oldCount != rows.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
             int f = rows.Count == 0 ? GridControl.InvalidRowHandle : newSource || focused < 0 ? 0 : Math.Min(focused, rows.Count - 1);

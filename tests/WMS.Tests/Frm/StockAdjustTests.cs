@@ -157,6 +157,33 @@ namespace WMS.Tests.Frm
             }
         }
 
+        // a second order in the same tab, after an order saved with its second line focused, is saved with its one line
+        [Fact]
+        public void SecondOrderInTheTab_AfterOneWithItsSecondLineFocused_IsSaved()
+        {
+            MakeStock();
+            Sql("insert into T_BASE_GOODS (GOODS_ID, INVENTORY_ITEM_ID, GOODS_NAME, GOODS_TYPE_ID, PERIOD, STATUS) values ('GB" + u + "', 'GB" + u + "', '调整测试二', 'T01', 12, '1')");
+            Sql("insert into T_MI_STOCK (STOCK_ID, PUTIN_ID, STORAGE_ID, AREA_ID, LOCATION_ID, GOODS_ID, GOODS_NAME, GOODS_TYPEID, SHELVES_NUM, OCCUPY_NUM, STS) values ('B" + u + "', 'B" + u + "', 'S01', '" + Area + "', '" + Loc + "', 'GB" + u + "', '调整测试二', 'T01', 10, 0, '0')");
+            using (FrmSysFrame frame = Client.Start())
+            {
+                FrmStockAdjust screen = Open(frame);
+                Press(frame, "Add");
+                Client.Field<LookUpEdit>(screen, "lep_Reason").EditValue = "1";
+                SelectStock(frame, Goods);
+                SelectStock(frame, "GB" + u);
+                Adjust(screen, 0, 1m);
+                Adjust(screen, 1, 1m);
+                Assert.Contains("操作成功！", Press(frame, "Save"));
+
+                Press(frame, "Add");
+                Client.Field<LookUpEdit>(screen, "lep_Reason").EditValue = "1";
+                SelectStock(frame, Goods);
+                Adjust(screen, 0, 1m);
+                Assert.Contains("操作成功！", Press(frame, "Save"));
+                Assert.Equal(1, Rows("select LIST_ID from T_STOCK_ADJUSTLIST_INFO where LIST_ID = '" + Client.Field<TextEdit>(screen, "txt_ListID").Text + "'").Rows.Count);
+            }
+        }
+
         // the line's new count is the old count plus the adjustment; a result of 0 or less is refused and the adjustment reset;
         // Move removes the focused line, Clear all lines
         [Fact]
