@@ -385,6 +385,10 @@ namespace WMS.FrmStock
             this.PageWork.PageEnabled = true;
             this.xtraTabCounting.SelectedTabPage = PageWork;     
             this.BSCountingWork.DataSource = countingSelModel;
+            this.DicPlanMan.TextBoxFlag = countingSelModel.PLAN_MAN;
+            this.DicPlanMan.TextBoxValue = countingSelModel.PLAN_MAN_NAME;
+            this.DicCount.TextBoxFlag = countingSelModel.COUNT_MAN;
+            this.DicCount.TextBoxValue = countingSelModel.COUNT_MAN_NAME;
             GCCountInfoWork.DataSource = infoList = new List<CountingInfoModel>(selList);
             GVCountInfoWork.RefreshData();            
             workflag = 1;
@@ -435,6 +439,10 @@ namespace WMS.FrmStock
             infoList = new List<CountingInfoModel>(selList);
             this.DicConfirmMan.TextBoxFlag = userData.USER_ID;
             this.DicConfirmMan.TextBoxValue = userData.NAME;
+            this.DicPlanMan.TextBoxFlag = countingSelModel.PLAN_MAN;
+            this.DicPlanMan.TextBoxValue = countingSelModel.PLAN_MAN_NAME;
+            this.DicCount.TextBoxFlag = countingSelModel.COUNT_MAN;
+            this.DicCount.TextBoxValue = countingSelModel.COUNT_MAN_NAME;
             workflag = 1;
             FrmOperator(workflag);
             frmButtonItem["Confirm"].Enabled = false;
@@ -627,8 +635,6 @@ namespace WMS.FrmStock
                 this.GVCountInfoWork.CloseEditor();
                 this.GVCountInfoWork.UpdateCurrentRow();
                 countingWorkModel = BSCountingWork.DataSource as CountingModel;
-                countingWorkModel.PLAN_MAN = this.DicPlanMan.TextBoxFlag;
-                countingWorkModel.COUNT_MAN = this.DicCount.TextBoxFlag;
                 LoadForm loadform = new LoadForm();
                 DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(loadform, loadform.GetType(), false, true, false, 50);
                 DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription("正在处理数据,请稍等....");
@@ -643,6 +649,8 @@ namespace WMS.FrmStock
                     string num = IBussFactory<BussCounting>.Instance().GetSerialNum();
                     countingWorkModel.COUNT_ID = "PD" + DateTime.Now.ToString("yyyyMMdd") + num;
                     countingWorkModel.COUNT_STATUS = "0"; //未确认
+                    countingWorkModel.PLAN_MAN = this.DicPlanMan.TextBoxFlag;
+                    countingWorkModel.COUNT_MAN = this.DicCount.TextBoxFlag;
                     foreach (CountingInfoModel info in infoList)
                     {
                         info.COUNT_ID = countingWorkModel.COUNT_ID;
@@ -651,6 +659,8 @@ namespace WMS.FrmStock
                 }
                 else if (flag == 1)
                 {                    
+                    countingWorkModel.PLAN_MAN = this.DicPlanMan.TextBoxFlag;
+                    countingWorkModel.COUNT_MAN = this.DicCount.TextBoxFlag;
                     msg = IBussFactory<BussCounting>.Instance().UpdateAndInfo(countingWorkModel, infoList);
                 }
                 else if (flag == 2)

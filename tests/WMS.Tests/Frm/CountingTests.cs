@@ -205,13 +205,14 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J4: on the selected order, Edit + Save keeps its lines and stores the typed remark; Confirm sets status 1 and
-        // the confirmer; Print previews its lines and logs the print; Count opens its count entry; Del + Save removes it
+        // J4: on the selected order, Edit + Save keeps its lines and people and stores the typed remark; Confirm sets status 1
+        // and the confirmer and keeps its people; Print previews its lines and logs the print; Count opens its count entry; Del + Save removes it
         [Fact]
         public void Counting_EditConfirmPrintCountDelete_WorkOnTheSelectedOrder()
         {
             string area = NewArea();
             string id = NewOrder(area, "0", 0, 0, 0);
+            SystemDataObject.Instance.ExecuteSql("update T_STOCK_COUNTING set PLAN_MAN = 'u2', COUNT_MAN = 'u3' where COUNT_ID = '" + id + "'");
             using (FrmSysFrame frame = Client.Start())
             using (var dialogs = new Client.Dialogs(frame, "OK", "Yes"))
             using (new OnModal<Form>(frame, f => { if (f.Text == "盘点单 " + id) { dialogs.Seen.Add("preview " + ((DataGridView)f.Controls[0]).RowCount); f.Close(); } }))
@@ -224,11 +225,13 @@ namespace WMS.Tests.Frm
                 Client.Click(frame, "Save");
                 Assert.Equal("r" + area, Order(id)["REMARK"]);
                 Assert.Equal(3, Lines(id, area).Length);
+                Assert.Equal("u2 u3", Order(id)["PLAN_MAN"] + " " + Order(id)["COUNT_MAN"]);
 
                 SelectOrder(counting, id);
                 Client.Click(frame, "Confirm");
                 Assert.Equal("1", Order(id)["COUNT_STATUS"]);
                 Assert.Equal("admin", Order(id)["CONFIRM_MAN"]);
+                Assert.Equal("u2 u3", Order(id)["PLAN_MAN"] + " " + Order(id)["COUNT_MAN"]);
                 Assert.Equal(3, Lines(id, area).Length);
 
                 SelectOrder(counting, id);
