@@ -50,6 +50,10 @@ namespace WMS.Business.Stock
         {
             try
             {
+                if (Stored(model) == null)
+                {
+                    return "：该移位单已完成或已关闭";
+                }
                 GiveBack(model);
                 DataProvider.Instance.MoveLoc.UpdateMoveLoc(model);
                 DataProvider.Instance.MoveLocTab.DeleteMoveLocTab(model.MOVELOC_ID);
@@ -128,10 +132,7 @@ namespace WMS.Business.Stock
         {
             try
             {
-                MoveLocModel where = new MoveLocModel();
-                where.MOVELOC_ID = model.MOVELOC_ID;
-                where.CREATE_TIME = where.CONFIRM_TIME = where.MOVE_TIME = new DateTime();
-                MoveLocModel stored = GetMoveLocList(where).Find(p => p.MOVELOC_ID == model.MOVELOC_ID);
+                MoveLocModel stored = Stored(model);
                 stored.PRINT_COUNT++;
                 DataProvider.Instance.MoveLoc.UpdateMoveLoc(stored);
             }
@@ -140,6 +141,17 @@ namespace WMS.Business.Stock
                 return ex.Message;
             }
             return "";
+        }
+
+        /// <summary>
+        /// 库中未完成的移位单，已完成或关闭(已转入历史表)时为null
+        /// </summary>
+        private MoveLocModel Stored(MoveLocModel model)
+        {
+            MoveLocModel where = new MoveLocModel();
+            where.MOVELOC_ID = model.MOVELOC_ID;
+            where.CREATE_TIME = where.CONFIRM_TIME = where.MOVE_TIME = new DateTime();
+            return GetMoveLocList(where).Find(p => p.MOVELOC_ID == model.MOVELOC_ID);
         }
 
         /// <summary>

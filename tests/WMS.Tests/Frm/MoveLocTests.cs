@@ -284,6 +284,25 @@ namespace WMS.Tests.Frm
             }
         }
 
+        // J7 an order finished (filed in T_STOCK_MOVELOC_BACK) is not updated again, as 修改 + 保存 would: the update answers
+        // why and leaves the filed order, its lines and the stock as they were
+        [Fact]
+        public void Update_OfAFinishedOrder_ChangesNothing()
+        {
+            string id = SaveOrder();
+            MoveLocModel order = new MoveLocModel { MOVELOC_ID = id, STATE = "2", STORAGE_ID = "S01", AREA_ID = area, CREATE_PERSON = "admin", MOVE_PERSON = "admin", TOTAL_PLAN_NUM = 5, TOTAL_REAL_NUM = 4 };
+            MoveLocTabModel line = new MoveLocTabModel { GOODS_ID = "G001", OLD_LOC_ID = area + "-1", PUTIN_ID = "B" + area, NEW_LOC_ID = area + "-2", PLAN_NUM = 5, REAL_NUM = 4, UNIT = "02" };
+            Func<string> update = () => IBussFactory<BussMoveLoc>.Instance().UpdateMoveLocAndTab(order, new List<MoveLocTabModel> { line }, new List<SKUTabModel>());
+            Func<string> stored = () => string.Join(";", SystemDataObject.Instance.GetDataTable("select * from T_STOCK_MOVELOC_BACK where MOVELOC_ID = '" + id + "'").Rows.Cast<DataRow>()
+                .Concat(SystemDataObject.Instance.GetDataTable("select * from T_STOCK_MOVELOC_TAB where MOVELOC_ID = '" + id + "'").Rows.Cast<DataRow>())
+                .Select(r => string.Join("|", r.ItemArray)).Concat(Stock()));
+            Assert.Equal("", update());
+            string finished = stored();
+            Assert.Contains(area + "-2/4/0", finished);
+            Assert.Equal("：该移位单已完成或已关闭", update());
+            Assert.Equal(finished, stored());
+        }
+
         // J7 Print adds one to the print count of the order as stored and writes nothing else: not what the screen holds
         // unsaved (a reason typed into the approved order's panel)
         [Fact]
