@@ -140,7 +140,7 @@ namespace WMS.SqlServerData.StockData
 
             if (!string.IsNullOrEmpty(model.COUNT_ID))
             {
-                strSql.Append(" and t.COUNT_ID like '%" + model.COUNT_ID.Replace("'", "''") + "%'");
+                strSql.Append(" and t.COUNT_ID='" + model.COUNT_ID.Replace("'", "''") + "'");
             }
 
             strSql.Append(" order by t.STATUS desc");

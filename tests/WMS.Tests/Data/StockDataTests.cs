@@ -73,6 +73,7 @@ namespace WMS.Tests.Data
             string id = "PD" + NewId();
             info.Add(new CountingInfoModel { COUNT_ID = id, GOODS_ID = "G1", STO_SEAT = "L1", BOOK_NUM = 5, STATUS = "0" });
             info.Add(new CountingInfoModel { COUNT_ID = id, GOODS_ID = "G2", STO_SEAT = "L2", BOOK_NUM = 7, STATUS = "0" });
+            info.Add(new CountingInfoModel { COUNT_ID = id + "0", GOODS_ID = "G3", STO_SEAT = "L3", BOOK_NUM = 9, STATUS = "0" });
 
             info.Update(new CountingInfoModel { COUNT_ID = id, GOODS_ID = "G1", STO_SEAT = "L1", BOOK_NUM = 5, STO_NUM = 3, DIFF_NUM = -2, STATUS = "1" });
             DataTable dt = info.GetList(new CountingInfoModel { COUNT_ID = id });
@@ -83,6 +84,7 @@ namespace WMS.Tests.Data
             info.Delete(id, "G1", "L1");
             info.Delete(new CountingInfoModel { COUNT_ID = id, GOODS_ID = "G2", STO_SEAT = "L2" });
             Assert.Equal(0, info.GetList(new CountingInfoModel { COUNT_ID = id }).Rows.Count);
+            info.Delete(id + "0", "G3", "L3");
         }
 
         #endregion
