@@ -79,20 +79,21 @@ namespace WMS.Common
                         continue;
                     }
                     Type type = Nullable.GetUnderlyingType(pair.Key.PropertyType) ?? pair.Key.PropertyType;
+                    CellType cellType = cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
                     object value;
                     try
                     {
-                        if (type == typeof(DateTime) && cell.CellType == CellType.Numeric)
+                        if (type == typeof(DateTime) && cellType == CellType.Numeric)
                         {
                             value = cell.DateCellValue;
                         }
-                        else if (cell.CellType == CellType.Numeric && type != typeof(string))
+                        else if (cellType == CellType.Numeric && type != typeof(string))
                         {
                             value = Convert.ChangeType(cell.NumericCellValue, type);
                         }
                         else
                         {
-                            value = Convert.ChangeType(cell.ToString().Trim(), type);
+                            value = Convert.ChangeType(CellText(cell).Trim(), type);
                         }
                     }
                     catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
@@ -105,6 +106,25 @@ namespace WMS.Common
                 list.Add(item);
             }
             return list;
+        }
+
+        private static string CellText(ICell cell)
+        {
+            if (cell.CellType != CellType.Formula)
+            {
+                return cell.ToString();
+            }
+            switch (cell.CachedFormulaResultType)
+            {
+                case CellType.Numeric:
+                    return cell.NumericCellValue.ToString();
+                case CellType.String:
+                    return cell.StringCellValue;
+                case CellType.Boolean:
+                    return cell.BooleanCellValue.ToString();
+                default:
+                    return cell.ToString();
+            }
         }
     }
 }
