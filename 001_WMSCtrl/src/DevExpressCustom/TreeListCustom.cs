@@ -308,8 +308,9 @@ namespace WMS.Ctrl.DevExpressCustom
                     this.Export(exportTarget, v);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             #endregion
         }
