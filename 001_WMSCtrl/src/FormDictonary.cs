@@ -162,7 +162,7 @@ namespace WMS.Ctrl
                     return "查询出错,请重试!";
                 }
 
-                if (tableDictonary.Rows.Count > 0)
+                if (!tableDictonary.Columns.Contains("CFLAG"))
                 {
                     DataColumn dc = new DataColumn("CFLAG", typeof(string));
                     tableDictonary.Columns.Add(dc);
@@ -252,6 +252,8 @@ namespace WMS.Ctrl
             }
             if (this.tableDictonary != null)
             {
+                if (this.tableSelect == null)
+                    this.tableSelect = this.tableDictonary.Clone();
                 this.gridControlItem.DataSource = this.tableDictonary;
                 this.TextBoxVal = this.txtKeyWord.Text.Trim();
             }
@@ -354,6 +356,7 @@ namespace WMS.Ctrl
                 if (!string.IsNullOrEmpty(txtKeyWordtext))
                 {
                     this.txtKeyWord.Text = txtKeyWordtext;
+                    this.TextBoxVal = txtKeyWordtext;
                     SelectDataTable();
 
                 }
