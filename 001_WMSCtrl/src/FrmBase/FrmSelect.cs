@@ -141,12 +141,13 @@ namespace WMS.Frm.Base
                 else
                 {
                     decimal number;
-                    if (!decimal.TryParse(value, out number))
+                    bool isNumber = decimal.TryParse(value, out number);
+                    if (!isNumber && !join)
                     {
                         SystemCommon.ShowInfoMessageBox(row.Cells[0].Value + "请输入数字!");
                         return;
                     }
-                    condition = "a." + property.Name + " = " + number.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    condition = isNumber ? "a." + property.Name + " = " + number.ToString(System.Globalization.CultureInfo.InvariantCulture) : "1 = 0";
                 }
                 if (join)
                 {
