@@ -87,7 +87,7 @@ namespace WMS.Ctrl
                 }
                 else
                 {
-                    if (chkAnd.Checked) filter = filter + " && " + condition;
+                    if (chkAnd.Checked) filter = "(" + filter + ") && " + condition;
                     if (chkOr.Checked) filter = filter + " || " + condition;
                 }
                 _MyGridView.ActiveFilterString = filter;

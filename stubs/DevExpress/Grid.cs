@@ -719,17 +719,45 @@ namespace DevExpress.XtraGrid.Views.Grid
             return string.CompareOrdinal(a.ToString(), b.ToString());
         }
 
-        /// <summary>ActiveFilterString as the column filter dialog writes it: [a] op 'text' or [a] op [b], joined by && and ||.</summary>
+        /// <summary>ActiveFilterString as the column filter dialog writes it: [a] op 'text' or [a] op [b], joined by && and ||
+        /// (&& binding tighter) and grouped by parentheses.</summary>
         private bool Match(object row)
         {
             if (string.IsNullOrEmpty(filter)) return true;
-            var parts = Regex.Split(filter, @"\s*(&&|\|\|)\s*");
-            bool result = Condition(row, parts[0]);
-            for (int i = 1; i + 1 < parts.Length; i += 2)
+            var tokens = Regex.Matches(filter, @"\(|\)|&&|\|\||\[.+?\]\s*(?:>=|<=|==|!=|<>|=|>|<)\s*(?:'(?:[^']|'')*'|\[.+?\])").Cast<Match>().Select(t => t.Value).ToList();
+            int pos = 0;
+            return Or(row, tokens, ref pos);
+        }
+
+        private static bool Or(object row, List<string> tokens, ref int pos)
+        {
+            bool result = And(row, tokens, ref pos);
+            while (pos < tokens.Count && tokens[pos] == "||")
             {
-                bool c = Condition(row, parts[i + 1]);
-                result = parts[i] == "&&" ? result && c : result || c;
+                pos++;
+                result = And(row, tokens, ref pos) | result;
             }
+            return result;
+        }
+
+        private static bool And(object row, List<string> tokens, ref int pos)
+        {
+            bool result = Term(row, tokens, ref pos);
+            while (pos < tokens.Count && tokens[pos] == "&&")
+            {
+                pos++;
+                result = Term(row, tokens, ref pos) & result;
+            }
+            return result;
+        }
+
+        private static bool Term(object row, List<string> tokens, ref int pos)
+        {
+            if (pos >= tokens.Count) return true;
+            if (tokens[pos] != "(") return Condition(row, tokens[pos++]);
+            pos++;
+            bool result = Or(row, tokens, ref pos);
+            pos++;
             return result;
         }
 

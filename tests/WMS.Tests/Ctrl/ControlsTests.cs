@@ -86,8 +86,8 @@ namespace WMS.Tests.Ctrl
             }
         }
 
-        // the find dialog: a value compared as a number, "or" adds to the filter, "redefine" replaces it, a column
-        // compared with a column
+        // the find dialog: a value compared as a number, "or" adds to the filter, "and" applies to all of it, "redefine"
+        // replaces it, a column compared with a column
         [Fact]
         public void FrmGridViewColFind_OrAndRedefine_BuildTheFilter()
         {
@@ -105,6 +105,11 @@ namespace WMS.Tests.Ctrl
                 }
                 Assert.Equal("[NUM] > '5' || [GOODS_ID] == 'G002'", view.ActiveFilterString);
                 Assert.Equal(3, view.RowCount);
+                using (Answer(form, f => Find(f as FrmGridViewColFind, "GOODS_ID", "不等于", "G003", join: "chkAnd")))
+                {
+                    Menu(grid, "列筛选");
+                }
+                Assert.Equal(new[] { "G001", "G002" }, Ids(view));
                 using (Answer(form, f => Find(f as FrmGridViewColFind, "NUM", "小于", column2: "SAFE_NUM", join: "chkDelete")))
                 {
                     Menu(grid, "列筛选");
