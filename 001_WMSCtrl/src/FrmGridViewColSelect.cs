@@ -97,7 +97,7 @@ namespace WMS.Ctrl
             }
             table.Columns.Add("行数", typeof(int));
             Dictionary<string, DataRow> rows = new Dictionary<string, DataRow>();
-            for (int i = 0; i < _MyGridView.RowCount; i++)
+            for (int i = 0; i < _MyGridView.DataRowCount; i++)
             {
                 string[] keys = new string[groupCols.Count];
                 for (int j = 0; j < groupCols.Count; j++)

@@ -428,6 +428,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public object DataSource => GridControl?.DataSource;
         public int RowCount => rows.Count;
+        public int DataRowCount => rows.Count;
         public bool IsEditing => G != null && G.IsCurrentCellInEditMode;
         public Control ActiveEditor => G?.EditingControl;
         private DataGridView G => GridControl?.Grid;
