@@ -632,6 +632,7 @@ namespace WMS.Ctrl
 
         private void tDeleteRow_Click(object sender, EventArgs e)
         {
+            isMouseClieck = false;
             try
             {
                 GridView g = (GridView)this.MainView;
@@ -685,6 +686,7 @@ namespace WMS.Ctrl
 
                 if (isMouseClieck)
                 {
+                    isMouseClieck = false;
                     if (hitInfoPopupMenu == null) return;
                     if (hitInfoPopupMenu.RowHandle < 0 || !hitInfoPopupMenu.InRowCell)
                     {
@@ -735,6 +737,7 @@ namespace WMS.Ctrl
 
                 if (isMouseClieck)
                 {
+                    isMouseClieck = false;
                     if (hitInfoPopupMenu == null) return;
                     if (hitInfoPopupMenu.RowHandle < 0 || !hitInfoPopupMenu.InRowCell)
                     {
@@ -772,6 +775,7 @@ namespace WMS.Ctrl
 
         private void tCopyRow_Click(object sender, EventArgs e)
         {
+            isMouseClieck = false;
             try
             {
                 GridView g = (GridView)this.MainView;
@@ -809,6 +813,7 @@ namespace WMS.Ctrl
 
         private void tFixedTrue_Click(object sender, EventArgs e)
         {
+            isMouseClieck = false;
             try
             {
                 if (hitInfoPopupMenu == null) return;
@@ -829,6 +834,7 @@ namespace WMS.Ctrl
 
         private void tFixedLeft_Click(object sender, EventArgs e)
         {
+            isMouseClieck = false;
             try
             {
                 if (hitInfoPopupMenu == null) return;
@@ -867,6 +873,7 @@ namespace WMS.Ctrl
 
         private void tFixedAllFalse_Click(object sender, EventArgs e)
         {
+            isMouseClieck = false;
             try
             {
                 if (hitInfoPopupMenu == null) return;
@@ -903,6 +910,7 @@ namespace WMS.Ctrl
 
         private void tShowFooter_Click(object sender, EventArgs e)
         {
+            isMouseClieck = false;
             try
             {
                 GridView g = (GridView)this.MainView;
@@ -927,6 +935,7 @@ namespace WMS.Ctrl
 
         private void tSaveStyle_Click(object sender, EventArgs e)
         {
+            isMouseClieck = false;
             try
             {
                 GridView g = (GridView)this.MainView;
@@ -952,6 +961,7 @@ namespace WMS.Ctrl
 
         private void tExportLayout_Click(object sender, EventArgs e)
         {
+            isMouseClieck = false;
             try
             {
                 GridView g = (GridView)this.MainView;
@@ -980,6 +990,7 @@ namespace WMS.Ctrl
 
         private void tCloseStyle_Click(object sender, EventArgs e)
         {
+            isMouseClieck = false;
             try
             {
                 string path = System.IO.Path.Combine(Application.StartupPath, "Layout", GetSaveConFingName() + ".xml");
