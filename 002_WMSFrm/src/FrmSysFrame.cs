@@ -159,7 +159,7 @@ namespace WMS.Frm
                         group.Caption = " " + rows[i]["MENU_NAME"].ToString();
                         group.Appearance.Font = new Font("微软雅黑", 10);
                         group.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-                        if (rows[i]["MENU_IMAGE"] != null)
+                        if (rows[i]["MENU_IMAGE"] != null && !(rows[i]["MENU_IMAGE"] is DBNull) && rows[i]["MENU_IMAGE"].ToString().Trim().Length > 0)
                         {
                             group.LargeImageIndex = int.Parse(rows[i]["MENU_IMAGE"].ToString());
                         }
@@ -169,8 +169,8 @@ namespace WMS.Frm
                     else
                     {
                         NavBarItem child = new NavBarItem();
-                        int imageIndex = int.Parse(rows[i]["MENU_IMAGE"].ToString());
-                        if (imageIndex < imageCollection3.Images.Count)
+                        int imageIndex;
+                        if (int.TryParse(rows[i]["MENU_IMAGE"].ToString(), out imageIndex) && imageIndex < imageCollection3.Images.Count)
                         {
                             child.SmallImageIndex = imageIndex;
                         }
@@ -243,8 +243,12 @@ namespace WMS.Frm
             }
 
 
-            this.fnew.Close();
-            this.fnew.Dispose();
+            Form frmClose = tab_list.SelectedTabPage.Controls.Count > 0 ? tab_list.SelectedTabPage.Controls[0] as Form : null;
+            if (frmClose != null)
+            {
+                frmClose.Close();
+                frmClose.Dispose();
+            }
             tab_list.TabPages.Remove(tab_list.SelectedTabPage);
             tab_list.SelectedTabPage = tab_list.TabPages[tab_list.TabPages.Count - 1];
             this.frmIndex = this.tab_list.TabPages.Count - 1;
@@ -328,6 +332,7 @@ namespace WMS.Frm
             object temp = this.Instance(classdll, classNew);
             if (temp == null)
             {
+                fnew = null;
                 return;
             }
             fnew = temp as FormBase;
@@ -335,7 +340,9 @@ namespace WMS.Frm
             {
                 fnew.userData = userData;
                 fnew.frmVal = frmVal;
+                fnew.createfrm -= new FormBase.frmSystemCreate(fnew_openfrm);
                 fnew.createfrm += new FormBase.frmSystemCreate(fnew_openfrm);
+                fnew.openfrmTab -= new FormBase.OpenFrmTab(fnew_openfrmTab);
                 fnew.openfrmTab += new FormBase.OpenFrmTab(fnew_openfrmTab);
 
             }
@@ -357,7 +364,7 @@ namespace WMS.Frm
             {
                 this.ribbonButton.ItemLinks.Clear();
             }
-            Thread t = new Thread(() =>
+            Action t = () =>
             {
                 if (this.fnew != null)
 
@@ -381,8 +388,8 @@ namespace WMS.Frm
                             this.FunRibbon.Minimized = true;
                         }
                     }
-            });
-            t.Start();
+            };
+            t();
             if (fnew != null)
             {
                 return this.OfOpenWindow(fnew, classNew, caption);
