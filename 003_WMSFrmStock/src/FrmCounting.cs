@@ -701,6 +701,7 @@ namespace WMS.FrmStock
             }
             catch (Exception ex)
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                 SystemCommon.ShowInfoMessageBox("您的操作出错:" + Environment.NewLine + ex.Message);
                 return;
             }
