@@ -510,8 +510,9 @@ namespace WMS.FrmStock
             this.colGOODS_NAME.ColumnEdit = this.repositoryItemHyperLinkEdit1;
             this.colGOODS_NAME.FieldName = "GOODS_NAME";
             this.colGOODS_NAME.Name = "colGOODS_NAME";
-            this.colGOODS_NAME.OptionsColumn.AllowEdit = false;
-            this.colGOODS_NAME.OptionsColumn.AllowFocus = false;
+            this.colGOODS_NAME.OptionsColumn.AllowEdit = true;
+            this.colGOODS_NAME.OptionsColumn.ReadOnly = true;
+            this.colGOODS_NAME.OptionsColumn.AllowFocus = true;
             this.colGOODS_NAME.Visible = true;
             this.colGOODS_NAME.VisibleIndex = 3;
             this.colGOODS_NAME.Width = 283;
