@@ -145,7 +145,7 @@ namespace WMS.FrmStock
                 infoList = IBussFactory<BussCountingInfo>.Instance().GetList(model);
                 if (infoList != null)
                 {
-                    GCCountInfo.DataSource = infoList.OrderBy(r => r.STO_SEAT);
+                    GCCountInfo.DataSource = infoList.OrderBy(r => r.STO_SEAT).ToList();
                     GVCountInfo.RefreshData();
                 }
             }
