@@ -1202,6 +1202,7 @@ namespace WMS.FrmStock
                 catch (Exception)
                 {
                     SystemCommon.ShowInfoMessageBox("未知错误，请检查网络连接！如仍无法解决问题请联系我们！");
+                    return;
                 }
 
                 if (string.IsNullOrEmpty(errText))
@@ -1235,6 +1236,7 @@ namespace WMS.FrmStock
                 catch (Exception)
                 {
                     SystemCommon.ShowInfoMessageBox("未知错误，请检查网络连接！如仍无法解决问题请联系我们！");
+                    return;
                 }
 
                 if (string.IsNullOrEmpty(errText))
@@ -1808,7 +1810,11 @@ namespace WMS.FrmStock
             {
                 if (tabModel.UNIT != null)
                 {
-                    tabModel.UNIT_NAME = usomList.Find(p => p.VC_CHAR_VALUE == tabModel.UNIT).VC_DICTIONARY_NAME;
+                    DictionaryTabModel uom = usomList.Find(p => p.VC_CHAR_VALUE == tabModel.UNIT);
+                    if (uom != null)
+                    {
+                        tabModel.UNIT_NAME = uom.VC_DICTIONARY_NAME;
+                    }
                 }
             }
 
