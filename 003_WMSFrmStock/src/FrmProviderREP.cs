@@ -260,7 +260,6 @@ namespace WMS.FrmStock
             SplashScreenManager.ShowForm(lodFrm, lodFrm.GetType(), false, true, false, 30);
             SplashScreenManager.Default.SetWaitFormDescription("数据查询中，请等待...");
             BindProvideRepData();
-            SplashScreenManager.CloseForm();
         }
 
         /// <summary>
@@ -647,8 +646,11 @@ namespace WMS.FrmStock
         private void BindProvideRepData()
         {
             LoadForm lodFrm = new LoadForm();
-            SplashScreenManager.ShowForm(lodFrm, lodFrm.GetType(), false, true, false, 70);
-            SplashScreenManager.Default.SetWaitFormDescription("数据加载中...");
+            if (!SplashScreenManager.IsSplashFormVisible)
+            {
+                SplashScreenManager.ShowForm(lodFrm, lodFrm.GetType(), false, true, false, 70);
+                SplashScreenManager.Default.SetWaitFormDescription("数据加载中...");
+            }
             bindList = new List<ProvideRepModel>();
             proModel = new ProvideRepModel();
             Thread th = new Thread(delegate()
@@ -691,7 +693,11 @@ namespace WMS.FrmStock
                 }
                 catch (Exception ex)
                 {
-                    WMS.Common.SystemCommon.ShowErrorMessageBox("网络连接错误，请检查当前网络环境是否可用！");
+                    this.Invoke((MethodInvoker)(() =>
+                    {
+                        SplashScreenManager.CloseForm();
+                        WMS.Common.SystemCommon.ShowErrorMessageBox("网络连接错误，请检查当前网络环境是否可用！");
+                    }));
                 }
                 return;
             });

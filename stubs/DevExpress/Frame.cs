@@ -740,6 +740,7 @@ namespace DevExpress.XtraSplashScreen
     {
         private static Form form;
         public static SplashScreenManager Default { get; } = new SplashScreenManager();
+        public static bool IsSplashFormVisible => form != null && !form.IsDisposed;
 
         public static void ShowForm(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
         {
