@@ -74,9 +74,10 @@ namespace WMS.FrmStock
                         it.DUE_DATE = it.PRODUCTION_DATE.AddMonths(Convert.ToInt32(it.PERIOD));
                     }
 
-                    bgsStock.DataSource = miStockList;
-                    GCMiStock.DataSource = bgsStock;
                 }
+
+                bgsStock.DataSource = miStockList;
+                GCMiStock.DataSource = bgsStock;
             }
             catch (Exception)
             {
@@ -236,7 +237,11 @@ namespace WMS.FrmStock
                         return;
                     }
 
-                    item.LOCATION_ID = item.LOCATION_ID.Substring(0, item.LOCATION_ID.IndexOf(','));
+                    int commaIndex = item.LOCATION_ID.IndexOf(',');
+                    if (commaIndex >= 0)
+                    {
+                        item.LOCATION_ID = item.LOCATION_ID.Substring(0, commaIndex);
+                    }
                     item.OCCUPY_NUM = item.SHELVES_NUM - item.ABLE_NUM;
                 }
 
