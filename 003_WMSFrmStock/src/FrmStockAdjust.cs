@@ -428,19 +428,19 @@ namespace WMS.FrmStock
                 {
                     frmButtonItem["Check"].Enabled = false;
                 }
-                if (frmButtonItem.ContainsKey("Check"))
+                if (frmButtonItem.ContainsKey("Edit"))
                 {
                     frmButtonItem["Edit"].Enabled = false;
                 }
-                if (frmButtonItem.ContainsKey("Check"))
+                if (frmButtonItem.ContainsKey("Invalid"))
                 {
                     frmButtonItem["Invalid"].Enabled = false;
                 }
-                if (frmButtonItem.ContainsKey("Check"))
+                if (frmButtonItem.ContainsKey("Del"))
                 {
                     frmButtonItem["Del"].Enabled = false;
                 }
-                if (frmButtonItem.ContainsKey("Check"))
+                if (frmButtonItem.ContainsKey("Confirm"))
                 {
                     frmButtonItem["Confirm"].Enabled = false;
                 }
