@@ -104,7 +104,7 @@ namespace WMS.Model.RK
         /// </summary>
         private string location_name = "";
         [DisplayName("库位编号")]
-        [TableClmAttribute(JoinTableClmName = "LOCATION_NAME", JoinTableClm = "LOCATION_ID", ClmJoinTable = "T_CODEDISK", ClassName = "T_BASE_STORAGE_AREA_LOCATION")]
+        [TableClmAttribute(JoinTableClmName = "LOCATION_NAME", JoinTableClm = "LOCATION_ID", ClmJoinTable = "T_BASE_STORAGE_AREA_LOCATION", ClassName = "T_CODEDISK")]
         public string Location_id
         {
             get { return location_id; }
