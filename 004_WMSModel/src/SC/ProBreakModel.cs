@@ -35,7 +35,7 @@ namespace WMS.Model.SC
         /// </summary>
         private string _task_id;
         [DisplayName("任务编号")]
-        [TableClm(ClmJoinTable = "T_BASE_GOODS", JoinTableClm = "GOODS_ID", JoinTableClmName = "T_SC_TASK")]
+        [TableClm(ClmJoinTable = "T_SC_TASK", JoinTableClm = "TASK_ID", JoinTableClmName = "TASK_NAME")]
         public string TASK_ID
         {
             get { return _task_id; }
