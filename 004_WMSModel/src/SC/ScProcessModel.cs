@@ -64,7 +64,7 @@ namespace WMS.Model.SC
         /// 任务号
         /// </summary>
         [DisplayName("任务编号")]
-        [TableClm(ClmJoinTable = "T_BASE_GOODS", JoinTableClm = "GOODS_ID", JoinTableClmName = "T_SC_TASK")]
+        [TableClm(ClmJoinTable = "T_SC_TASK", JoinTableClm = "TASK_ID", JoinTableClmName = "TASK_NAME")]
         public string TASK_ID
         {
             get { return _task_id; }
