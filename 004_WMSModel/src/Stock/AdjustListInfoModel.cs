@@ -208,7 +208,7 @@ namespace WMS.Model.Stock
         /// 仓库编号
         /// </summary>
         [System.ComponentModel.DisplayName("仓库编号")]
-        [TableClm(JoinTableClmName = "STORAGE_AREA_NAME", JoinTableClm = "STORAGE_AREA_ID", ClmJoinTable = "T_BASE_STORAGE_AREA")]
+        [TableClm(JoinTableClmName = "STORAGE_NAME", JoinTableClm = "STORAGE_ID", ClmJoinTable = "T_BASE_STORAGEINFO")]
         public string Storage_id
         {
             get
