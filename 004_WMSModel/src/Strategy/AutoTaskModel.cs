@@ -34,14 +34,14 @@ namespace WMS.Model.Strategy
             set { _strategy_id = value; }
         }
         [DisplayName("事务类型")]
-        [TableClmAttribute(JoinTableClmName="WORK_ID",JoinTableClm="WORK_NAME",ClmJoinTable="t_base_worktype")]
+        [TableClmAttribute(JoinTableClmName="WORK_NAME",JoinTableClm="WORK_ID",ClmJoinTable="t_base_worktype")]
         public string TRAN_TYPE
         {
             get { return _tran_type; }
             set { _tran_type = value; }
         }
         [DisplayName("工种类型")]
-        [TableClmAttribute(JoinTableClmName = "WORK_ID", JoinTableClm = "WORK_NAME", ClmJoinTable = "t_base_worktype")]
+        [TableClmAttribute(JoinTableClmName = "WORK_NAME", JoinTableClm = "WORK_ID", ClmJoinTable = "t_base_worktype")]
         public string WORK_TYPE
         {
             get { return _work_type; }
