@@ -16,7 +16,7 @@ namespace WMS.SqlServerData.BaseData
         public DataTable GetStandSts(string sts)
         {
             string strsql = "select standid,standtype,(CASE  sts when '0' then '关闭' when '1' THEN  '空闲' when '2' then '占用' end ) sts from   T_Base_LTK_STAND";
-            if (sts.Trim().Length>0)
+            if (sts != null && sts.Trim().Length>0)
                 strsql = strsql + " where sts='" + EscapeSql(sts) + "'";
             strsql = strsql + " order by standid asc";
             return SystemDataObject.Instance.GetDataTable(strsql);
