@@ -62,7 +62,7 @@ namespace WMS.SqlServerData.BaseData
                 str.AppendLine("CONTENT,COLOR_ID,operatorid,operatedate,remark_type)");
                 str.AppendLine(" values (");
 
-                str.AppendLine(":CONTENT,:COLOR_ID,:operatorid,getdate(),:remark_type)");
+                str.AppendLine(":CONTENT,:COLOR_ID,:operatorid,sysdate,:remark_type)");
                 OracleParameter[] oracleParameter = new OracleParameter[]
                 {
                     new OracleParameter(":CONTENT",OracleDbType.Varchar2),
