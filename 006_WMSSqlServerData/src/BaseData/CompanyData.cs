@@ -74,7 +74,16 @@ namespace WMS.SqlServerData.BaseData
             strSql.Append("  left join (select com_id, com_name from T_BASE_COMPANY) a ");
             strSql.Append("  on a.com_id = t.group_id ");
             strSql.Append("  left join T_BASE_USERINFO u ");
-            strSql.Append("  on t.user_id = u.user_id ");
+            strSql.Append("  on t.user_id = u.user_id where 1 = 1 ");
+
+            if (!string.IsNullOrEmpty(strComName))
+            {
+                strSql.Append(" and t.com_name like '%" + SqlValue(strComName) + "%' ");
+            }
+            if (!string.IsNullOrEmpty(strComShortName))
+            {
+                strSql.Append(" and t.short like '%" + SqlValue(strComShortName) + "%' ");
+            }
 
             return SystemDataObject.Instance.GetDataTable(strSql.ToString());
         }
