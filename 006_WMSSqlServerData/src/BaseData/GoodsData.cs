@@ -16,7 +16,7 @@ namespace WMS.SqlServerData.BaseData {
     public class GoodsData : WMS.IData.IBase.IGoods {
         //获取商品组装成分
         public DataTable GetGoodsSts() {
-            string strSql = "select   GOODS_ID from [dbo].[T_SC_GOODS_MATERIAL]  group by GOODS_ID ";
+            string strSql = "select   GOODS_ID from T_SC_GOODS_MATERIAL  group by GOODS_ID ";
 
             return Instance.GetDataTable(strSql);
         }
@@ -276,7 +276,7 @@ namespace WMS.SqlServerData.BaseData {
             strSql = strSql + "'" + Literal(Measure.GVOLUME.ToString()) + "',";
             strSql = strSql + "'" + Literal(Measure.REMARK) + "',";
             strSql = strSql + "'" + Literal(Measure.UPDATE_MAN) + "',";
-            strSql += "getdate(),";
+            strSql += "sysdate,";
             strSql = strSql + "'" + Literal(Measure.VERSION) + "'";
             strSql += ")";
             Instance.ExecuteSql(strSql.ToString());
