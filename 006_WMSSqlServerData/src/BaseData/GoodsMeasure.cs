@@ -50,25 +50,22 @@ namespace WMS.SqlServerData.BaseData
         {
             string strSql = "";
 
-            strSql = @" Update  T_BASE_GOODS_MEASURE set (
-                        GOODS_ID,UNIT_ID,CONVERSION_RATIO,
-               STORAGE_LOCATION,CASES_STORED,BOX_CASES_STORED,GLONG,GWIDTH,GHEIGHT,GVOLUME,REMARK,UPDATE_MAN,UPDATE_DATE,VERSION )";
-            strSql += " = (";
-            strSql = strSql + "'" + Literal(Measure.GOODS_ID) + "',";
-            strSql = strSql + "'" + Literal(Measure.UNIT_ID) + "',";
-            strSql = strSql + "'" + Literal(Measure.CONVERSION_RATIO.ToString()) + "',";
-            strSql = strSql + "'" + Literal(Measure.STORAGE_LOCATION.ToString()) + "',";
-            strSql = strSql + "'" + Literal(Measure.CASES_STORED.ToString()) + "',";
-            strSql = strSql + "'" + Literal(Measure.BOX_CASES_STORED.ToString()) + "',";
-            strSql = strSql + "'" + Literal(Measure.GLONG.ToString()) + "',";
-            strSql = strSql + "'" + Literal(Measure.GWIDTH.ToString()) + "',";
-            strSql = strSql + "'" + Literal(Measure.GHEIGHT.ToString()) + "',";
-            strSql = strSql + "'" + Literal(Measure.GVOLUME.ToString()) + "',";
-            strSql = strSql + "'" + Literal(Measure.REMARK) + "',";
-            strSql = strSql + "'" + Literal(Measure.UPDATE_MAN) + "',";
-            strSql += "getdate(),";
-            strSql = strSql + "'" + Literal(Measure.VERSION) + "'";
-            strSql += ") where GOODS_ID = '" + Literal(Measure.GOODS_ID) + "' and UNIT_ID = '" + Literal(Measure.UNIT_ID) + "'";
+            strSql = @" Update  T_BASE_GOODS_MEASURE set ";
+            strSql = strSql + "GOODS_ID = '" + Literal(Measure.GOODS_ID) + "',";
+            strSql = strSql + "UNIT_ID = '" + Literal(Measure.UNIT_ID) + "',";
+            strSql = strSql + "CONVERSION_RATIO = '" + Literal(Measure.CONVERSION_RATIO.ToString()) + "',";
+            strSql = strSql + "STORAGE_LOCATION = '" + Literal(Measure.STORAGE_LOCATION.ToString()) + "',";
+            strSql = strSql + "CASES_STORED = '" + Literal(Measure.CASES_STORED.ToString()) + "',";
+            strSql = strSql + "BOX_CASES_STORED = '" + Literal(Measure.BOX_CASES_STORED.ToString()) + "',";
+            strSql = strSql + "GLONG = '" + Literal(Measure.GLONG.ToString()) + "',";
+            strSql = strSql + "GWIDTH = '" + Literal(Measure.GWIDTH.ToString()) + "',";
+            strSql = strSql + "GHEIGHT = '" + Literal(Measure.GHEIGHT.ToString()) + "',";
+            strSql = strSql + "GVOLUME = '" + Literal(Measure.GVOLUME.ToString()) + "',";
+            strSql = strSql + "REMARK = '" + Literal(Measure.REMARK) + "',";
+            strSql = strSql + "UPDATE_MAN = '" + Literal(Measure.UPDATE_MAN) + "',";
+            strSql += "UPDATE_DATE = getdate(),";
+            strSql = strSql + "VERSION = '" + Literal(Measure.VERSION) + "'";
+            strSql += " where GOODS_ID = '" + Literal(Measure.GOODS_ID) + "' and UNIT_ID = '" + Literal(Measure.UNIT_ID) + "'";
             Instance.ExecuteSql(strSql);
         }
 
