@@ -15,6 +15,7 @@ namespace Oracle.ManagedDataAccess.Client
         private const RegexOptions Opt = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant;
 
         private static readonly Regex Bracketed = new Regex(@"\[dbo\]\.|\[([\p{L}_]\w*)\]", Opt);
+        private static readonly Regex QuotedUpper = new Regex(@"""([A-Z_][A-Z0-9_$#]*)""", RegexOptions.CultureInvariant);
         private static readonly Regex SeqDotNextval = new Regex(@"\b(\w+)\.nextval\b", Opt);
         private static readonly Regex NextValueFor = new Regex(@"\bnext\s+value\s+for\s+(\w+)", Opt);
         private static readonly Regex SelectTop = new Regex(@"\b(select(\s+distinct)?)\s+top\s+(\d+)\b", Opt);
@@ -34,6 +35,9 @@ namespace Oracle.ManagedDataAccess.Client
             // "insert into [dbo].[T_STOCK_Invertory] ..." (AdjustListData.cs:130), "NEXT VALUE FOR [SEQ_SCHEDULING]"
             // (SchedulingData.cs:155): drop [dbo]. and the brackets.
             sql = Each(sql, Bracketed, (s, m, x) => Put(s, x.Index, x.Length, x.Groups[1].Success ? x.Groups[1].Value : ""));
+            // insert into t_base_datalog (OPERATOR, sqlstr, "CONTENT", ...) (LogBaseOracleData.cs:41): Oracle's quoted
+            // upper-case name is the plain column, which PostgreSQL keeps in lower case.
+            sql = Each(sql, QuotedUpper, (s, m, x) => Put(s, x.Index, x.Length, x.Value.ToLowerInvariant()));
             // "select seq_plc_taskinval.NEXTVAL from dual" (AutoRkData.cs:432)
             sql = Each(sql, SeqDotNextval, (s, m, x) => Put(s, x.Index, x.Length, "nextval('" + x.Groups[1].Value + "')"));
             // "select NEXT VALUE FOR seq_mi_stock_back" (MIStockBackData.cs:187)

@@ -38,7 +38,7 @@ namespace WMS.SqlServerData.BaseData
 
             try
             {
-                strSql = " insert into t_base_datalog (OPERATOR, sqlstr, [content], [function], parameters, ip, id,ACTORNAME) " +
+                strSql = " insert into t_base_datalog (OPERATOR, sqlstr, \"CONTENT\", \"FUNCTION\", parameters, ip, id,ACTORNAME) " +
                          " values ("+
                          "  :log_operator_id, :sqlstr, " + 
                          "  :log_content, :log_function," + 
