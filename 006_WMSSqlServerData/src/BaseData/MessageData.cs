@@ -127,12 +127,10 @@ namespace WMS.SqlServerData.BaseData
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from T_BASE_MESSAGE ");
             strSql.Append(" where ID=:ID ");
-            strSql.Append(" and   MESS_DATE between  convert(varchar(100),'"+DateTime.Now.AddDays(-7).ToString("yyyy-MM-dd")+"',23) and  convert(varchar(100),'"+DateTime.Now.AddDays(-2).ToString("yyyy-MM-dd")+"','23')");
+            strSql.Append(" and   MESS_DATE between  to_date('"+DateTime.Now.AddDays(-7).ToString("yyyy-MM-dd")+"','yyyy-mm-dd') and  to_date('"+DateTime.Now.AddDays(-2).ToString("yyyy-MM-dd")+"','yyyy-mm-dd')");
             OracleParameter[] parameters = {
-					new OracleParameter(":ID", OracleDbType.Varchar2),
-					new OracleParameter(":MESS_DATE", OracleDbType.Date)};
+					new OracleParameter(":ID", OracleDbType.Varchar2)};
             parameters[0].Value = model.ID;
-            parameters[1].Value = model.MESS_DATE;
             SystemDataObject.Instance.ExecuteSql(strSql.ToString(), parameters);
         }
 
@@ -152,7 +150,7 @@ namespace WMS.SqlServerData.BaseData
             strSql.Append("t.MESS_DEP,");
             strSql.Append("t.MESS_FLAG,");
             strSql.Append("t.AREA_ID,");
-            strSql.Append("g.STORAGE_AREA_ID STORAGE_AREA_NAME,");
+            strSql.Append("g.STORAGE_AREA_NAME STORAGE_AREA_NAME,");
             strSql.Append("t.STO_ID,");
             strSql.Append("t.MENU_FORM,");
             strSql.Append("t.WORK_TYPE,");
@@ -209,7 +207,7 @@ namespace WMS.SqlServerData.BaseData
                                mess_change_date,
                                mess_dep,
                                mess_flag,
-                               mess_form,
+                               menu_form,
                                sto_id,
                                area_id,
                                work_type,
@@ -260,7 +258,7 @@ namespace WMS.SqlServerData.BaseData
         public string GetSerialNum()
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select NEXT VALUE FOR SEQ_BASE_MESSAGE");
+            strSql.Append("select SEQ_BASE_MESSAGE.NEXTVAL from dual");
             return ((DataSet)SystemDataObject.Instance.GetDataSet(strSql.ToString())).Tables[0].Rows[0][0].ToString();
         }
 
