@@ -222,7 +222,11 @@ namespace WMS.SqlServerData.BaseData
         {
             string strRid = "select VC_DICTIONARY_NAME PALLET_NAME \r\n                                    from t_Sys_Dictionary_Tab \r\n                                    where VC_DICTIONARY_TYPE='pallet_type'\r\n                                    and vc_dictionary_id='" + EscapeSql(model.PALLET_TYPE) + "'";
             DataTable dt = SystemDataObject.Instance.GetDataTable(strRid);
-            string PALLET_NAME = dt.Rows[0][0].ToString();
+            string PALLET_NAME = string.Empty;
+            if (dt != null && dt.Rows.Count > 0)
+            {
+                PALLET_NAME = dt.Rows[0][0].ToString();
+            }
             model.PALLET_NAME = PALLET_NAME;
             StringBuilder sql = new StringBuilder();
             sql.AppendLine(" update T_BASE_PALLET ");
