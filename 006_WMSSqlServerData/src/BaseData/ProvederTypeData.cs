@@ -26,8 +26,8 @@ namespace WMS.SqlServerData.BaseData
                                      (case b.PRO_TYPE_NAME when '' then '主类型' else b.PRO_TYPE_NAME end ) PARENT_NAME,
                                     a.SORT,             --排序（默认0）
                                     a.VERSION           --版本号
-                            from t_base_provider_type a right join t_base_provider_type b on
-                              b.PRO_TYPE_ID = a.PARENT_ID";
+                            from t_base_provider_type a left join t_base_provider_type b on
+                              b.PRO_TYPE_ID = a.PARENT_ID where 1=1";
 
             if (providerTypeModel.PRO_TYPE_NAME != "" && providerTypeModel.PRO_TYPE_NAME != null)
             {
