@@ -33,7 +33,7 @@ namespace WMS.SqlServerData.BaseData
             string strSQLsss = GetRoleFun(RoleId);    //主功能集合
 
             DataTable dt = SystemDataObject.Instance.GetDataTable(strSQL);
-            DataTable dts = SystemDataObject.Instance.GetDataTable(strSQLss);
+            DataTable dts = SystemDataObject.Instance.GetDataTable(strSQLs);
             DataTable dtss = SystemDataObject.Instance.GetDataTable(strSQLsss);
             result.Tables.Add(dt);
             result.Tables.Add(dts);

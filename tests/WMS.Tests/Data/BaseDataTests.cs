@@ -487,7 +487,8 @@ namespace WMS.Tests.Data
             Assert.Contains(role, Col(data.GetRoleInfo(), "ROLE_ID"));
             DataSet all = data.GetRoleRelevanceInfo("R01");
             Assert.Contains("总公司", Col(all.Tables[0], "COM_NAME"));
-            Assert.Contains("10101", Col(all.Tables[1], "FUN_ID"));
+            Assert.Contains("库存盘点", Col(all.Tables[1], "MENU_NAME"));
+            Assert.Contains("10101", Col(all.Tables[2], "FUN_ID"));
             Assert.Equal("1", data.GetUserRole(user).Select("ROLE_ID = '" + role + "'")[0]["ISCHECK"].ToString());
             Assert.Equal("0", data.GetRoleDataByComIDAndUserID(user, "C01").Select("ROLE_ID = 'R01'")[0]["ISCHECK"].ToString());
             Assert.Equal(int.Parse(data.GetRoleId()) + 1, int.Parse(data.GetRoleId()));
