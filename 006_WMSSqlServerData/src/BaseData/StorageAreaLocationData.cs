@@ -163,7 +163,7 @@ namespace WMS.SqlServerData.BaseData
             strSql.AppendLine(" c.operatedate,              --操作日期                                             ");
             strSql.AppendLine("c.row1,c.cln,c.layer1,a.STORAGE_AREA_ID from                                                                               ");
             strSql.AppendLine("	T_BASE_STORAGE_AREA_LOCATION c left join T_BASE_LOC_AREA a on c.location_id = a.location_id ");
-            strSql.AppendLine(" left join t_base_storageinfo b on  c.storage_id = b.storage_id left join  T_BASE_STORAGE_AREA m on  c.STORAGE_ID=m.STORAGE_AREA_ID");
+            strSql.AppendLine(" left join t_base_storageinfo b on  c.storage_id = b.storage_id left join  T_BASE_STORAGE_AREA m on  a.STORAGE_AREA_ID=m.STORAGE_AREA_ID");
             strSql.AppendLine("where                                                                              ");
             strSql.AppendLine("	1=1 ");
             if (!string.IsNullOrEmpty(locationInfoModel.LOCATION_ID))
@@ -232,7 +232,7 @@ namespace WMS.SqlServerData.BaseData
             strSql.Append("\t\t\t   union all\r\n");
             strSql.Append("\r\n");
             strSql.Append("               select islock,location_id, row1, cln, layer1, Status, sort, decId,STORAGE_ID,LOCATION_HEIGHT,DEPTH   \r\n");
-            strSql.Append("               from T_BASE_STORAGE_AREA_LOCATION where location_id  not in (select location_id from T_MI_STOCK )) a " + "" + " order by a.cln asc, a.row1 asc,a.layer1 asc");
+            strSql.Append("               from T_BASE_STORAGE_AREA_LOCATION where location_id  not in (select location_id from T_MI_STOCK )) a " + (string.IsNullOrEmpty(decID) ? "" : " where a.decId='" + SqlText(decID) + "'") + " order by a.cln asc, a.row1 asc,a.layer1 asc");
             return SystemDataObject.Instance.GetDataTable(strSql.ToString());
         }
 
