@@ -170,7 +170,7 @@ namespace WMS.SqlServerData.BaseData
             strSql.AppendLine(" order by a.SORT");
             var strSqlList = " select a.STORAGE_ID,a.STORAGE_NAME from T_BASE_STORAGEINFO a";
 
-            return SystemDataObject.Instance.GetDataTable(strSqlList.ToString());
+            return SystemDataObject.Instance.GetDataTable(strSql.ToString());
         }
 
 
