@@ -124,7 +124,7 @@ namespace WMS.SqlServerData.BaseData
                             "                             t.Menu_Sort, --排序 from T_Base_Menu t\r\n" +
                             "                              t.STATUS,\t  t.MENU_VAL\r\n" +
                             "                           from T_Base_Menu t\r\n" +
-                            "                           left join T_Base_MenuRole a\r\n" +
+                            "                           join T_Base_MenuRole a\r\n" +
                             "                             on t.MENU_ID = a.menu_id    and  a.ROLE_ID in\r\n" +
                             "                                (select ROLE_ID FROM T_BASE_ROLE where USER_ID = :USER_ID)       where t.status='1'  order by Menu_Sort ";
 
@@ -184,7 +184,7 @@ namespace WMS.SqlServerData.BaseData
         public void resetPwd(string newPwd, string userID)
         {
             string sql = string.Format(@"update t_base_userinfo set PASSWORD='{0}'
-                     where USER_ID='{1}'", newPwd, userID);
+                     where USER_ID='{1}'", Q(newPwd), Q(userID));
             SystemDataObject.Instance.ExecuteSql(sql);
         }
 
@@ -218,9 +218,9 @@ namespace WMS.SqlServerData.BaseData
         public void OperateUser(UserDataModel userModel, List<string> listRoleId)
         {
             string strSql = string.Empty;
-            strSql = " delete from t_base_userinfo where User_ID = '" + userModel.USER_ID + "';";
-            strSql += " delete from t_Base_Userdepart where User_ID = '" + userModel.USER_ID + "';";
-            strSql += " delete from t_base_role where User_ID = '" + userModel.USER_ID + "';";
+            strSql = " delete from t_base_userinfo where User_ID = '" + Q(userModel.USER_ID) + "';";
+            strSql += " delete from t_Base_Userdepart where User_ID = '" + Q(userModel.USER_ID) + "';";
+            strSql += " delete from t_base_role where User_ID = '" + Q(userModel.USER_ID) + "';";
 
 
             string strTemp = string.Format(
@@ -284,19 +284,19 @@ VALUES
 ,'{26}'
 ,'{27}'
 ,'{28}');"
-                , userModel.PASSWORD, userModel.COM_ID, userModel.NAME, userModel.PHONE, userModel.QQ, userModel.EMAIL
-                , userModel.USER_ID, userModel.IP, userModel.NAMESHORT, "", userModel.ROLE_ID
-                , "", userModel.USER_STATUS, userModel.USRINFO_STATUS, userModel.USER_NUMBER
-                , userModel.USER_ENTRY, userModel.USER_DRIVING, userModel.INFO_USER, userModel.INFO_DATE,
-                userModel.IMG, userModel.STORAGE_ID, userModel.DRIVE_ID, userModel.DRIVE_STATUS,
-                 userModel.SEX, userModel.DRIVE_ACTIVE_TIME, userModel.DRIVE_LEVEL, userModel.ISDRIVER,
-                 userModel.USERNAME, userModel.DEP_ID
+                , Q(userModel.PASSWORD), Q(userModel.COM_ID), Q(userModel.NAME), Q(userModel.PHONE), Q(userModel.QQ), Q(userModel.EMAIL)
+                , Q(userModel.USER_ID), Q(userModel.IP), Q(userModel.NAMESHORT), "", Q(userModel.ROLE_ID)
+                , "", Q(userModel.USER_STATUS), Q(userModel.USRINFO_STATUS), Q(userModel.USER_NUMBER)
+                , Q(userModel.USER_ENTRY), Q(userModel.USER_DRIVING), Q(userModel.INFO_USER), Q(userModel.INFO_DATE),
+                Q(userModel.IMG), Q(userModel.STORAGE_ID), Q(userModel.DRIVE_ID), Q(userModel.DRIVE_STATUS),
+                 Q(userModel.SEX), Q(userModel.DRIVE_ACTIVE_TIME), Q(userModel.DRIVE_LEVEL), Q(userModel.ISDRIVER),
+                 Q(userModel.USERNAME), Q(userModel.DEP_ID)
                 );
 
             strSql += strTemp;
             foreach (string str in listRoleId)
             {
-                strSql += @"insert into t_base_role(user_id,role_id) values ('" + userModel.USER_ID + "','" + str + "');";
+                strSql += @"insert into t_base_role(user_id,role_id) values ('" + Q(userModel.USER_ID) + "','" + Q(str) + "');";
             }
 
             SystemDataObject.Instance.ExecuteSql(strSql);
@@ -316,16 +316,16 @@ VALUES
             StringBuilder strSql = new StringBuilder();
             List<OracleParameter[]> lsParam = new List<OracleParameter[]>();
 
-            string strnew = string.Format("delete from t_base_userinfo where User_ID ='{0}'", userModel.USER_ID);
+            string strnew = string.Format("delete from t_base_userinfo where User_ID ='{0}'", Q(userModel.USER_ID));
             list.Add(strnew);
 
-            string strDep = string.Format("delete from T_BASE_USERDEPART where User_ID ='{0}'", userModel.USER_ID);
+            string strDep = string.Format("delete from T_BASE_USERDEPART where User_ID ='{0}'", Q(userModel.USER_ID));
             list.Add(strDep);
 
-            string strRole = string.Format("delete from t_base_role where User_ID ='{0}'", userModel.USER_ID);
+            string strRole = string.Format("delete from t_base_role where User_ID ='{0}'", Q(userModel.USER_ID));
             list.Add(strRole);
 
-            string strUserArea = string.Format("delete from T_BASE_userArea where User_ID ='{0}'", userModel.USER_ID);
+            string strUserArea = string.Format("delete from T_BASE_userArea where User_ID ='{0}'", Q(userModel.USER_ID));
             list.Add(strUserArea);
 
 
@@ -339,11 +339,11 @@ VALUES
                     '{19}', '{20}'
                    )"
 
-                , userModel.PASSWORD, userModel.COM_ID, userModel.NAME, userModel.PHONE, userModel.QQ, userModel.EMAIL
-                , userModel.USER_ID, userModel.IP, userModel.NAMESHORT
-                , userModel.ROLE_ID, userModel.USER_STATUS, userModel.USRINFO_STATUS, userModel.USER_NUMBER
-                 , userModel.INFO_USER, userModel.STORAGE_ID, userModel.DRIVE_ID, userModel.DRIVE_STATUS == null ? "" : userModel.DRIVE_STATUS,
-                  userModel.SEX, userModel.DRIVE_ACTIVE_TIME, userModel.DRIVE_LEVEL == null ? "" : userModel.DRIVE_LEVEL, userModel.ISDRIVER
+                , Q(userModel.PASSWORD), Q(userModel.COM_ID), Q(userModel.NAME), Q(userModel.PHONE), Q(userModel.QQ), Q(userModel.EMAIL)
+                , Q(userModel.USER_ID), Q(userModel.IP), Q(userModel.NAMESHORT)
+                , Q(userModel.ROLE_ID), Q(userModel.USER_STATUS), Q(userModel.USRINFO_STATUS), Q(userModel.USER_NUMBER)
+                 , Q(userModel.INFO_USER), Q(userModel.STORAGE_ID), Q(userModel.DRIVE_ID), Q(userModel.DRIVE_STATUS == null ? "" : userModel.DRIVE_STATUS),
+                  Q(userModel.SEX), Q(userModel.DRIVE_ACTIVE_TIME), Q(userModel.DRIVE_LEVEL == null ? "" : userModel.DRIVE_LEVEL), Q(userModel.ISDRIVER)
                 );
 
             list.Add(strTemp);
@@ -352,19 +352,19 @@ VALUES
             {
                 strSql = new StringBuilder();
                 string strSql1 = string.Format(@"insert into t_base_role(user_id, role_id) values('{0}','{1}')"
-                    , userModel.USER_ID, str);
+                    , Q(userModel.USER_ID), Q(str));
                 list.Add(strSql1);
             }
 
             foreach (string comId in listComId)
             {
-                list.Add(string.Format("insert into T_BASE_USERDEPART(USER_ID, DEP_ID) values('{0}','{1}')", userModel.USER_ID, comId));
+                list.Add(string.Format("insert into T_BASE_USERDEPART(USER_ID, DEP_ID) values('{0}','{1}')", Q(userModel.USER_ID), Q(comId)));
             }
 
             foreach (UserAreaModel area in listArea)
             {
                 list.Add(string.Format("insert into T_BASE_USERAREA(USER_ID, AREA_ID, WORKKIND_ID, WORKLOAD, STORAGE_ID) values('{0}','{1}','{2}','{3}','{4}')"
-                    , userModel.USER_ID, area.AREA_ID, area.WORKKIND_ID, area.WORKLOAD, area.STORAGE_ID));
+                    , Q(userModel.USER_ID), Q(area.AREA_ID), Q(area.WORKKIND_ID), Q(area.WORKLOAD), Q(area.STORAGE_ID)));
             }
 
             SystemDataObject.Instance.ExecuteList(list);
@@ -373,7 +373,7 @@ VALUES
             {
                 if (userModel.IMG.Length > 10)
                 {
-                    string tmpstr = string.Format(@"update T_BASE_USERINFO set IMG=:IMG where USER_ID= '{0}'", userModel.USER_ID);
+                    string tmpstr = string.Format(@"update T_BASE_USERINFO set IMG=:IMG where USER_ID= '{0}'", Q(userModel.USER_ID));
                     OracleParameter[] parameter = new OracleParameter[] { new OracleParameter(":IMG", OracleDbType.Blob) };
                     parameter[0].Value = userModel.IMG;
                     try
@@ -396,15 +396,20 @@ VALUES
         /// <param name="strUserID">用户ID</param>
         public void UserDel(string strUserID)
         {
-            string strSql = "delete from t_base_userinfo where User_ID = '" + strUserID + "'";
+            string strSql = "delete from t_base_userinfo where User_ID = '" + Q(strUserID) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(strSql);
 
-            strSql = "delete from t_base_role where User_ID = '" + strUserID + "'";
+            strSql = "delete from t_base_role where User_ID = '" + Q(strUserID) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(strSql);
 
 
-            strSql = "delete from T_BASE_USERAREA where User_ID ='" + strUserID + "'";
+            strSql = "delete from T_BASE_USERAREA where User_ID ='" + Q(strUserID) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(strSql);
+        }
+
+        private static string Q(object value)
+        {
+            return value == null ? null : value.ToString().Replace("'", "''");
         }
 
         public void UserDepartData(string userID)
