@@ -33,10 +33,10 @@ namespace WMS.SqlServerData.BaseData
             strSql.Append("WORK_KIND=:WORK_KIND");
             strSql.Append(" where WORK_TYPE=:WORK_TYPE");
             OracleParameter[] parameters = {
-					new OracleParameter(":WORK_TYPE", OracleDbType.Varchar2),
-					new OracleParameter(":WORK_KIND", OracleDbType.Varchar2)};
-            parameters[0].Value = model.WORK_TYPE;
-            parameters[1].Value = model.WORK_KIND;
+					new OracleParameter(":WORK_KIND", OracleDbType.Varchar2),
+					new OracleParameter(":WORK_TYPE", OracleDbType.Varchar2)};
+            parameters[0].Value = model.WORK_KIND;
+            parameters[1].Value = model.WORK_TYPE;
             WMS.IData.SystemDataObject.Instance.ExecuteSql(strSql.ToString(), parameters);
         }
 
