@@ -95,7 +95,7 @@ namespace WMS.SqlServerData.CKData
         public void InCgorder(CgOrder order)
         {
             string str = " insert into T_CG_ORDER(CGORDERID,PROVIDER_ID,[ORDERID],[EndDate],[LATEDATE],[ORDER_PRICE],[CONTRACTNUM],[ORDER_NOW_PRICE],[DISCOUNT],[FINAN_AUDIT_MAN],[AUDIT_MAN],[BGSTS],[PAY_DATE],[PAY_TYPE],[REMARK],CREATE_MAN)" +
-                "values('" + SqlText(order.CGORDERID) + "','" + SqlText(order.PROVIDER_ID) + "','" + SqlText(order.ORDERID) + "','" + order.ENDDATE.ToString() + "', '" + order.LATEDATE.ToString() + "','" + order.ORDER_PRICE.ToString() + "','" + SqlText(order.CONTRACTNUM) + "', '" + order.ORDER_NOW_PRICE.ToString() + "','" + order.DISCOUNT.ToString() + "','" + SqlText(order.FINAN_AUDIT_MAN) + "',' " + SqlText(order.AUDIT_MAN) + "','" + SqlText(order.BGSTS) + "','" + order.PAY_DATE.ToString() + "','" + SqlText(order.PAY_TYPE) + "','" + SqlText(order.REMARK) + "','" + SqlText(order.CREATE_MAN) + "' )";
+                "values('" + SqlText(order.CGORDERID) + "','" + SqlText(order.PROVIDER_ID) + "','" + SqlText(order.ORDERID) + "','" + order.ENDDATE.ToString() + "', '" + order.LATEDATE.ToString() + "','" + order.ORDER_PRICE.ToString() + "','" + SqlText(order.CONTRACTNUM) + "', '" + order.ORDER_NOW_PRICE.ToString() + "','" + order.DISCOUNT.ToString() + "','" + SqlText(order.FINAN_AUDIT_MAN) + "','" + SqlText(order.AUDIT_MAN) + "','" + SqlText(order.BGSTS) + "','" + order.PAY_DATE.ToString() + "','" + SqlText(order.PAY_TYPE) + "','" + SqlText(order.REMARK) + "','" + SqlText(order.CREATE_MAN) + "' )";
             SystemDataObject.Instance.ExecuteSql(str);
         }
 
@@ -310,7 +310,7 @@ namespace WMS.SqlServerData.CKData
             }
             if (model.CREATE_DATE.Year.ToString() != "1900")
             {
-                strSql += " and convert(varchar(100),a.CREATE_DATE,23) >= '" + model.CREATE_DATE.ToString() + "'";
+                strSql += " and convert(varchar(100),a.CREATE_DATE,23) >= '" + model.CREATE_DATE.ToString("yyyy-MM-dd") + "'";
             }
             if (!string.IsNullOrEmpty(model.EXPRESSNO))
             {
