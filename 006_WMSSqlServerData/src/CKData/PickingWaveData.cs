@@ -118,7 +118,7 @@ namespace WMS.SqlServerData.CKData
             strSql.AppendLine("insert into T_CK_PICKINGWAVE(");
             strSql.AppendLine("PICKINGID,OPERATOR_MAN,STORAGE_ID,AREA_ID,CREATE_PERSON,CREATE_DATE,REMARK,PRINT_COUNT,STATUS)");
             strSql.AppendLine(" values (");
-            strSql.AppendLine(":PICKINGID,:OPERATOR_MAN,:STORAGE_ID,:AREA_ID,:CREATE_PERSON,getdate(),:REMARK,0,'0')");
+            strSql.AppendLine(":PICKINGID,:OPERATOR_MAN,:STORAGE_ID,:AREA_ID,:CREATE_PERSON,sysdate,:REMARK,0,'0')");
             OracleParameter[] prams = {
 					new OracleParameter(":PICKINGID", OracleDbType.Varchar2),//拣货单号
 					new OracleParameter(":OPERATOR_MAN", OracleDbType.Varchar2),//拣货人（班组）
