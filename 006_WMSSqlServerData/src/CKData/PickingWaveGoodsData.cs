@@ -13,6 +13,11 @@ namespace WMS.SqlServerData.CKData
     public class PickingWaveGoodsData:WMS.IData.ICK.IPickingWaveGoods
 
     {
+        private static string Q(object v)
+        {
+            return v == null ? null : v.ToString().Replace("'", "''");
+        }
+
         /// <summary>
         /// 根据扫描的库位编号获取是否存在拣货单
         /// </summary>
@@ -20,7 +25,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns>存在(true)不存在（false）</returns>
         public bool getPickData(string locid)
         {
-            string sql = "select * from T_CK_PICKINGWAVEGOODS where LOC_ID='" + locid + "' ";
+            string sql = "select * from T_CK_PICKINGWAVEGOODS where LOC_ID='" + Q(locid) + "' ";
             DataTable dt = SystemDataObject.Instance.GetDataTable(sql);
             if (dt.Rows.Count > 0)
             {
@@ -112,7 +117,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public DataTable getyck(string remark, string layer)
         {
-            string sql = "select DISTINCT D.LOCATION_ID ,D.STORAGE_ID,D.GOODS_ID,D.SHELVES_NUM,D.CTL,D.PROVIDER_ID,D.STORAGE_ID,D.SORT FROM (select a.*,B.SORT from t_mi_stock a left join t_base_storage_area_location b on a.location_id=b.location_id where b.remark='" + remark + "' and b.layer1='" + layer + "' and b.storage_id='JXJWYCK'  )  D ORDER BY SORT DESC";
+            string sql = "select DISTINCT D.LOCATION_ID ,D.STORAGE_ID,D.GOODS_ID,D.SHELVES_NUM,D.CTL,D.PROVIDER_ID,D.STORAGE_ID,D.SORT FROM (select a.*,B.SORT from t_mi_stock a left join t_base_storage_area_location b on a.location_id=b.location_id where b.remark='" + Q(remark) + "' and b.layer1='" + Q(layer) + "' and b.storage_id='JXJWYCK'  )  D ORDER BY SORT DESC";
             return SystemDataObject.Instance.GetDataTable(sql);
 
         }
@@ -155,7 +160,7 @@ namespace WMS.SqlServerData.CKData
         /// <param name="STORAGE_ID"></param>
         public void DelCtlPickGoods(string ctl,string STORAGE_ID)
         {
-             string queryString = " Delete T_CK_PICKINGWAVEGOODS where ctl='" + ctl + "' and STORAGE_ID='"+ STORAGE_ID + "'";
+             string queryString = " Delete T_CK_PICKINGWAVEGOODS where ctl='" + Q(ctl) + "' and STORAGE_ID='"+ Q(STORAGE_ID) + "'";
               SystemDataObject.Instance.ExecuteSql(queryString);
         }
 
@@ -242,7 +247,7 @@ namespace WMS.SqlServerData.CKData
         /// <param name="wgh"></param>
         public void UpDateWghMisBak(string barcode,string wgh)
         {
-            string queryString = "update T_MI_STOCK_BACK set WGH='" + wgh + "' where BARCODE='" + barcode + "' ";
+            string queryString = "update T_MI_STOCK_BACK set WGH='" + Q(wgh) + "' where BARCODE='" + Q(barcode) + "' ";
             SystemDataObject.Instance.ExecuteSql(queryString);
         }
         /// <summary>
@@ -317,35 +322,35 @@ namespace WMS.SqlServerData.CKData
             queryString.AppendLine("where 1 = 1 ");
             if (!string.IsNullOrEmpty(model.PICKINGID))
             {
-                queryString.AppendLine(" and a.PICKINGID = '" + model.PICKINGID + "' ");
+                queryString.AppendLine(" and a.PICKINGID = '" + Q(model.PICKINGID) + "' ");
             }
             if (!string.IsNullOrEmpty(model.OUT_ID))
             {
-                queryString.AppendLine(" and a.OUT_ID = '" + model.OUT_ID + "' ");
+                queryString.AppendLine(" and a.OUT_ID = '" + Q(model.OUT_ID) + "' ");
             }
             if (!string.IsNullOrEmpty(model.PUTIN_ID))
             {
-                queryString.AppendLine(" and a.PUTIN_ID = '" + model.PUTIN_ID + "' ");
+                queryString.AppendLine(" and a.PUTIN_ID = '" + Q(model.PUTIN_ID) + "' ");
             }
             if (!string.IsNullOrEmpty(model.DOCCTNUMBER))
             {
-                queryString.AppendLine(" and a.DOCCTNUMBER = '" + model.DOCCTNUMBER + "' ");
+                queryString.AppendLine(" and a.DOCCTNUMBER = '" + Q(model.DOCCTNUMBER) + "' ");
             }
             if (!string.IsNullOrEmpty(model.GOOD_ID))
             {
-                queryString.AppendLine(" and a.GOOD_ID = '" + model.GOOD_ID + "' ");
+                queryString.AppendLine(" and a.GOOD_ID = '" + Q(model.GOOD_ID) + "' ");
             }
             if (!string.IsNullOrEmpty(model.LOC_ID))
             {
-                queryString.AppendLine(" and a.LOC_ID = '" + model.LOC_ID + "' ");
+                queryString.AppendLine(" and a.LOC_ID = '" + Q(model.LOC_ID) + "' ");
             }
             if (!string.IsNullOrEmpty(model.LOC_ID))
             {
-                queryString.AppendLine(" and a.LOC_ID = '" + model.LOC_ID + "' ");
+                queryString.AppendLine(" and a.LOC_ID = '" + Q(model.LOC_ID) + "' ");
             }
             if (!string.IsNullOrEmpty(model.status))
             {
-                queryString.AppendLine(" and a.status = '" + model.status + "' ");
+                queryString.AppendLine(" and a.status = '" + Q(model.status) + "' ");
             }
             queryString.AppendLine(" order by a.PICKINGID");
             return SystemDataObject.Instance.GetDataTable(queryString.ToString());
@@ -407,7 +412,7 @@ namespace WMS.SqlServerData.CKData
 
         public bool DEL_T_CK_ORDERS(string loc,string goodid)
         {
-            string no = "delete  from T_MI_STOCK  where LOCATION_ID='" + loc + "'and  GOODS_ID='" + goodid + "' ";
+            string no = "delete  from T_MI_STOCK  where LOCATION_ID='" + Q(loc) + "'and  GOODS_ID='" + Q(goodid) + "' ";
             if (SystemDataObject.Instance.ExecuteSqlCommit(no) > 0)
             {
                 return true;
@@ -443,8 +448,8 @@ namespace WMS.SqlServerData.CKData
 
         public bool delete_t_ckorder(string ORDER_ID)
         {
-            string sql = "  DELETE FROM  T_CK_ORDERDETAIL  WHERE ORDER_ID='" + ORDER_ID + "' ;" +
-                "  DELETE FROM T_CK_ORDERS WHERE ORDER_ID='" + ORDER_ID + "'";
+            string sql = "  DELETE FROM  T_CK_ORDERDETAIL  WHERE ORDER_ID='" + Q(ORDER_ID) + "' ;" +
+                "  DELETE FROM T_CK_ORDERS WHERE ORDER_ID='" + Q(ORDER_ID) + "'";
 
             SystemDataObject.Instance.ExecuteSql(sql);
 
@@ -452,8 +457,8 @@ namespace WMS.SqlServerData.CKData
         }
         public void SerLocWaitInSts(string ctl, string goodsid, string barcode, string GOODS_NUM_SJ, string out_id, string status, string GoodsMeaSure, string PACKING_NUM)
         {
-            string queryString = "  Update  T_CK_PICKINGWAVEGOODS   set Status = '"+ status + "',GOODS_NUM_SJ="+ GOODS_NUM_SJ + ", barcode='"+ barcode + "', ctl='"+ctl+ "' ,"+
-                "PACKING_NUM='" + PACKING_NUM + "',GOODS_MEASURE_ID='"+ GoodsMeaSure + "'  where   GOOD_ID='"+ goodsid + "' and OUT_ID='"+ out_id + "'";
+            string queryString = "  Update  T_CK_PICKINGWAVEGOODS   set Status = '"+ Q(status) + "',GOODS_NUM_SJ='"+ Q(GOODS_NUM_SJ) + "', barcode='"+ Q(barcode) + "', ctl='"+Q(ctl)+ "' ,"+
+                "PACKING_NUM='" + Q(PACKING_NUM) + "',GOODS_MEASURE_ID='"+ Q(GoodsMeaSure) + "'  where   GOOD_ID='"+ Q(goodsid) + "' and OUT_ID='"+ Q(out_id) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(queryString);
 
         }
@@ -494,7 +499,7 @@ namespace WMS.SqlServerData.CKData
         }
         public void DelHandGoods(string locid)
         {
-            string sql = "delete T_CK_PICKINGWAVEGOODS where LOC_ID='" + locid + "';update  T_BASE_STORAGE_AREA_LOCATION set STATUS='1',HASVOLUME='1' where LOCATION_ID='" + locid + "'";
+            string sql = "delete T_CK_PICKINGWAVEGOODS where LOC_ID='" + Q(locid) + "';update  T_BASE_STORAGE_AREA_LOCATION set STATUS='1',HASVOLUME='1' where LOCATION_ID='" + Q(locid) + "'";
 
             SystemDataObject.Instance.ExecuteSqlCommit(sql.ToString());
         }
@@ -521,10 +526,10 @@ namespace WMS.SqlServerData.CKData
             queryString.AppendLine(" GOODS_NUM,SPECIFICATION,PROVIDER_ID,UNIT,REMARK,");
             queryString.AppendLine(" SCALE_UNIT,MISTOCK_NUM,PICKING_NUM,PRICE,STORAGE_AREA_ID,STORAGE_ID,CTL,GOODS_NUM_SJ,ProDucLotId,BARCODE,plcid,GOODS_NAME,outStand,typests,PACKING_NUM,status,ware_date)");
             queryString.AppendLine(" values (");
-            queryString.AppendLine("'" + model.PICKINGID + "','" + model.OUT_ID + "','" + model.PUTIN_ID + "','" + model.DOCCTNUMBER + "','" + model.GOOD_ID + "',");
-            queryString.AppendLine("'" + model.LOC_ID + "','" + model.GOODS_NUM + "','" + model.SPECIFICATION + "','" + model.PROVIDER_ID + "','" + model.UNIT + "','" + model.REMARK + "',");
-            queryString.AppendLine(" '" + model.SCALE_UNIT + "','" + model.MISTOCK_NUM + "','" + model.PICKING_NUM + "','" + model.PRICE + "','" + model.AREA_ID + "','" + model.STORAGE_ID + "',");
-            queryString.AppendLine(" '" + model.CTL + "','" + model.GOODS_NUM_SJ + "','" + model.ProDucLotId + "','" + model.BARCODE + "','" + model.plcId + "','" + model.GOODS_NAME + "','"+ model.outStand + "','2','"+model.PACKING_NUM+ "','"+model.status+ "',to_date('" + model.WARE_DATE  + "','yyyy/MM/dd hh24:mi:ss'))");
+            queryString.AppendLine("'" + Q(model.PICKINGID) + "','" + Q(model.OUT_ID) + "','" + Q(model.PUTIN_ID) + "','" + Q(model.DOCCTNUMBER) + "','" + Q(model.GOOD_ID) + "',");
+            queryString.AppendLine("'" + Q(model.LOC_ID) + "','" + Q(model.GOODS_NUM) + "','" + Q(model.SPECIFICATION) + "','" + Q(model.PROVIDER_ID) + "','" + Q(model.UNIT) + "','" + Q(model.REMARK) + "',");
+            queryString.AppendLine(" '" + Q(model.SCALE_UNIT) + "','" + Q(model.MISTOCK_NUM) + "','" + Q(model.PICKING_NUM) + "','" + Q(model.PRICE) + "','" + Q(model.AREA_ID) + "','" + Q(model.STORAGE_ID) + "',");
+            queryString.AppendLine(" '" + Q(model.CTL) + "','" + Q(model.GOODS_NUM_SJ) + "','" + Q(model.ProDucLotId) + "','" + Q(model.BARCODE) + "','" + Q(model.plcId) + "','" + Q(model.GOODS_NAME) + "','"+ Q(model.outStand) + "','2','"+Q(model.PACKING_NUM)+ "','"+Q(model.status)+ "',to_date('" + Q(model.WARE_DATE)  + "','yyyy/MM/dd hh24:mi:ss'))");
             
             SystemDataObject.Instance.ExecuteSql(queryString.ToString());
         }
@@ -594,7 +599,7 @@ namespace WMS.SqlServerData.CKData
         {
             StringBuilder queryString = new StringBuilder();
             queryString.AppendLine("delete from T_CK_PICKINGWAVEGOODS ");
-            queryString.AppendLine(" where ProDucLotId=:ProDucLotId and  BARCODE='" + BARCODE + "' and LOC_ID='"+localId+"' ");
+            queryString.AppendLine(" where ProDucLotId=:ProDucLotId and  BARCODE='" + Q(BARCODE) + "' and LOC_ID='"+Q(localId)+"' ");
             OracleParameter[] parameters ={                                    
 					new OracleParameter(":ProDucLotId", OracleDbType.Varchar2),
                                        	};
@@ -632,6 +637,11 @@ namespace WMS.SqlServerData.CKData
     }
     public class PickingWaveInfo:WMS.IData.ICK.IPickingWaveInfo
     {
+        private static string Q(object v)
+        {
+            return v == null ? null : v.ToString().Replace("'", "''");
+        }
+
         public DataTable GetPickInfo(string pickId,string goosid)
         {
             string queryString = "select t.*,a.GOODS_NAME from T_CK_PICKINGWAVE_INFO t " +
@@ -641,13 +651,13 @@ namespace WMS.SqlServerData.CKData
 
         public void InsertPickingInfo(PickngWaveInfo info)
         {
-            string queryString = "  insert into T_CK_PICKINGWAVE_INFO(  GOOD_ID , PICKING_NUM , BARCODE , CTL , PICKINGID , GOODS_MEASURE_ID , SPECIFICATION , GOODSVOLUME,  LOCATION_ID ) values('" + info.GOOD_ID + "','" + info.PICKING_NUM + "','" + info.BARCODE + "','" + info.CTL + "','" + info.PICKINGID + "','" + info.GOODS_MEASURE_ID + "','" + info.SPECIFICATION + "','" + info.GOODSVOLUME + "','" + info.LOCATION_ID + "')";
+            string queryString = "  insert into T_CK_PICKINGWAVE_INFO(  GOOD_ID , PICKING_NUM , BARCODE , CTL , PICKINGID , GOODS_MEASURE_ID , SPECIFICATION , GOODSVOLUME,  LOCATION_ID ) values('" + Q(info.GOOD_ID) + "','" + Q(info.PICKING_NUM) + "','" + Q(info.BARCODE) + "','" + Q(info.CTL) + "','" + Q(info.PICKINGID) + "','" + Q(info.GOODS_MEASURE_ID) + "','" + Q(info.SPECIFICATION) + "','" + Q(info.GOODSVOLUME) + "','" + Q(info.LOCATION_ID) + "')";
 
             SystemDataObject.Instance.ExecuteSql(queryString);
         }
         public void DelePickingInfo(string picking,string locId)
         {
-            string sql = " delete T_CK_PICKINGWAVE_INFO where PICKINGID='" + picking + "' and LOCATION_ID='"+ locId + "'";
+            string sql = " delete T_CK_PICKINGWAVE_INFO where PICKINGID='" + Q(picking) + "' and LOCATION_ID='"+ Q(locId) + "'";
 
             SystemDataObject.Instance.ExecuteSql(sql);
         }
