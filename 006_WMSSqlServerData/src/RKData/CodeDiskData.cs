@@ -172,7 +172,8 @@ namespace WMS.SqlServerData.RKData
                                               "SCALE_UNIT =:SCALE_UNIT,                 --重量UNIT\r\n" +
                                               "price =:PRICE," +
                                               "ConveyorID=:ConveyorID" +
-                                              " where WAREHOUSING_ID =  :WAREHOUSING_ID   --通知单编号 ";
+                                              " where WAREHOUSING_ID =  :WAREHOUSING_ID   --通知单编号 \r\n" +
+                                              " and Pallet_ID = :W_PALLET_ID and GOODS_ID = :W_GOODS_ID";
             
 
             SystemDataObject.Instance.ExecuteSql(strSql, new OracleParameter(":STORAGE_AREA_ID", list_model.Storage_area_id),
@@ -186,7 +187,8 @@ namespace WMS.SqlServerData.RKData
                 new OracleParameter(":OPERATORID", list_model.OperatorID), new OracleParameter(":OPERATEDATE", list_model.OperateDate),
                 new OracleParameter(":GVOLUM", list_model.Gvolume), new OracleParameter(":GOODS_TYPEID", list_model.Goods_type_id),
                 new OracleParameter(":SCALE_UNIT", list_model.Scale_unit), new OracleParameter(":PRICE", list_model.Price),
-                new OracleParameter(":ConveyorID", list_model.ConveyorID), new OracleParameter(":WAREHOUSING_ID", list_model.Warehousing_id));
+                new OracleParameter(":ConveyorID", list_model.ConveyorID), new OracleParameter(":WAREHOUSING_ID", list_model.Warehousing_id),
+                new OracleParameter(":W_PALLET_ID", list_model.Pallet_id), new OracleParameter(":W_GOODS_ID", list_model.Goods_id));
         }
 
         public void DelCiskCtlGoodsId(string ctl, string orderId, string goodsId)

@@ -272,15 +272,18 @@ namespace WMS.Tests.Data
         public void CodeDisk_AddFindUpdateMoveDelete()
         {
             var data = DataProvider.Instance.CodeDisk;
-            string w = NewId(), p = NewId(), p2 = NewId();
+            string w = NewId(), p = NewId(), p2 = NewId(), p3 = NewId();
             var model = new CodeDiskModel { Warehousing_id = w, Pallet_id = p, Goods_id = "G1", Goods_Num = 3, STORAGE_ID = "S1", Location_id = "L1" };
             data.AddZpData(model);
             Assert.Equal(p, data.GetCodeDisk(model).Rows[0]["PALLET_ID"]);
 
+            data.AddZpData(new CodeDiskModel { Warehousing_id = w, Pallet_id = p3, Goods_id = "G2", Goods_Num = 1, STORAGE_ID = "S1", Location_id = "L1" });
             model.Goods_Num = 8;
             model.Location_id = "L2";
             data.ExecCodeDIskUpdate(model);
             Assert.Equal("8", data.GetCodeDisk(model).Rows[0]["GOODS_NUM"]);
+            Assert.Equal("L1", Value("select LOCATION_ID from T_RK_CODEDISK where PALLET_ID = '" + p3 + "'"));
+            data.DelCiskCtl(p3);
 
             data.UpdateDiskPallet(p, p2);
             data.DelCiskCtlGoodsId(p2, w, "G1");
