@@ -223,7 +223,7 @@ namespace WMS.SqlServerData.RKData
             if (!String.IsNullOrEmpty(model.NOTICE_ID))
             {
                 strSql.Append("update T_RK_WARE_NOTICE set ");
-                strSql.Append("WARE_COUNT=ISNULL(WARE_COUNT,0)-:WARE_COUNT,");
+                strSql.Append("WARE_COUNT=nvl(WARE_COUNT,0)-:WARE_COUNT,");
                 strSql.Append("WARE_DATE=:WARE_DATE");
                 strSql.Append(" where WAREHOUSING_ID=:WAREHOUSING_ID ");
                 sqltxt.Add(strSql.ToString());
@@ -238,7 +238,7 @@ namespace WMS.SqlServerData.RKData
             if (!String.IsNullOrEmpty(model.RECE_ID))
             {
                 strSql.Append("update T_RK_RECEIVING set ");
-                strSql.Append("STO_NUM_SUM=ISNULL(STO_NUM_SUM,0)-:STO_NUM_SUM");
+                strSql.Append("STO_NUM_SUM=nvl(STO_NUM_SUM,0)-:STO_NUM_SUM");
                 strSql.Append(" where RECE_ID=:RECE_ID ");
                 sqltxt.Add(strSql.ToString());
                 parameterList.Add(new OracleParameter[] {
@@ -317,7 +317,7 @@ namespace WMS.SqlServerData.RKData
         public void SetDocStatus(string status, string lotId)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(" delete from  T_RK_STORAGE_LOT where LOT_ID='" + SqlText(lotId) + "'  ");
+            strSql.Append(" update T_RK_STORAGE_LOT set STATUS='" + SqlText(status) + "' where LOT_ID='" + SqlText(lotId) + "'  ");
             SystemDataObject.Instance.ExecuteSql(strSql.ToString());
         }
         #endregion
@@ -610,7 +610,7 @@ namespace WMS.SqlServerData.RKData
                     strSql.Append("OPERATEDATE=:OPERATEDATE,");
                     strSql.Append("PRICE=:PRICE,");
                     strSql.Append("SCALE_UNIT=:SCALE_UNIT");
-                    strSql.Append(" where LOT_ID=:LOT_ID and GOODS_ID=:GOODS_ID and AREA_ID=:AREA_ID");
+                    strSql.Append(" where LOT_ID=:LOT_ID and GOODS_ID=:GOODS_ID and AREA_ID=:AREA_ID and STORAGE_ID=:STORAGE_ID");
                     myStrList.Add(strSql.ToString());
                     param.Add(InfoParameters(storageLotInfoModel));
                     strSql.Clear();

@@ -212,7 +212,7 @@ namespace WMS.Tests.Data
 
             data.AddLotData(lot);
             data.SetDocStatus("1", l);
-            Assert.Null(Value("select 1 from T_RK_STORAGE_LOT where LOT_ID = '" + l + "'"));
+            Assert.Equal("1", Value("select STATUS from T_RK_STORAGE_LOT where LOT_ID = '" + l + "'"));
         }
 
         // UpdateAcceptance(model) binds each value to its own column (issue 11, D4)
