@@ -303,7 +303,7 @@ namespace WMS.SqlServerData.RKData
             StringBuilder sbSql = new StringBuilder();
             sbSql.AppendLine("update T_RK_WARE_NOTICE set ");
             sbSql.AppendLine("CONFIRM_PERSON=:CONFIRM_PERSON,");
-            sbSql.AppendLine("CONFIRM_DATE=getdate(),");
+            sbSql.AppendLine("CONFIRM_DATE=sysdate,");
             sbSql.AppendLine("STATE=:STATE");
             sbSql.AppendLine(" where WAREHOUSING_ID=:WAREHOUSING_ID ");
 
@@ -348,7 +348,7 @@ namespace WMS.SqlServerData.RKData
            sbSql.AppendLine("WARE_DATE=:WARE_DATE,");
            sbSql.AppendLine("SHELVES_DATE=:SHELVES_DATE,");
            sbSql.AppendLine("RECORD_PERSON=:RECORD_PERSON,");
-           sbSql.AppendLine("RECORD_DATE=getdate(),");
+           sbSql.AppendLine("RECORD_DATE=sysdate,");
            sbSql.AppendLine("CLOSE_PERSON=:CLOSE_PERSON,");
            sbSql.AppendLine("CLOSE_DATE=:CLOSE_DATE,");
            sbSql.AppendLine("CLOSE_REASON=:CLOSE_REASON,");
@@ -457,7 +457,7 @@ namespace WMS.SqlServerData.RKData
        {
            StringBuilder sbSql = new StringBuilder();
            sbSql.AppendLine("update T_RK_WARE_NOTICE set ");
-           sbSql.AppendLine("SHELVES_DATE=getdate(),");
+           sbSql.AppendLine("SHELVES_DATE=sysdate,");
            sbSql.AppendLine("STATE=:STATE");
            sbSql.AppendLine(" where WAREHOUSING_ID=:WAREHOUSING_ID ");
 
