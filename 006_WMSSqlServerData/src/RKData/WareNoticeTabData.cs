@@ -92,11 +92,11 @@ namespace WMS.SqlServerData.RKData
             {
                 strSql.AppendLine(" and a.WAREHOUSING_ID = '" + SafeValue(model.WAREHOUSING_ID) + "' ");
             }
-            if (model.GOODS_ID != "")
+            if (!string.IsNullOrEmpty(model.GOODS_ID))
             {
                 strSql.AppendLine(" and a.GOODS_ID = '" + SafeValue(model.GOODS_ID) + "' ");
             }
-            if (model.STORAGE_ID != "")
+            if (!string.IsNullOrEmpty(model.STORAGE_ID))
             {
                 strSql.AppendLine(" and a.STORAGE_ID = '" + SafeValue(model.STORAGE_ID) + "' ");
             }
