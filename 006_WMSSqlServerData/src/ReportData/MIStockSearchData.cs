@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Data;
+using System.Globalization;
 using WMS.Model.Stock;
 using WMS.IData.IReport;
 using WMS.IData;
@@ -108,7 +109,7 @@ namespace WMS.SqlServerData.ReportData
 		//转移储位
 		public DataTable GetMoveLot(string row, string cln, string layer,string area)
 		{
-			string sql = @"select location_id,abs(cln-" + cln + ") as c,abs(remark-"+area+") as a from T_BASE_STORAGE_AREA_LOCATION where cln!='" + EscapeSql(cln) + "'"
+			string sql = @"select location_id,abs(cln-" + SqlNumber(cln) + ") as c,abs(remark-"+SqlNumber(area)+") as a from T_BASE_STORAGE_AREA_LOCATION where cln!='" + EscapeSql(cln) + "'"
 				+ " and layer1='" + EscapeSql(layer) + "' and status='0'" + "  and location_id  not in (select location_id from t_mi_stock where location_id is not null) AND OUTSTAND1='0' order by a asc,c asc ,sort asc ";
 
 			return SystemDataObject.Instance.GetDataTable(sql.ToString());
@@ -119,10 +120,10 @@ namespace WMS.SqlServerData.ReportData
 		{
 			string sql = "";
 			if (ABC_ID == "A") {
-				sql = @"select location_id,abs(cln-" + cln + ") as c,abs(remark-" + area + ") as a from T_BASE_STORAGE_AREA_LOCATION where remark>'" + EscapeSql(area) + "'"
+				sql = @"select location_id,abs(cln-" + SqlNumber(cln) + ") as c,abs(remark-" + SqlNumber(area) + ") as a from T_BASE_STORAGE_AREA_LOCATION where remark>'" + EscapeSql(area) + "'"
 				+ " and layer1='" + EscapeSql(layer) + "' and status='0'" + "  and location_id  not in (select location_id from t_mi_stock where location_id is not null) AND OUTSTAND1='0' order by a asc,c asc ,sort asc ";
 			}else{
-				sql = @"select location_id,abs(cln-" + cln + ") as c,abs(remark-" + area + ") as a from T_BASE_STORAGE_AREA_LOCATION where remark<'" + EscapeSql(area) + "'"
+				sql = @"select location_id,abs(cln-" + SqlNumber(cln) + ") as c,abs(remark-" + SqlNumber(area) + ") as a from T_BASE_STORAGE_AREA_LOCATION where remark<'" + EscapeSql(area) + "'"
 				+ " and layer1='" + EscapeSql(layer) + "' and status='0'" + "  and location_id  not in (select location_id from t_mi_stock where location_id is not null) AND OUTSTAND1='0' order by a asc,c asc ,sort asc ";
 			}
 
@@ -132,6 +133,11 @@ namespace WMS.SqlServerData.ReportData
 		private static string EscapeSql(string value)
 		{
 			return value == null ? null : value.Replace("'", "''");
+		}
+
+		private static string SqlNumber(string value)
+		{
+			return "(" + decimal.Parse(value, NumberStyles.Float, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture) + ")";
 		}
 	}
 }
