@@ -116,7 +116,7 @@ namespace WMS.SqlServerData.SCData
 
         ///货物加工加载物料（查询bom子件）
         public DataTable GetGoodsMaterialList(string goodsId) {
-            string sql = @"select t.GOODS_ID as FGOODSID,t.MATERIAL_ID,t.STAND_NUM,a.GOODS_NAME,a.SEMISTS, isnull(b.SHELVES_NUM, 0)SHELVES_NUM,isnull(b.OCCUPY_NUM, 0) as OCCUPY,isnull (c.AMOUNT, 0) as BUY_NUM , e.GOODS_NAME as FGOODSNAMAE from T_SC_GOODS_MATERIAL t left join T_BASE_GOODS a on t.MATERIAL_ID = a.GOODS_ID left join T_BASE_GOODS e on t.GOODS_ID = e.GOODS_ID left join T_MI_STOCK b on t.MATERIAL_ID = b.GOODS_ID left join T_RK_WARE_NOTICE_TAB c on c.GOODS_ID = t.MATERIAL_ID where t.GOODS_ID='" + EscapeSql(goodsId) + "'";
+            string sql = @"select t.GOODS_ID as FGOODSID,t.MATERIAL_ID,t.STAND_NUM,a.GOODS_NAME,a.SEMISTS, nvl(b.SHELVES_NUM, 0)SHELVES_NUM,nvl(b.OCCUPY_NUM, 0) as OCCUPY,nvl (c.AMOUNT, 0) as BUY_NUM , e.GOODS_NAME as FGOODSNAMAE from T_SC_GOODS_MATERIAL t left join T_BASE_GOODS a on t.MATERIAL_ID = a.GOODS_ID left join T_BASE_GOODS e on t.GOODS_ID = e.GOODS_ID left join T_MI_STOCK b on t.MATERIAL_ID = b.GOODS_ID left join T_RK_WARE_NOTICE_TAB c on c.GOODS_ID = t.MATERIAL_ID where t.GOODS_ID='" + EscapeSql(goodsId) + "'";
             return SystemDataObject.Instance.GetDataTable(sql);
         }
 
