@@ -201,7 +201,7 @@ OPERAT_MAN,OPERAT_DATE,REMARK,UNIT,PRICE,REALITY_DATE,GOODS_NUM)values (:PALAN_I
 					new OracleParameter(":OPERAT_MAN", OracleDbType.Varchar2,50),
 					new OracleParameter(":OPERAT_DATE", OracleDbType.Date),
 					new OracleParameter(":REMARK", OracleDbType.Varchar2,50),
-					new OracleParameter(":UNIT", OracleDbType.Char,2),
+					new OracleParameter(":UNIT", OracleDbType.Char),
 					new OracleParameter(":PRICE", OracleDbType.Decimal,4),
 					new OracleParameter(":REALITY_DATE", OracleDbType.Date),
 					new OracleParameter(":GOODS_NUM", OracleDbType.Decimal,4),
