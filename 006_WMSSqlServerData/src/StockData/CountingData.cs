@@ -223,7 +223,7 @@ namespace WMS.SqlServerData.StockData
 
             if (model.PLAN_DATE_STAR.Year > 1900 && model.PLAN_DATE_END.Year > 1900)
             {
-                strSql.Append(" and t.PLAN_DATE between convert(varchar(100),'" + model.PLAN_DATE_STAR.ToString("yyyy-MM-dd") + "',20) and convert(varchar(100),'" + model.PLAN_DATE_END.ToString("yyyy-MM-dd") + "',20)");
+                strSql.Append(" and t.PLAN_DATE between to_date('" + model.PLAN_DATE_STAR.ToString("yyyy-MM-dd") + "','yyyy-mm-dd') and to_date('" + model.PLAN_DATE_END.ToString("yyyy-MM-dd") + "','yyyy-mm-dd')");
             }
 
 			return SystemDataObject.Instance.GetDataTable(strSql.ToString());
@@ -235,7 +235,7 @@ namespace WMS.SqlServerData.StockData
         public string GetSerialNum()
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select NEXT VALUE FOR seq_stock_counting");
+            strSql.Append("select seq_stock_counting.nextval from dual");
             DataSet ds = SystemDataObject.Instance.GetDataSet(strSql.ToString());
             return ds.Tables[0].Rows[0][0].ToString();
         }
