@@ -201,7 +201,7 @@ namespace WMS.SqlServerData.StockData
         public string GetSerialNum()
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select NEXT VALUE FOR seq_mi_packback_log_id ");
+            strSql.Append("select seq_mi_packback_log_id.NEXTVAL from dual ");
             DataSet ds = SystemDataObject.Instance.GetDataSet(strSql.ToString());
             return ds.Tables[0].Rows[0][0].ToString();
         }
