@@ -64,14 +64,14 @@ namespace WMS.SqlServerData.StockData
         }
         public void UpdateMisLocData(string locId, string oldLoc,string STORAGE_ID,string ctl) 
         {
-            string sql = " update T_MI_STOCK set sts='0', LOCATION_ID='" + SqlText(locId) + "' where LOCATION_ID='" + SqlText(oldLoc) + "'  ";
+            string sql = " update T_MI_STOCK set sts='0', LOCATION_ID='{1}'{0} where LOCATION_ID='{2}'  ";
             if (ctl.Trim().Length > 0)
             {
-                sql = string.Format(sql, ",ctl='"+SqlText(ctl)+"'");
+                sql = string.Format(sql, ",ctl='"+SqlText(ctl)+"'", SqlText(locId), SqlText(oldLoc));
             }
             else
             {
-                sql = string.Format(sql, "");
+                sql = string.Format(sql, "", SqlText(locId), SqlText(oldLoc));
             }
             SystemDataObject.Instance.ExecuteSql(sql);
         }

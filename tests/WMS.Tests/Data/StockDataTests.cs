@@ -230,6 +230,8 @@ namespace WMS.Tests.Data
             stock.DeleteMIStock(m.CTL, loc, goods);
             Assert.Equal(0, stock.GetMisDataOut(loc, "", "S01").Rows.Count);
             stock.InsertMIStock(Stock(loc, goods));
+            stock.UpdateMisLocData(loc, loc, "S01", "C9");
+            Assert.Equal("C9", SystemDataObject.Instance.GetDataTable("select CTL from T_MI_STOCK where LOCATION_ID = '" + loc + "'").Rows[0][0]);
             stock.DeleteMIStock(loc);
             Assert.Equal(0, stock.GetMisDataOut(loc, "", "S01").Rows.Count);
         }
