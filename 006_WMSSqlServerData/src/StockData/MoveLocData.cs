@@ -88,7 +88,7 @@ namespace WMS.SqlServerData.StockData
                 }
                 newDate += model.CONFIRM_TIME.Day.ToString();
 
-                strSql.AppendLine(" and convert(varchar(100),a.CONFIRM_TIME,111) = '" + newDate + "'");
+                strSql.AppendLine(" and to_char(a.CONFIRM_TIME,'yyyy/mm/dd') = '" + newDate + "'");
             }
             if (model.CREATE_TIME.Year != 1)
             {
@@ -105,7 +105,7 @@ namespace WMS.SqlServerData.StockData
                 }
                 newDate += model.CREATE_TIME.Day.ToString();
 
-                strSql.AppendLine(" and  convert(varchar(100),a.CREATE_TIME,111)  = '" + newDate + "'");
+                strSql.AppendLine(" and  to_char(a.CREATE_TIME,'yyyy/mm/dd')  = '" + newDate + "'");
             }
             if (model.MOVE_TIME.Year != 1)
             {
@@ -122,7 +122,7 @@ namespace WMS.SqlServerData.StockData
                 }
                 newDate += model.MOVE_TIME.Day.ToString();
 
-                strSql.AppendLine(" and  convert(varchar(100),a.MOVE_TIME,111)   = '" + newDate + "'");
+                strSql.AppendLine(" and  to_char(a.MOVE_TIME,'yyyy/mm/dd')   = '" + newDate + "'");
             }
             //移位类型
             if (!string.IsNullOrEmpty(model.MOVELOC_TYPE))
@@ -277,7 +277,7 @@ namespace WMS.SqlServerData.StockData
             {
                 strSql.AppendLine("update T_STOCK_MOVELOC set ");
                 strSql.AppendLine("CONFIRM_PERSON=:CONFIRM_PERSON,");
-                strSql.AppendLine("CONFIRM_TIME=getdate(),");
+                strSql.AppendLine("CONFIRM_TIME=sysdate,");
                 strSql.AppendLine("STATE=:STATE");
                 strSql.AppendLine(" where MOVELOC_ID=:MOVELOC_ID ");
                 OracleParameter[] parameters ={
