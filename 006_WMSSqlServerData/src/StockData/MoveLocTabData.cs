@@ -17,7 +17,7 @@ namespace WMS.SqlServerData.StockData
         /// </summary>
         public string GetSerialNum()
         {
-            DataSet ds = SystemDataObject.Instance.GetDataSet("select NEXT VALUE FOR seq_stock_moveloc");
+            DataSet ds = SystemDataObject.Instance.GetDataSet("select seq_stock_moveloc.nextval from dual");
             return ds.Tables[0].Rows[0][0].ToString();
         }
 
