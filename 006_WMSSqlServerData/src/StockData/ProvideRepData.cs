@@ -89,7 +89,7 @@ namespace WMS.SqlServerData.StockData
             }
             if (proModel.TIMESTART.Year > 1900 && proModel.TIMEEND.Year > 1900)
             {
-                sql.Append(" and   t.create_date between convert(varchar(100),'" + proModel.TIMESTART.ToString("yyyy-MM-dd") + "',20) and convert(varchar(100),'" + proModel.TIMEEND.ToString("yyyy-MM-dd") + "',20)");
+                sql.Append(" and   t.create_date >= convert(varchar(100),'" + proModel.TIMESTART.ToString("yyyy-MM-dd") + "',20) and t.create_date < convert(varchar(100),'" + proModel.TIMEEND.Date.AddDays(1).ToString("yyyy-MM-dd") + "',20)");
             }
             sql.Append(" order by t.create_date desc");
             return IData.SystemDataObject.Instance.GetDataTable(sql.ToString());
@@ -114,7 +114,7 @@ namespace WMS.SqlServerData.StockData
 ");
             if (!string.IsNullOrEmpty(proID))
             {
-                sql.Append(" and s.prorep_id like '%" + proID.Replace("'", "''") + "%'");
+                sql.Append(" and s.prorep_id = '" + proID.Replace("'", "''") + "'");
             }
             sql.Append(" order by s.prorep_id desc");
             return IData.SystemDataObject.Instance.GetDataTable(sql.ToString());

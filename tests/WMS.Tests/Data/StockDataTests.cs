@@ -432,6 +432,7 @@ namespace WMS.Tests.Data
             Assert.StartsWith("GB" + DateTime.Now.ToString("yyyyMMdd"), id);
             var m = new ProvideRepModel { PROREP_ID = id, PRO_ID = "V1", TOTAL_NUM = 4, CREATE_MAN = "admin", PROREP_STATUS = "0", STORAGE_ID = "S01", CREATE_DATE = new DateTime(2021, 5, 10) };
             rep.InsertProvideRepData(m, ProInfos(id, "G1", "G2"));
+            rep.InsertProvideRepInfo(ProInfos(id + "0", "G9"));
             DataRow row = Rows(rep.GetProvideRepData(new ProvideRepModel()), "PROREP_ID", id).Single();
             Assert.Equal("管理员", row["CREATE_MAN_NAME"]);
             Assert.Equal("一号仓库", row["STORAGE_NAME"]);
@@ -451,6 +452,7 @@ namespace WMS.Tests.Data
             rep.DeleteProvideRepData(new List<string> { id });
             Assert.Empty(Rows(rep.GetProvideRepData(new ProvideRepModel { PROREP_ID = id }), "PROREP_ID", id));
             Assert.Equal(0, rep.GetProvideRepInfoData(id).Rows.Count);
+            rep.DeleteProvideRepInfo(new List<string> { id + "0" });
         }
 
         // the head and lines one by one
