@@ -94,8 +94,8 @@ namespace WMS.SqlServerData.StockData
             
             if (stoModel.TIMESTART.Year > 1900 && stoModel.TIMEEND.Year > 1900)
             {
-                strSql.Append(" and   t.create_DATE between convert(varchar(100),'" + stoModel.TIMESTART.ToString("yyyy-MM-dd") + "',20)" +
-                    " and convert(varchar(100),'" + stoModel.TIMEEND.ToString("yyyy-MM-dd") + "',20)");
+                strSql.Append(" and   t.create_DATE >= convert(varchar(100),'" + stoModel.TIMESTART.ToString("yyyy-MM-dd") + "',20)" +
+                    " and t.create_DATE < convert(varchar(100),'" + stoModel.TIMEEND.AddDays(1).ToString("yyyy-MM-dd") + "',20)");
             }
 
             strSql.Append(" order by t.create_date desc");
@@ -126,8 +126,8 @@ namespace WMS.SqlServerData.StockData
                           left join t_Base_Goods g
                             on s.goods_id = g.goods_id
                           left join T_SYS_DICTIONARY_TAB t
-                            on s.unit = t.vc_char_value
-                         where 1 = 1  and t.vc_dictionary_type='vc_uom'
+                            on s.unit = t.vc_char_value and t.vc_dictionary_type='vc_uom'
+                         where 1 = 1
 ");
             if (!string.IsNullOrEmpty(stoid))
             {
