@@ -13,7 +13,7 @@ namespace WMS.SqlServerData.Strategy
     {
         public string GetNextValNum()
         {
-            string sql = "select  NEXT VALUE FOR [SEQ_STR_PRO_GOODS] ";
+            string sql = "select  SEQ_STR_PRO_GOODS.NEXTVAL from dual ";
             DataTable dt = SystemDataObject.Instance.GetDataTable(sql);
             string ret = "GBCL" + DateTime.Now.ToString("yyyyMMdd") + dt.Rows[0][0].ToString();
             return ret;
@@ -127,7 +127,7 @@ namespace WMS.SqlServerData.Strategy
 ");
             if (!string.IsNullOrEmpty(model.STRATEGY_ID))
             {
-                strSql.Append(" and strategy_id =:strategy_id;");
+                strSql.Append(" and strategy_id =:strategy_id");
             }
 
             OracleParameter[] parameters = {
@@ -162,7 +162,7 @@ namespace WMS.SqlServerData.Strategy
         public void DelProRepStrategyData(string strategyID)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(@"delete t_str_prorep where strategy_id =:strategy_id;");
+            strSql.Append(@"delete t_str_prorep where strategy_id =:strategy_id");
             OracleParameter[] parameters = {
                         new OracleParameter(":strategy_id", OracleDbType.Varchar2)};
             parameters[0].Value = strategyID;
@@ -388,7 +388,7 @@ namespace WMS.SqlServerData.Strategy
             List<string> list_sql = new List<string>();
             List<OracleParameter[]> list_parameters = new List<OracleParameter[]>();
 
-            strSql.Append(@"delete t_str_prorep where strategy_id =:strategy_id;");
+            strSql.Append(@"delete t_str_prorep where strategy_id =:strategy_id");
             OracleParameter[] parameters = {
                         new OracleParameter(":strategy_id", OracleDbType.Varchar2)};
             parameters[0].Value = strategy_id;
