@@ -158,7 +158,7 @@ namespace WMS.SqlServerData.Strategy
             strSql.Append("REMARK='" + SafeSql(model.REMARK) + "',");
             strSql.Append("VERSION='" + SafeSql(model.Version) + "',");
             strSql.Append("UPDATE_MAN='" + SafeSql(model.UPDATE_MAN) + "',");
-            strSql.Append("UPDATE_DATE=convert(varchar(100),'" + SafeSql(model.CREATE_DATE.ToString()) + "',20)");
+            strSql.Append("UPDATE_DATE=getdate()");
             strSql.Append(" where UPSTRATEGY_ID='" + SafeSql(model.UPSTRATEGY_ID) + "'");
             IData.SystemDataObject.Instance.ExecuteSqlCommit(strSql.ToString());
         }
