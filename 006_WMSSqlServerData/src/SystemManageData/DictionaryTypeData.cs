@@ -87,7 +87,7 @@ namespace WMS.SqlServerData.SystemManageData
 	                        :dictionaryidtitle,   
 	                        :dictionarynametitle, 
 	                        :operatorid,          
-	                         GETDATE(),          
+	                         SYSDATE,          
 	                        :mncode,              
                             :cache                
                         )";
@@ -138,7 +138,7 @@ namespace WMS.SqlServerData.SystemManageData
 	                dictionaryidtitle=:dictionaryidtitle,     --字典类型标题           
 	                dictionarynametitle=:dictionarynametitle, --字典描述标题           
 	                operatorid=:operatorid,                   --操作人                 
-	                operatedate=GetDate(),                      --操作日期               
+	                operatedate=SYSDATE,                      --操作日期               
 	                mncode=:mncode,                           --助记码                 
                     cache=:cache ,                             --0;不缓存系统,1:缓存系统
                     dictionarytype=:dictionarytype	
