@@ -44,25 +44,25 @@ namespace WMS.SqlServerData.SystemManageData
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update T_BASE_FUNCTIONROLE set ");
-            strSql.Append("ID=:ID,");
             strSql.Append("FUN_ID=:FUN_ID,");
             strSql.Append("USER_ID=:USER_ID,");
-            strSql.Append("MENU_ID=:MENU_ID");
+            strSql.Append("MENU_ID=:MENU_ID,");
+            strSql.Append("ROLE_ID=:ROLE_ID");
             strSql.Append(" where ");
-            strSql.Append("ROLE_ID=:ROLE_ID");                        
+            strSql.Append("ID=:ID");                        
             
             OracleParameter[] parameters = { 
-					new OracleParameter(":ID", OracleDbType.Decimal),
 					new OracleParameter(":FUN_ID", OracleDbType.Varchar2,20),
 					new OracleParameter(":USER_ID", OracleDbType.Varchar2,20),
 					new OracleParameter(":MENU_ID", OracleDbType.Varchar2,20),
-					new OracleParameter(":ROLE_ID", OracleDbType.Varchar2,20)};
+					new OracleParameter(":ROLE_ID", OracleDbType.Varchar2,20),
+					new OracleParameter(":ID", OracleDbType.Decimal)};
 					
-            parameters[0].Value = model.ID;
-            parameters[1].Value = model.FUN_ID;            
-            parameters[2].Value = model.USER_ID;            
-            parameters[3].Value = model.MENU_ID;            
-            parameters[4].Value = model.ROLE_ID;
+            parameters[0].Value = model.FUN_ID;            
+            parameters[1].Value = model.USER_ID;            
+            parameters[2].Value = model.MENU_ID;            
+            parameters[3].Value = model.ROLE_ID;
+            parameters[4].Value = model.ID;
 
             SystemDataObject.Instance.ExecuteSql(strSql.ToString(), parameters);
 

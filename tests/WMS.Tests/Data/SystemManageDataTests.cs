@@ -77,9 +77,11 @@ namespace WMS.Tests.Data
             DataRow row = data.GetList(new FunctionRoleModel { ROLE_ID = role, MENU_ID = "101" }).Rows[0];
             Assert.Equal(new object[] { "新增", "库存盘点" }, new[] { row["FUN_DICTORY"], row["MENU_NAME"] });
 
-            data.Update(new FunctionRoleModel { ID = 2, ROLE_ID = role, MENU_ID = "101", FUN_ID = "10102" });
-            Assert.Equal("修改", data.GetList(new FunctionRoleModel { ROLE_ID = role }).Rows[0]["FUN_DICTORY"]);
+            data.Add(new FunctionRoleModel { ID = 2, ROLE_ID = role, MENU_ID = "101", FUN_ID = "10103" });
+            data.Update(new FunctionRoleModel { ID = 1, ROLE_ID = role, MENU_ID = "101", FUN_ID = "10102" });
+            Assert.Equal(new[] { "删除", "修改" }, data.GetList(new FunctionRoleModel { ROLE_ID = role }).Select("", "FUN_ID desc").Select(r => r["FUN_DICTORY"].ToString()));
             data.Delete(new FunctionRoleModel { ROLE_ID = role, MENU_ID = "101", FUN_ID = "10102" });
+            data.Delete(new FunctionRoleModel { ROLE_ID = role, MENU_ID = "101", FUN_ID = "10103" });
             Assert.Equal(0, data.GetList(new FunctionRoleModel { ROLE_ID = role }).Rows.Count);
         }
 
