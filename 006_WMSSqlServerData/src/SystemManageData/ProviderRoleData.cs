@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using Oracle.ManagedDataAccess.Client;
@@ -51,23 +52,20 @@ namespace WMS.SqlServerData.SystemManageData
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from T_BASE_PROVIDER_ROLE ");
             strSql.Append(" where ROLE_ID=:ROLE_ID");
+            List<OracleParameter> parameters = new List<OracleParameter>();
+            parameters.Add(new OracleParameter(":ROLE_ID", OracleDbType.Varchar2) { Value = model.ROLE_ID });
             if (!string.IsNullOrEmpty(model.PRO_TYPE_ID))
             {
                 strSql.Append(" and PRO_TYPE_ID=:PRO_TYPE_ID");
+                parameters.Add(new OracleParameter(":PRO_TYPE_ID", OracleDbType.Varchar2, 20) { Value = model.PRO_TYPE_ID });
             }
             if (!string.IsNullOrEmpty(model.PROVIDER_ID))
             {
                 strSql.Append(" and PROVIDER_ID=:PROVIDER_ID");
+                parameters.Add(new OracleParameter(":PROVIDER_ID", OracleDbType.Varchar2, 20) { Value = model.PROVIDER_ID });
             }
-            OracleParameter[] parameters = {
-					new OracleParameter(":ROLE_ID", OracleDbType.Varchar2),
-                    new OracleParameter(":PRO_TYPE_ID", OracleDbType.Varchar2,20),
-                    new OracleParameter(":PROVIDER_ID", OracleDbType.Varchar2,20)};
-            parameters[0].Value = model.ROLE_ID;
-            parameters[1].Value = model.PRO_TYPE_ID;
-            parameters[2].Value = model.PROVIDER_ID;
 
-            SystemDataObject.Instance.ExecuteSql(strSql.ToString(), parameters);
+            SystemDataObject.Instance.ExecuteSql(strSql.ToString(), parameters.ToArray());
         }
 
         public DataTable GetList(ProviderRoleModel model)
