@@ -142,7 +142,7 @@ namespace WMS.SqlServerData.SystemManageData
             }
             if (model.S_DATE_STAR != DateTime.MinValue && model.S_DATE_END != DateTime.MinValue)
             {
-                strSql.Append(" and   t.S_DATE between convert(varchar(100),'" + model.S_DATE_STAR.ToString("yyyy-MM-dd") + "',23) and convert(varchar(100),'" + model.S_DATE_END.ToString("yyyy-MM-dd") + "',23)");
+                strSql.Append(" and   t.S_DATE between to_date('" + model.S_DATE_STAR.ToString("yyyy-MM-dd") + "','yyyy-mm-dd') and to_date('" + model.S_DATE_END.ToString("yyyy-MM-dd") + "','yyyy-mm-dd')");
             }
             strSql.Append(" order by t.S_DATE desc");
             return SystemDataObject.Instance.GetDataTable(strSql.ToString());
@@ -152,7 +152,7 @@ namespace WMS.SqlServerData.SystemManageData
         public string GetSerialNum()
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select  NEXT VALUE FOR [SEQ_SCHEDULING] ");
+            strSql.Append("select  SEQ_SCHEDULING.NEXTVAL from dual ");
             var ds = SystemDataObject.Instance.GetDataSet(strSql.ToString());
             return ds.Tables[0].Rows[0][0].ToString();
         }
