@@ -199,7 +199,7 @@ namespace WMS.SqlServerData.SystemManageData
 ='1'
                                 union all
                                 select 'FUN:' + FUN_ID +':' + MENU_ID as IDS,FUN_DICTORY as NAMES,MENU_ID as PID,'FUN' as FLAG,'0' as IsCheck,FUN_ID as VID from T_BASE_FUNCTIONINFO 
-                                where MENU_ID not in (select MENU_ID from T_BASE_FUNCTIONROLE where ROLE_ID = '" + strRoleId + @"') and FUN_ID in (select FUN_ID from T_BASE_FUNCTIONROLE where ROLE_ID = '" + strRoleId + @"') and length(menu_id)>2 and FUN_VISIBLE
+                                where (MENU_ID not in (select MENU_ID from T_BASE_FUNCTIONROLE where ROLE_ID = '" + strRoleId + @"') or FUN_ID not in (select FUN_ID from T_BASE_FUNCTIONROLE where ROLE_ID = '" + strRoleId + @"')) and length(menu_id)>2 and FUN_VISIBLE
 ='1'";
             }
             else
