@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Transactions;
 using WMS.Common;
 using WMS.IData;
 using WMS.Model.Stock;
@@ -26,23 +27,27 @@ namespace WMS.Business.Stock
         {
             try
             {
-                if (flag == 0)
+                using (TransactionScope scope = new TransactionScope())
                 {
-                    model.List_id = "TZ" + DateTime.Now.ToString("yyyyMMdd") + DataProvider.Instance.AdjustListInfo.GetSerialNum();
-                    DataProvider.Instance.AdjustList.ExecListAdd(model);
-                    strValue = model.List_id;
-                }
-                else
-                {
-                    DataProvider.Instance.AdjustList.ExecListUpdate(model);
-                    AdjustListInfoModel where = new AdjustListInfoModel();
-                    where.LIST_ID = model.List_id;
-                    DataProvider.Instance.AdjustListInfo.DelList(where);
-                }
-                foreach (AdjustListInfoModel info in infoList)
-                {
-                    info.LIST_ID = model.List_id;
-                    DataProvider.Instance.AdjustListInfo.ExecListAdd(info);
+                    if (flag == 0)
+                    {
+                        model.List_id = "TZ" + DateTime.Now.ToString("yyyyMMdd") + DataProvider.Instance.AdjustListInfo.GetSerialNum();
+                        DataProvider.Instance.AdjustList.ExecListAdd(model);
+                        strValue = model.List_id;
+                    }
+                    else
+                    {
+                        DataProvider.Instance.AdjustList.ExecListUpdate(model);
+                        AdjustListInfoModel where = new AdjustListInfoModel();
+                        where.LIST_ID = model.List_id;
+                        DataProvider.Instance.AdjustListInfo.DelList(where);
+                    }
+                    foreach (AdjustListInfoModel info in infoList)
+                    {
+                        info.LIST_ID = model.List_id;
+                        DataProvider.Instance.AdjustListInfo.ExecListAdd(info);
+                    }
+                    scope.Complete();
                 }
             }
             catch (Exception ex)
@@ -83,18 +88,22 @@ namespace WMS.Business.Stock
                 model.Status = "2";
                 model.List_checkper = userId;
                 model.List_checkdate = DateTime.Now;
-                DataProvider.Instance.AdjustList.Check(model);
-                AdjustListInfoModel where = new AdjustListInfoModel();
-                where.LIST_ID = model.List_id;
-                foreach (AdjustListInfoModel info in ConvertHelper<AdjustListInfoModel>.ConvertToList(DataProvider.Instance.AdjustListInfo.GetAdjustList(where)))
+                using (TransactionScope scope = new TransactionScope())
                 {
-                    MIStockModel stock = new MIStockModel();
-                    stock.PUTIN_ID = info.PUTIN_ID;
-                    stock.GOODS_ID = info.LIST_INFO_GOODSID;
-                    stock.LOCATION_ID = info.LOC_ID;
-                    stock.STORAGE_ID = info.Storage_id;
-                    stock.SHELVES_NUM = info.NEWCOUNT;
-                    DataProvider.Instance.MIStock.UpdateMIStockNum(stock);
+                    DataProvider.Instance.AdjustList.Check(model);
+                    AdjustListInfoModel where = new AdjustListInfoModel();
+                    where.LIST_ID = model.List_id;
+                    foreach (AdjustListInfoModel info in ConvertHelper<AdjustListInfoModel>.ConvertToList(DataProvider.Instance.AdjustListInfo.GetAdjustList(where)))
+                    {
+                        MIStockModel stock = new MIStockModel();
+                        stock.PUTIN_ID = info.PUTIN_ID;
+                        stock.GOODS_ID = info.LIST_INFO_GOODSID;
+                        stock.LOCATION_ID = info.LOC_ID;
+                        stock.STORAGE_ID = info.Storage_id;
+                        stock.SHELVES_NUM = info.NEWCOUNT;
+                        DataProvider.Instance.MIStock.UpdateMIStockNum(stock);
+                    }
+                    scope.Complete();
                 }
             }
             catch (Exception ex)
