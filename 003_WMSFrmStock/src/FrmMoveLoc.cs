@@ -1844,6 +1844,7 @@ namespace WMS.FrmStock
             catch (Exception)
             {
                 SystemCommon.ShowInfoMessageBox("未知错误，请检查网络连接！如仍无法解决问题请联系我们！");
+                return;
             }
             if (string.IsNullOrEmpty(errText))
             {

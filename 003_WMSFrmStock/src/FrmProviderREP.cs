@@ -389,6 +389,7 @@ namespace WMS.FrmStock
             catch (Exception ex)
             {
                 SystemCommon.ShowInfoMessageBox("未知错误，请检查网络连接！如仍无法解决问题请联系我们！");
+                return;
             }
 
             if (string.IsNullOrEmpty(res))
@@ -1081,6 +1082,7 @@ namespace WMS.FrmStock
             catch (Exception ex)
             {
                 WMS.Common.SystemCommon.ShowInfoMessageBox("网络连接错误，请检查当前网络环境是否可用！");
+                return false;
             }
 
             BindReviewOthers();
