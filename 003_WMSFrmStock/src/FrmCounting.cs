@@ -147,7 +147,7 @@ namespace WMS.FrmStock
             }
             if (countingModelList.Count > 0)
             {
-                GCCounting.DataSource = countingModelList.OrderByDescending(r => r.PLAN_DATE);
+                GCCounting.DataSource = countingModelList.OrderByDescending(r => r.PLAN_DATE).ToList();
                 GVCounting.RefreshData();
                 GVCounting.FocusedRowHandle = 0;
                 countingSelModel = GVCounting.GetFocusedRow() as CountingModel;
@@ -768,7 +768,7 @@ namespace WMS.FrmStock
                         }
                         if (infoList.Count > 0)
                         {
-                            this.GCCountInfoWork.DataSource = infoList.OrderBy(r => r.STO_AREA);
+                            this.GCCountInfoWork.DataSource = infoList.OrderBy(r => r.STO_AREA).ToList();
                             this.GVCountInfoWork.RefreshData();
                         }
                     }
@@ -802,7 +802,7 @@ namespace WMS.FrmStock
                         }
                         if (infoList.Count > 0)
                         {
-                            this.GCCountInfoWork.DataSource = infoList.OrderBy(r => r.STO_AREA);
+                            this.GCCountInfoWork.DataSource = infoList.OrderBy(r => r.STO_AREA).ToList();
                             this.GVCountInfoWork.RefreshData();
                         }
                     }
@@ -833,7 +833,7 @@ namespace WMS.FrmStock
                     }
                     if (infoList.Count > 0)
                     {
-                        this.GCCountInfoWork.DataSource = infoList.OrderBy(r => r.STO_AREA);
+                        this.GCCountInfoWork.DataSource = infoList.OrderBy(r => r.STO_AREA).ToList();
                         this.GVCountInfoWork.RefreshData();
                     }
                 }
