@@ -184,21 +184,21 @@ namespace WMS.FrmStock
             ChargeEnable();
             BindLepReason();
 
+            if (frmButtonItem.ContainsKey("Confirm"))
+            {
+                frmButtonItem["Confirm"].Enabled = false;
+            }
+            if (frmButtonItem.ContainsKey("Save"))
+            {
+                frmButtonItem["Save"].Enabled = false;
+            }
+            if (frmButtonItem.ContainsKey("Add"))
+            {
+                frmButtonItem["Add"].Enabled = true;
+            }
             new Thread(() =>
             {
                 List<AdjustListModel> list = new List<AdjustListModel>(); 
-                if (frmButtonItem.ContainsKey("Confirm"))
-                {
-                    frmButtonItem["Confirm"].Enabled = false;
-                }
-                if (frmButtonItem.ContainsKey("Save"))
-                {
-                    frmButtonItem["Save"].Enabled = false;
-                }
-                if (frmButtonItem.ContainsKey("Add"))
-                {
-                    frmButtonItem["Add"].Enabled = true;
-                }
                 try
                 {
                     this.Invoke(new MethodInvoker(() =>
