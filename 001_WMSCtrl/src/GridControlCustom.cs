@@ -954,8 +954,9 @@ namespace WMS.Ctrl
 
                 g.SaveLayoutToXml(path);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
             }
         }
 
@@ -983,8 +984,9 @@ namespace WMS.Ctrl
                     g.SaveLayoutToXml(sd.FileName, DevExpress.Utils.OptionsLayoutBase.FullLayout);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
             }
         }
 
