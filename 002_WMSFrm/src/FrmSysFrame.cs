@@ -315,6 +315,12 @@ namespace WMS.Frm
             }
             catch (Exception ex)
             {
+                try
+                {
+                    SplashScreenManager.CloseForm();
+                }
+                catch (System.Exception)
+                { }
                 string ss = ex.Message;
             }
 
