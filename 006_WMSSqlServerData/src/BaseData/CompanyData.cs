@@ -248,7 +248,7 @@ namespace WMS.SqlServerData.BaseData
         public string GetGroupId()
         {
             string group_id = "";
-            string sql = "select NEXT VALUE FOR SEQ_COMPANY_GROUP_ID;";
+            string sql = "select NEXT VALUE FOR SEQ_COMPANY_GROUP_ID";
             DataTable dt = WMS.IData.SystemDataObject.Instance.GetDataTable(sql);
             group_id = dt.Rows[0][0].ToString();
             return group_id;

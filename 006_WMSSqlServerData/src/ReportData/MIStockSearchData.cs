@@ -30,8 +30,8 @@ namespace WMS.SqlServerData.ReportData
 		{
 			StringBuilder sb = new StringBuilder();
 			sb.Append(@"select operator_date Dat,sum(change_num) NumC from T_MI_STOCK_BACK where goods_id='" + EscapeSql(mo.GOODS_ID) + @"'  
-                            and operator_date between convert(varchar(100),'" + mo.TIMESTART.ToString("yyyy-MM-dd") + @"','23') and convert(varchar(100),'" + mo.TIMEEND.ToString("yyyy-MM-dd") + @"','23')
-                            group by operator_date ;");
+                            and operator_date >= convert(varchar(100),'" + mo.TIMESTART.ToString("yyyy-MM-dd") + @"','23') and operator_date < convert(varchar(100),'" + mo.TIMEEND.Date.AddDays(1).ToString("yyyy-MM-dd") + @"','23')
+                            group by operator_date ");
 			return SystemDataObject.Instance.GetDataTable(sb.ToString());
 		}
 

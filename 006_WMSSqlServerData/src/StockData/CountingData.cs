@@ -223,7 +223,7 @@ namespace WMS.SqlServerData.StockData
 
             if (model.PLAN_DATE_STAR.Year > 1900 && model.PLAN_DATE_END.Year > 1900)
             {
-                strSql.Append(" and t.PLAN_DATE between to_date('" + model.PLAN_DATE_STAR.ToString("yyyy-MM-dd") + "','yyyy-mm-dd') and to_date('" + model.PLAN_DATE_END.ToString("yyyy-MM-dd") + "','yyyy-mm-dd')");
+                strSql.Append(" and t.PLAN_DATE >= to_date('" + model.PLAN_DATE_STAR.ToString("yyyy-MM-dd") + "','yyyy-mm-dd') and t.PLAN_DATE < to_date('" + model.PLAN_DATE_END.Date.AddDays(1).ToString("yyyy-MM-dd") + "','yyyy-mm-dd')");
             }
 
 			return SystemDataObject.Instance.GetDataTable(strSql.ToString());
