@@ -186,7 +186,7 @@ namespace WMS.Model.Stock
         /// <summary>
         /// 库位编号
         /// </summary>
-        [System.ComponentModel.DisplayName("库位编号"), TableClm(JoinTableClmName = "LOCATION_NAME", JoinTableClm = "LOC_ID", ClmJoinTable = "T_BASE_STORAGE_AREA_LOCATION", ClassName = "LOCATION_NAME")]
+        [System.ComponentModel.DisplayName("库位编号"), TableClm(JoinTableClmName = "LOCATION_NAME", JoinTableClm = "LOCATION_ID", ClmJoinTable = "T_BASE_STORAGE_AREA_LOCATION", ClassName = "LOCATION_NAME")]
         public string LOCATION_ID
         {
             set { _location_id = value; }
