@@ -294,7 +294,7 @@ namespace WMS.SqlServerData.RKData
 
             parameters[0].Value = model.WAREHOUSING_ID;
             parameters[1].Value = model.GOODS_ID;
-            IData.SystemDataObject.Instance.ExecuteSql(strSql.ToString(), parameters);
+            IData.SystemDataObject.Instance.ExecuteSql(strSql.ToString(), string.IsNullOrEmpty(model.GOODS_ID) ? parameters.Take(1).ToArray() : parameters);
         }
         public DataTable GetWareNoticeTabByList(string strListID)
         {

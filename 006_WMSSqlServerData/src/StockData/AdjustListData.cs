@@ -90,8 +90,8 @@ namespace WMS.SqlServerData.StockData
 					new OracleParameter(":LIST_DATE", OracleDbType.Date),
 					new OracleParameter(":COUNT_ID", OracleDbType.Varchar2),
 					new OracleParameter(":LIST_REASON", OracleDbType.Varchar2),
-					new OracleParameter(":LIST_COUNT", OracleDbType.Varchar2),
 					new OracleParameter(":LIST_CHECKPER", OracleDbType.Varchar2),
+					new OracleParameter(":LIST_COUNT", OracleDbType.Varchar2),
 					new OracleParameter(":STATUS", OracleDbType.Char),
 					new OracleParameter(":REMARK", OracleDbType.Varchar2),
 					new OracleParameter(":VERSION", OracleDbType.Varchar2),
@@ -107,8 +107,8 @@ namespace WMS.SqlServerData.StockData
             parameters[1].Value = model.List_date;
             parameters[2].Value = model.Count_id;
             parameters[3].Value = model.List_reason;
-            parameters[4].Value = model.List_count;
-            parameters[5].Value = model.List_checkper;
+            parameters[4].Value = model.List_checkper;
+            parameters[5].Value = model.List_count;
             parameters[6].Value = model.Status;
             parameters[7].Value = model.Remark;
             parameters[8].Value = model.Version;

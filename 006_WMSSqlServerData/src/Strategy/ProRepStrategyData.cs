@@ -112,7 +112,6 @@ namespace WMS.SqlServerData.Strategy
             StringBuilder strSql = new StringBuilder();
             strSql.Append(@"update t_str_prorep
                                set rep_time        =:rep_time,
-                                   strategy_id     =:strategy_id,
                                    strategy_name   =:strategy_name,
                                    strategy_status =:strategy_status,
                                    create_man      =:create_man,
