@@ -622,10 +622,10 @@ namespace WMS.SqlServerData.RKData
                 {
                     strSql.Append("insert into T_RK_STORAGE_LOT_INFO(");
                     strSql.Append(
-                        "LOT_ID,GOODS_ID,TRAY_ID,LOT_VOLUME,GRO_WEIGHT,NET_WEIGHT,LOT_MONEY,BUY_NUM,STO_NUM,MADE_DATE,UNIT,VOLUME_UNIT,ACC_NUM,ARR_NUM,OPERATORID,OPERATEDATE,PRICE,SCALE_UNIT,AREA_ID,STORAGE_ID)");
+                        "TRAY_ID,LOT_VOLUME,GRO_WEIGHT,NET_WEIGHT,LOT_MONEY,BUY_NUM,STO_NUM,MADE_DATE,UNIT,VOLUME_UNIT,ACC_NUM,ARR_NUM,OPERATORID,OPERATEDATE,PRICE,SCALE_UNIT,LOT_ID,GOODS_ID,AREA_ID,STORAGE_ID)");
                     strSql.Append(" values (");
                     strSql.Append(
-                        ":LOT_ID,:GOODS_ID,:TRAY_ID,:LOT_VOLUME,:GRO_WEIGHT,:NET_WEIGHT,:LOT_MONEY,:BUY_NUM,:STO_NUM,:MADE_DATE,:UNIT,:VOLUME_UNIT,:ACC_NUM,:ARR_NUM,:OPERATORID,:OPERATEDATE,:PRICE,:SCALE_UNIT,:AREA_ID,:STORAGE_ID)");
+                        ":TRAY_ID,:LOT_VOLUME,:GRO_WEIGHT,:NET_WEIGHT,:LOT_MONEY,:BUY_NUM,:STO_NUM,:MADE_DATE,:UNIT,:VOLUME_UNIT,:ACC_NUM,:ARR_NUM,:OPERATORID,:OPERATEDATE,:PRICE,:SCALE_UNIT,:LOT_ID,:GOODS_ID,:AREA_ID,:STORAGE_ID)");
                     myStrList.Add(strSql.ToString());
                     param.Add(InfoParameters(storageLotInfoModel));
                     strSql.Clear();
@@ -636,16 +636,17 @@ namespace WMS.SqlServerData.RKData
         #endregion
 
         /// <summary>
-        /// 入库单明细的参数（按名称绑定）
+        /// 入库单明细的参数（与更新语句的占位符同序）
         /// </summary>
         private static OracleParameter[] InfoParameters(StorageLotInfoModel m)
         {
             return new OracleParameter[] {
-                new OracleParameter(":LOT_ID", m.LOT_ID), new OracleParameter(":GOODS_ID", m.GOODS_ID), new OracleParameter(":TRAY_ID", m.TRAY_ID), new OracleParameter(":LOT_VOLUME", m.LOT_VOLUME),
+                new OracleParameter(":TRAY_ID", m.TRAY_ID), new OracleParameter(":LOT_VOLUME", m.LOT_VOLUME),
                 new OracleParameter(":GRO_WEIGHT", m.GRO_WEIGHT), new OracleParameter(":NET_WEIGHT", m.NET_WEIGHT), new OracleParameter(":LOT_MONEY", m.LOT_MONEY), new OracleParameter(":BUY_NUM", m.BUY_NUM),
                 new OracleParameter(":STO_NUM", m.STO_NUM), new OracleParameter(":MADE_DATE", m.MADE_DATE), new OracleParameter(":UNIT", m.UNIT), new OracleParameter(":VOLUME_UNIT", m.VOLUME_UNIT),
                 new OracleParameter(":ACC_NUM", m.ACC_NUM), new OracleParameter(":ARR_NUM", m.ARR_NUM), new OracleParameter(":OPERATORID", m.OPERATORID), new OracleParameter(":OPERATEDATE", m.OPERATEDATE),
-                new OracleParameter(":PRICE", m.PRICE), new OracleParameter(":SCALE_UNIT", m.SCALE_UNIT), new OracleParameter(":AREA_ID", m.AREA_ID), new OracleParameter(":STORAGE_ID", m.STORAGE_ID) };
+                new OracleParameter(":PRICE", m.PRICE), new OracleParameter(":SCALE_UNIT", m.SCALE_UNIT), new OracleParameter(":LOT_ID", m.LOT_ID), new OracleParameter(":GOODS_ID", m.GOODS_ID),
+                new OracleParameter(":AREA_ID", m.AREA_ID), new OracleParameter(":STORAGE_ID", m.STORAGE_ID) };
         }
 
         /// <summary>
