@@ -61,7 +61,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public bool getLocS(string locid)
         {
-            string sql = "select * from t_base_storage_area_location where location_id='" + locid + "' and status='0'";
+            string sql = "select * from t_base_storage_area_location where location_id='" + Q(locid) + "' and status='0'";
             DataTable dt = SystemDataObject.Instance.GetDataTable(sql);
             if (dt.Rows.Count>0)
             {
@@ -79,7 +79,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public string getYckLoc(string layer)
         {
-            string sql = "select location_id from t_base_storage_area_location where storage_id='JXJWYCK' and status='0' and layer1='"+layer+"' order by row1 desc ";
+            string sql = "select location_id from t_base_storage_area_location where storage_id='JXJWYCK' and status='0' and layer1='"+Q(layer)+"' order by row1 desc ";
             DataTable dt = SystemDataObject.Instance.GetDataTable(sql);
             if (dt.Rows.Count>0)
             {
@@ -98,7 +98,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public DataTable getDecid(string decid)
         {
-            string sql = "select * from T_DECNAME where decid='" + decid + "'";
+            string sql = "select * from T_DECNAME where decid='" + Q(decid) + "'";
             return SystemDataObject.Instance.GetDataTable(sql);
         }
         /// <summary>
@@ -108,7 +108,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public DataTable getRemark(string locid)
         {
-            string sql = "select * from t_base_storage_area_location where location_id='" + locid + "'";
+            string sql = "select * from t_base_storage_area_location where location_id='" + Q(locid) + "'";
             return SystemDataObject.Instance.GetDataTable(sql);
         }
         /// <summary>
@@ -128,7 +128,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public DataTable getYK(string ctl)
         {
-            string sql = "select * from t_ck_pickingwavegoods where CTL='" + ctl + "' and status in ('0','1','2') ";
+            string sql = "select * from t_ck_pickingwavegoods where CTL='" + Q(ctl) + "' and status in ('0','1','2') ";
             return SystemDataObject.Instance.GetDataTable(sql);
         }
 
@@ -139,7 +139,7 @@ namespace WMS.SqlServerData.CKData
         public DataTable GetOutDataId(string outId)
         {
             string queryString = " select top 1 outStand from T_CK_PICKINGWAVEGOODS   " +
-                                " where out_id='" + outId + "'";
+                                " where out_id='" + Q(outId) + "'";
             return SystemDataObject.Instance.GetDataTable(queryString);
 
         }
@@ -149,7 +149,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public DataTable GetTaskOutCtStand(string stand)
         {
-            string queryString = "select count(*)a from T_CK_PICKINGWAVEGOODS where outStand='" + stand + "'";
+            string queryString = "select count(*)a from T_CK_PICKINGWAVEGOODS where outStand='" + Q(stand) + "'";
             return SystemDataObject.Instance.GetDataTable(queryString);
         }
 
@@ -166,7 +166,7 @@ namespace WMS.SqlServerData.CKData
 
         public DataSet GetStation(string STORAGE_ID)
         {
-            string strSql = "select t.ConveyorID from T_ConveyorStatus t where t.optype = '2' and   STORAGE_ID='"+ STORAGE_ID + "'  and t.ConveyorID not in (select outStand from T_CK_PICKINGWAVEGOODS   where STORAGE_ID='" + STORAGE_ID + "' group by outStand);select count(OUT_ID)a,outStand from T_CK_PICKINGWAVEGOODS where STORAGE_ID='" + STORAGE_ID + "' and outStand is not null group by outStand order by a ";
+            string strSql = "select t.ConveyorID from T_ConveyorStatus t where t.optype = '2' and   STORAGE_ID='"+ Q(STORAGE_ID) + "'  and t.ConveyorID not in (select outStand from T_CK_PICKINGWAVEGOODS   where STORAGE_ID='" + Q(STORAGE_ID) + "' group by outStand);select count(OUT_ID)a,outStand from T_CK_PICKINGWAVEGOODS where STORAGE_ID='" + Q(STORAGE_ID) + "' and outStand is not null group by outStand order by a ";
    
             return SystemDataObject.Instance.GetDataSet(strSql);
         }
@@ -177,15 +177,15 @@ namespace WMS.SqlServerData.CKData
         {
             string queryString = " select outStand, LOCATION_ID,[row], cln, layer" +
                            " from[dbo].[T_BASE_STORAGE_AREA_LOCATION]" +
-                            " where LOCATION_ID = '" + locID + "'" +
+                            " where LOCATION_ID = '" + Q(locID) + "'" +
                             " union ALL" +
                             "  select outStand1, LOCATION_ID,[row], cln, layer" +
                             " from[dbo].[T_BASE_STORAGE_AREA_LOCATION]" +
-                            " where LOCATION_ID = '" + locID + "'" +
+                            " where LOCATION_ID = '" + Q(locID) + "'" +
                             " union ALL" +
                             "  select outStand3, LOCATION_ID,[row], cln, layer" +
                             " from[dbo].[T_BASE_STORAGE_AREA_LOCATION]" +
-                            " where LOCATION_ID = '" + locID + "' and   outStand3!=0 ";
+                            " where LOCATION_ID = '" + Q(locID) + "' and   outStand3!=0 ";
                      
             return SystemDataObject.Instance.GetDataTable(queryString);
 
@@ -228,7 +228,7 @@ namespace WMS.SqlServerData.CKData
         }
         public DataTable GetTaskLocOutStatus(string loc)
         {
-            string queryString = "select  * from T_CK_PICKINGWAVEGOODS where rtrim(LOC_ID) ='"+loc+"'";
+            string queryString = "select  * from T_CK_PICKINGWAVEGOODS where rtrim(LOC_ID) ='"+Q(loc)+"'";
             return SystemDataObject.Instance.GetDataTable(queryString);
         }
         /// <summary>
@@ -257,12 +257,12 @@ namespace WMS.SqlServerData.CKData
         /// <param name="sort"></param>
         public void UpDateSort(string locid,string sort)
         {
-            string queryString = "update t_base_storage_area_location set sort='"+ sort + "' where location_id='"+ locid + "' ";
+            string queryString = "update t_base_storage_area_location set sort='"+ Q(sort) + "' where location_id='"+ Q(locid) + "' ";
            SystemDataObject.Instance.ExecuteSql(queryString);
         }
         public void UpdateStsPIckEnd(string ProDucLotId, string sts)
         {
-            string queryString = "update T_CK_PICKINGWAVEGOODS  set STS='"+ sts + "' where ProDucLotId='"+ ProDucLotId + "' ";
+            string queryString = "update T_CK_PICKINGWAVEGOODS  set STS='"+ Q(sts) + "' where ProDucLotId='"+ Q(ProDucLotId) + "' ";
             SystemDataObject.Instance.ExecuteSql(queryString);
 
         }
@@ -275,7 +275,7 @@ namespace WMS.SqlServerData.CKData
         public void UpdaPickNum(string pickId,string goodsId,decimal picnum)
         {
             string queryString = "update T_CK_PICKINGWAVEGOODS  set GOODS_NUM_SJ=GOODS_NUM_SJ+"+ picnum.ToString() + "   " +
-                "where PICKINGID='"+pickId+ "' and GOOD_ID='"+ goodsId + "' ";
+                "where PICKINGID='"+Q(pickId)+ "' and GOOD_ID='"+ Q(goodsId) + "' ";
             SystemDataObject.Instance.ExecuteSql(queryString);
         }
         /// <summary>
@@ -283,7 +283,7 @@ namespace WMS.SqlServerData.CKData
         /// </summary>
         public void  UpdateLocSts(string locId)
         {
-            string queryString = "update T_BASE_STORAGE_AREA_LOCATION  set HASVOLUME='0',STATUS='0' where LOCATION_ID='" + locId + "' ";
+            string queryString = "update T_BASE_STORAGE_AREA_LOCATION  set HASVOLUME='0',STATUS='0' where LOCATION_ID='" + Q(locId) + "' ";
             SystemDataObject.Instance.ExecuteSql(queryString);
         }
         //根据查询条件查询拣货商品
@@ -359,14 +359,14 @@ namespace WMS.SqlServerData.CKData
        
         public DataTable LtkgetScanData(string localId,string goodsId)
         {
-            string sql = "select * from   T_CK_PICKINGWAVEGOODS where LOC_ID='" + localId + "' and good_Id='" + goodsId + "' ";
+            string sql = "select * from   T_CK_PICKINGWAVEGOODS where LOC_ID='" + Q(localId) + "' and good_Id='" + Q(goodsId) + "' ";
 
             return SystemDataObject.Instance.GetDataTable(sql.ToString());
         }
         public DataTable LtkgetPickData(string outStand)
         {
             string sql = "select t.plcid,t.good_id,t.LOC_ID,t.GOODS_NUM,t.OUT_ID,t.REMARK,t.OUT_ID,t.ctl,t.PICKING_NUM,t.PACKING_NUM,c.GOODS_NAME,b.ConveyorID as outStand, " +
-                 "       c.BARCODE from T_CK_PICKINGWAVEGOODS t left join T_BASE_GOODS c on t.GOOD_ID =c.GOODS_ID join  T_ConveyorStatus b on t.plcid =b.PlcID where ConveyorID='" + outStand + "'   and t.status = '3'";
+                 "       c.BARCODE from T_CK_PICKINGWAVEGOODS t left join T_BASE_GOODS c on t.GOOD_ID =c.GOODS_ID join  T_ConveyorStatus b on t.plcid =b.PlcID where ConveyorID='" + Q(outStand) + "'   and t.status = '3'";
 
             return SystemDataObject.Instance.GetDataTable(sql.ToString());
         }
@@ -377,14 +377,14 @@ namespace WMS.SqlServerData.CKData
                        "                SHELVES_NUM,b.HASVOLUME,b.outStand,c.AUTOSTS,a.PUTIN_ID\r\n                      from T_MI_STOCK a\t \r\n\t\t\t\t\t" +
                        "  join T_BASE_STORAGE_AREA_LOCATION b on\t a.LOCATION_ID = b.LOCATION_ID\r\n\t\t\t\t\t " +
                        " left join T_BASE_STORAGEINFO c on a.STORAGE_ID=c.STORAGE_ID \r\n\t\t\t\t\t" +
-                       "  where a.goods_id='" + goodsId + "' \tand a.STORAGE_ID='"+ STORAGE_ID + "'         and a.OCCUPY_NUM< a.SHELVES_NUM order by PRODUCTION_DATE ";
+                       "  where a.goods_id='" + Q(goodsId) + "' \tand a.STORAGE_ID='"+ Q(STORAGE_ID) + "'         and a.OCCUPY_NUM< a.SHELVES_NUM order by PRODUCTION_DATE ";
 
             return SystemDataObject.Instance.GetDataTable(strSql);
         }
 
         public DataTable GetErpCm(string locid)
         {
-            string queryString = "select * from pak_wait_out  where  rtrim(Location)='"+ locid + "' ";
+            string queryString = "select * from pak_wait_out  where  rtrim(Location)='"+ Q(locid) + "' ";
             return SystemDataObject.Instance.GetDataTable(queryString);
         }
         public DataTable GetDataErpData()
@@ -396,7 +396,7 @@ namespace WMS.SqlServerData.CKData
         {
             bool b = false;
 
-            string sql = "select * from T_CK_ORDERS where ORDER_ID='" + ORDER_ID + "' ";
+            string sql = "select * from T_CK_ORDERS where ORDER_ID='" + Q(ORDER_ID) + "' ";
             DataTable dt = SystemDataObject.Instance.GetDataTable(sql.ToString());
             if (dt != null)
             {
@@ -439,7 +439,7 @@ namespace WMS.SqlServerData.CKData
 
         public bool update_t_ck_ordersDetall(string ORDER_ID, string goodsID)
         {
-            string sql = "  UPDATE T_CK_ORDERDETAIL SET sts='0' WHERE ORDER_ID='" + ORDER_ID + "' AND GOOD_ID='" + goodsID + "'";
+            string sql = "  UPDATE T_CK_ORDERDETAIL SET sts='0' WHERE ORDER_ID='" + Q(ORDER_ID) + "' AND GOOD_ID='" + Q(goodsID) + "'";
 
             SystemDataObject.Instance.ExecuteSql(sql);
 
@@ -466,19 +466,19 @@ namespace WMS.SqlServerData.CKData
         public void UpdateErpData(string CK_ID, string goodsid)
         {
              string queryString = "update      T_CK_ORDERDETAIL"+
-                " set sts='3',endtime=getdate() where ORDER_ID='"+ CK_ID + "' and GOOD_ID='"+ goodsid + "'";
+                " set sts='3',endtime=getdate() where ORDER_ID='"+ Q(CK_ID) + "' and GOOD_ID='"+ Q(goodsid) + "'";
             SystemDataObject.Instance.ExecuteSql(queryString);
         }
         public DataTable GetPickDataBarcode(string barcode)
         {
-             string queryString = "select *  from   T_CK_PICKINGWAVEGOODS where BARCODE='" + barcode + "' ";
+             string queryString = "select *  from   T_CK_PICKINGWAVEGOODS where BARCODE='" + Q(barcode) + "' ";
            
             return SystemDataObject.Instance.GetDataTable(queryString.ToString());
         }
 
         public DataTable GetPickGoodsData(string ctl, string STORAGE_ID)
         {
-            string sql = "select plcid,status from   T_CK_PICKINGWAVEGOODS where ctl='" + ctl + "' and status!='2' and status!='4' and STORAGE_ID='"+ STORAGE_ID + "'";
+            string sql = "select plcid,status from   T_CK_PICKINGWAVEGOODS where ctl='" + Q(ctl) + "' and status!='2' and status!='4' and STORAGE_ID='"+ Q(STORAGE_ID) + "'";
 
             return SystemDataObject.Instance.GetDataTable(sql.ToString());
 
@@ -487,13 +487,13 @@ namespace WMS.SqlServerData.CKData
 
         public void DeleteErpData(string pickingid)
         {
-             string queryString = "delete  T_CK_PICKINGWAVEGOODS where BARCODE='" + pickingid + "' ";
+             string queryString = "delete  T_CK_PICKINGWAVEGOODS where BARCODE='" + Q(pickingid) + "' ";
 
             SystemDataObject.Instance.ExecuteSql(queryString.ToString());
         }
         public DataTable HandGoodsSts(string locid)
         {
-            string sql = "select  STATUS from   T_CK_PICKINGWAVEGOODS where LOC_ID='"+ locid + "' ";
+            string sql = "select  STATUS from   T_CK_PICKINGWAVEGOODS where LOC_ID='"+ Q(locid) + "' ";
 
             return SystemDataObject.Instance.GetDataTable(sql.ToString());
         }
@@ -511,7 +511,7 @@ namespace WMS.SqlServerData.CKData
         {
             string sql = "insert into T_CK_PICKINGWAVEGOODS(PICKINGID,GOOD_ID,OUT_ID,LOC_ID,plcId,typests,SCALE_UNIT," +
                 "  PICKING_NUM,GOODS_NUM_SJ)values(" +
-                "'hd001','','','" + model.LOC_ID + "','" + model.plcId + "','1','" + model.SCALE_UNIT + "','1','1')  ";
+                "'hd001','','','" + Q(model.LOC_ID) + "','" + Q(model.plcId) + "','1','" + Q(model.SCALE_UNIT) + "','1','1')  ";
             SystemDataObject.Instance.ExecuteSql(sql);
         }
         /// <summary>
@@ -535,15 +535,15 @@ namespace WMS.SqlServerData.CKData
         }
         public void InsertTMISTOCK(string loc_id)
         {
-            string sql = "\ninsert into t_mi_stock\n  (storage_id,\n   area_id,\n   location_id,\n   goods_id,\n   shelves_num,\n   production_date,\n   ware_date,\n   docctnumber,\n   ctl,\n   barcode,\n   sts)\nvalues\n  ('JXJW',\n   '3001',\n   '" + loc_id + "',\n" +
+            string sql = "\ninsert into t_mi_stock\n  (storage_id,\n   area_id,\n   location_id,\n   goods_id,\n   shelves_num,\n   production_date,\n   ware_date,\n   docctnumber,\n   ctl,\n   barcode,\n   sts)\nvalues\n  ('JXJW',\n   '3001',\n   '" + Q(loc_id) + "',\n" +
                 "   '111111',\n   '1',\n   sysdate,\n   sysdate,\n   '111111',\n   '111111',\n   '111111',\n   '0')";
             SystemDataObject.Instance.ExecuteSql(sql);
         }
 
         public void InsertCK(string pickingid, string oldloc, string newloc,string plcid)
         {
-            string sql = "insert into T_CK_PICKINGWAVEGOODS (good_id,pickingid,loc_id,typests,status,outstand,plcid,ware_date,storage_id) values ('000','" + pickingid + "'," +
-                "'" + oldloc + "','移库出库','1','" + newloc + "','"+ plcid + "',to_date('" + System.DateTime.Now.ToString() + "','YYYY-MM-DD HH24:MI:SS'),'JXJW')";
+            string sql = "insert into T_CK_PICKINGWAVEGOODS (good_id,pickingid,loc_id,typests,status,outstand,plcid,ware_date,storage_id) values ('000','" + Q(pickingid) + "'," +
+                "'" + Q(oldloc) + "','移库出库','1','" + Q(newloc) + "','"+ Q(plcid) + "',to_date('" + System.DateTime.Now.ToString() + "','YYYY-MM-DD HH24:MI:SS'),'JXJW')";
             SystemDataObject.Instance.ExecuteSql(sql);
 
         }
@@ -556,7 +556,7 @@ namespace WMS.SqlServerData.CKData
         /// <param name="goodsId"></param>
         public void UpdatePickingWaveSlGoods(string localtion,string goodsId,string number,string puid)
         {
-            string no = "update T_CK_PICKINGWAVEGOODS set GOODS_NUM_SJ='" + number + "' where  GOOD_ID='" + goodsId + "' and  LOC_ID='" + localtion + "' and PUTIN_ID='" + puid + "'";
+            string no = "update T_CK_PICKINGWAVEGOODS set GOODS_NUM_SJ='" + Q(number) + "' where  GOOD_ID='" + Q(goodsId) + "' and  LOC_ID='" + Q(localtion) + "' and PUTIN_ID='" + Q(puid) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(no.ToString());
         }
         /// <summary>
@@ -567,7 +567,7 @@ namespace WMS.SqlServerData.CKData
         {
             StringBuilder queryString = new StringBuilder();
             queryString.AppendLine("delete from T_CK_PICKINGWAVEGOODS ");
-            queryString.AppendLine(" where LOC_ID='" + LOC_ID + "'  ");
+            queryString.AppendLine(" where LOC_ID='" + Q(LOC_ID) + "'  ");
             SystemDataObject.Instance.ExecuteSql(queryString.ToString());
         }
         /// <summary>
@@ -587,7 +587,7 @@ namespace WMS.SqlServerData.CKData
         }
         public void UpdateMisStsLock(string barcode)
         {
-            string sql = " update T_MI_STOCK set ABLE_NUM =1 where barcode='" + barcode + "'";
+            string sql = " update T_MI_STOCK set ABLE_NUM =1 where barcode='" + Q(barcode) + "'";
             SystemDataObject.Instance.ExecuteSql(sql);
         }
         /// <summary>
@@ -612,13 +612,13 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public DataTable getLocIdVolume(string locId)
         {
-            string queryString = "select HASVOLUME,VOLUME from T_BASE_STORAGE_AREA_LOCATION where LOCATION_ID='"+locId+"' ";
+            string queryString = "select HASVOLUME,VOLUME from T_BASE_STORAGE_AREA_LOCATION where LOCATION_ID='"+Q(locId)+"' ";
             return SystemDataObject.Instance.GetDataTable(queryString.ToString());
         }
 
         public  void InsertProDucLotIdGoodsBack(string localId,string out_id)
         {
-            string queryString = "insert into T_CK_PICKINGWAVEGOODS_BACK\r\n                              ( PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                               GOODS_NUM_SJ,ProDucLotId,BARCODE,GOODS_NAME,ToWhseloc,plcId,outStand,typests)\r\n                               (\r\n                              select PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                                  GOODS_NUM_SJ,ProDucLotId,BARCODE,GOODS_NAME,ToWhseloc,plcId,outStand,typests\r\n                                from T_CK_PICKINGWAVEGOODS \r\n                               where LOC_ID='"+ localId + "'   )";
+            string queryString = "insert into T_CK_PICKINGWAVEGOODS_BACK\r\n                              ( PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                               GOODS_NUM_SJ,ProDucLotId,BARCODE,GOODS_NAME,ToWhseloc,plcId,outStand,typests)\r\n                               (\r\n                              select PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                                  GOODS_NUM_SJ,ProDucLotId,BARCODE,GOODS_NAME,ToWhseloc,plcId,outStand,typests\r\n                                from T_CK_PICKINGWAVEGOODS \r\n                               where LOC_ID='"+ Q(localId) + "'   )";
             SystemDataObject.Instance.ExecuteSql(queryString.ToString());
         }
         /// <summary>
@@ -629,9 +629,9 @@ namespace WMS.SqlServerData.CKData
         /// <param name="localId"></param>
         public  void InsertPickingWaveGoodsBack(string pickingID,string goodsId,string localId)
         {
-            string queryString = "insert into T_CK_PICKINGWAVEGOODS_BACK\r\n                              ( PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                               GOODS_NUM_SJ)\r\n                               (\r\n                              select PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                               GOODS_NUM_SJ\r\n                                from T_CK_PICKINGWAVEGOODS \r\n                               where PICKINGID = '" + pickingID + "'" +
-                "and GOOD_ID = '" + goodsId + "' " +
-                "   and LOC_ID = '" + localId + "')";
+            string queryString = "insert into T_CK_PICKINGWAVEGOODS_BACK\r\n                              ( PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                               GOODS_NUM_SJ)\r\n                               (\r\n                              select PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                               GOODS_NUM_SJ\r\n                                from T_CK_PICKINGWAVEGOODS \r\n                               where PICKINGID = '" + Q(pickingID) + "'" +
+                "and GOOD_ID = '" + Q(goodsId) + "' " +
+                "   and LOC_ID = '" + Q(localId) + "')";
             SystemDataObject.Instance.ExecuteSql(queryString);
         }
     }
@@ -645,7 +645,7 @@ namespace WMS.SqlServerData.CKData
         public DataTable GetPickInfo(string pickId,string goosid)
         {
             string queryString = "select t.*,a.GOODS_NAME from T_CK_PICKINGWAVE_INFO t " +
-                 "  left join T_BASE_GOODS a on t.GOOD_ID = a.GOODS_ID where t.good_id='"+ goosid + "' and t.PICKINGID='"+pickId+ "' ";
+                 "  left join T_BASE_GOODS a on t.GOOD_ID = a.GOODS_ID where t.good_id='"+ Q(goosid) + "' and t.PICKINGID='"+Q(pickId)+ "' ";
             return SystemDataObject.Instance.GetDataTable(queryString);
         }
 

@@ -15,7 +15,7 @@ namespace WMS.SqlServerData.RKData.Auto
         public DataTable GetPlcDataHigh(string hghID)
         {
             DataTable dt = new DataTable();
-            string str = "select *  from  t_hghPlc  where decid='" + hghID + "'";
+            string str = "select *  from  t_hghPlc  where decid='" + EscapeSql(hghID) + "'";
             try
             {
 
@@ -30,7 +30,7 @@ namespace WMS.SqlServerData.RKData.Auto
 
         public void UpdateScan2Sts(string code) 
         {
-            string str = "update   T_ONGOODSSHELF  set status=0 where UPGOODS_ID='" + code + "'";
+            string str = "update   T_ONGOODSSHELF  set status=0 where UPGOODS_ID='" + EscapeSql(code) + "'";
             SystemDataObject.Instance.GetDataTable(str);
         }
 
@@ -42,7 +42,7 @@ namespace WMS.SqlServerData.RKData.Auto
 
         public void UpdatePlcIdData(string locID)
         {
-            string str = "update   t_hghPlc  set locid='"+locID+"' ";
+            string str = "update   t_hghPlc  set locid='"+EscapeSql(locID)+"' ";
             SystemDataObject.Instance.GetDataTable(str);
         }
 
@@ -50,7 +50,7 @@ namespace WMS.SqlServerData.RKData.Auto
 
         public DataTable GetStandStorage(string STORAGE_ID)
         {
-                string str = "select * from T_ConveyorStatus t where t.optype='1' and t.STORAGE_ID='"+STORAGE_ID+"' ";
+                string str = "select * from T_ConveyorStatus t where t.optype='1' and t.STORAGE_ID='"+EscapeSql(STORAGE_ID)+"' ";
                 return SystemDataObject.Instance.GetDataTable(str);
         
         }
@@ -58,7 +58,7 @@ namespace WMS.SqlServerData.RKData.Auto
         public DataTable GetDecData(string STORAGE_ID)
         {
               string str=@"select a.decid,a.ConveyorID,optype from [dbo].[t_decname]  t
-                           join T_ConveyorStatus a on t.decid = a.decId and a.STORAGE_ID='"+STORAGE_ID+ "'  where (sts = '0' or sts = '1')  and a.optype = '1' and t.STORAGE_ID='"+STORAGE_ID+ "'  order by ct";
+                           join T_ConveyorStatus a on t.decid = a.decId and a.STORAGE_ID='"+EscapeSql(STORAGE_ID)+ "'  where (sts = '0' or sts = '1')  and a.optype = '1' and t.STORAGE_ID='"+EscapeSql(STORAGE_ID)+ "'  order by ct";
               return SystemDataObject.Instance.GetDataTable(str);
         }
 
@@ -68,20 +68,20 @@ namespace WMS.SqlServerData.RKData.Auto
                                 left join T_BASE_STORAGE_AREA_LOCATION a on t.LOCATION_ID = a.LOCATION_ID
                                 where t.GOODS_ID in(select  MATERIAL_ID from T_SC_GOODS_MATERIAL
                                 where GOODS_ID in (select GOODS_ID from  T_SC_GOODS_MATERIAL where 
-                              MATERIAL_ID = '" + goodsId + "')) and t.STORAGE_ID = '"+STORAGE_ID+"'; "+						  @"select  top 1  t.LOCATION_ID,a.instand from T_ONGOODSSHELF   t
+                              MATERIAL_ID = '" + EscapeSql(goodsId) + "')) and t.STORAGE_ID = '"+EscapeSql(STORAGE_ID)+"'; "+						  @"select  top 1  t.LOCATION_ID,a.instand from T_ONGOODSSHELF   t
    left join T_BASE_STORAGE_AREA_LOCATION a on  t.LOCATION_ID = a.LOCATION_ID
    where t.GOODSID in (select  MATERIAL_ID from T_SC_GOODS_MATERIAL
-  where GOODS_ID in (select GOODS_ID from   T_SC_GOODS_MATERIAL where MATERIAL_ID = '" + goodsId + "')) " +					 @" and  t.STORAGE_ID = '"+STORAGE_ID+"'";
+  where GOODS_ID in (select GOODS_ID from   T_SC_GOODS_MATERIAL where MATERIAL_ID = '" + EscapeSql(goodsId) + "')) " +					 @" and  t.STORAGE_ID = '"+EscapeSql(STORAGE_ID)+"'";
                          return SystemDataObject.Instance.GetDataSet(str);
 
         }
 
         public void UpdateDecDataSts(string decId, string sts,string STORAGE_ID)
         {
-                string str = "update t_decname set sts ='" + sts + "' where decid='" + decId + "' ";
+                string str = "update t_decname set sts ='" + EscapeSql(sts) + "' where decid='" + EscapeSql(decId) + "' ";
                 if (STORAGE_ID.Trim().Length > 0)
                 {
-                    str = str + " and STORAGE_ID='" + STORAGE_ID + "' ";
+                    str = str + " and STORAGE_ID='" + EscapeSql(STORAGE_ID) + "' ";
                 }
                 SystemDataObject.Instance.ExecuteSqlCommit(str);
         }
@@ -98,7 +98,7 @@ namespace WMS.SqlServerData.RKData.Auto
         public DataTable GetCtlDataOn(string ctl, string STORAGE_ID)
         {
             DataTable dt = new DataTable();
-            string str = "select *  from  T_ONGOODSSHELF where ctl='" + ctl + "'  ";
+            string str = "select *  from  T_ONGOODSSHELF where ctl='" + EscapeSql(ctl) + "'  ";
             try
             {
 
@@ -115,7 +115,7 @@ namespace WMS.SqlServerData.RKData.Auto
         public DataTable GetWmsData(string ctl)
         {
             DataTable dt = new DataTable();
-            string str = "select status  from  T_ONGOODSSHELF where ctl='" + ctl + "' ";
+            string str = "select status  from  T_ONGOODSSHELF where ctl='" + EscapeSql(ctl) + "' ";
             try
             {
 
@@ -131,7 +131,7 @@ namespace WMS.SqlServerData.RKData.Auto
         public DataTable GetPlcIdOpLoc(string plcId)
         {
             DataTable dt = new DataTable();
-            string str = "select LOCATION_ID from T_ONGOODSSHELF where PlcID='" + plcId + "'";
+            string str = "select LOCATION_ID from T_ONGOODSSHELF where PlcID='" + EscapeSql(plcId) + "'";
             try
             {
 
@@ -147,13 +147,13 @@ namespace WMS.SqlServerData.RKData.Auto
 
         public void UpdateEcxeData(string PLCID,string status)
         {
-                string str = "update T_ONGOODSSHELF set status ='"+status+"' where plcId='" + PLCID + "'";
+                string str = "update T_ONGOODSSHELF set status ='"+EscapeSql(status)+"' where plcId='" + EscapeSql(PLCID) + "'";
                 SystemDataObject.Instance.ExecuteSqlCommit(str);
         }
 
         public void UpdateEcxeOutData(string plcid, string status)
         {
-            string str = "update T_CK_PICKINGWAVEGOODS set status ='" + status + "' where plcId='" + plcid + "'";
+            string str = "update T_CK_PICKINGWAVEGOODS set status ='" + EscapeSql(status) + "' where plcId='" + EscapeSql(plcid) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(str);
         }
 
@@ -168,10 +168,10 @@ namespace WMS.SqlServerData.RKData.Auto
                               ProDucLotId,HASVOLUME,BARCODE,CTL,CUSTOMER_ID,                        PRODUCTION_DATE,UPGOODS_ID,UNIT,baozhiqi,HIGH,
                              PlcID,Whseloc,GOODSNAME,instand,STORAGE_MODE,wgh,
                              GOODS_MEASURE_ID,TASKTYPE ,PACKING_NUM,'手动删除' from  T_ONGOODSSHELF  where
-                                    plcid='" + plcid + "'  ";
+                                    plcid='" + EscapeSql(plcid) + "'  ";
 
             SystemDataObject.Instance.ExecuteSqlCommit(str);
-            str = "delete from T_ONGOODSSHELF where plcid='" + plcid + "'";
+            str = "delete from T_ONGOODSSHELF where plcid='" + EscapeSql(plcid) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(str);
         }
 
@@ -222,10 +222,10 @@ namespace WMS.SqlServerData.RKData.Auto
                                CTL,
                                   GOODS_NUM_SJ,ProDucLotId,BARCODE,GOODS_NAME,ToWhseloc,plcId,outStand,typests
                                 from T_CK_PICKINGWAVEGOODS 
-                               where plcId='" + plcid + "'   )";
+                               where plcId='" + EscapeSql(plcid) + "'   )";
 
             SystemDataObject.Instance.ExecuteSqlCommit(str);
-            string str1 = "delete from T_CK_PICKINGWAVEGOODS  where plcId='" + plcid + "'";
+            string str1 = "delete from T_CK_PICKINGWAVEGOODS  where plcId='" + EscapeSql(plcid) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(str1);
         }
 
@@ -244,7 +244,7 @@ namespace WMS.SqlServerData.RKData.Auto
         public DataTable GetCodeData(string palletID)
         {
             DataTable dt = new DataTable();
-            string str = "select *  from  pak_wait_in   t where RTRIM(t. Sheet_no)='" + palletID + "'";
+            string str = "select *  from  pak_wait_in   t where RTRIM(t. Sheet_no)='" + EscapeSql(palletID) + "'";
             try
             {
 
@@ -260,7 +260,7 @@ namespace WMS.SqlServerData.RKData.Auto
         public DataTable GetCodeWmsData(string palletID)
         { 
              DataTable dt = new DataTable();
-             string str = "select *  from  pak_wait_in   where RTRIM(Sheet_no)='" + palletID + "'";
+             string str = "select *  from  pak_wait_in   where RTRIM(Sheet_no)='" + EscapeSql(palletID) + "'";
              try
              {
 
@@ -275,7 +275,7 @@ namespace WMS.SqlServerData.RKData.Auto
 
         public void DeleteGetdata(string PalletID, string spid ,string pihao)
         {
-            string str = "  delete   pak_wait_in  where  PalletID='" + PalletID + "' ;delete T_ONGOODSSHELF PalletID='" + PalletID + "'" ;
+            string str = "  delete   pak_wait_in  where  PalletID='" + EscapeSql(PalletID) + "' ;delete T_ONGOODSSHELF PalletID='" + EscapeSql(PalletID) + "'" ;
         }
 
         public System.Data.DataTable GetRkData(string taskType)
@@ -288,20 +288,20 @@ namespace WMS.SqlServerData.RKData.Auto
 
         public void UpdateLocCtlSts(string locId, string STATUS, string STORAGE_ID)
         {
-                string str = " update T_BASE_STORAGE_AREA_LOCATION set STATUS= '" + STATUS + "',HASVOLUME='" + STATUS + "' where LOCATION_ID='" + locId+ "' ";
+                string str = " update T_BASE_STORAGE_AREA_LOCATION set STATUS= '" + EscapeSql(STATUS) + "',HASVOLUME='" + EscapeSql(STATUS) + "' where LOCATION_ID='" + EscapeSql(locId)+ "' ";
                 SystemDataObject.Instance.ExecuteSql(str);
         }
 
         public void UpdateLocislockSts(string locId, string STATUS, string STORAGE_ID)
         {
-            string str = " update T_BASE_STORAGE_AREA_LOCATION set islock= '" + STATUS + "' where LOCATION_ID='" + locId + "' and STORAGE_ID='" + STORAGE_ID + "'";
+            string str = " update T_BASE_STORAGE_AREA_LOCATION set islock= '" + EscapeSql(STATUS) + "' where LOCATION_ID='" + EscapeSql(locId) + "' and STORAGE_ID='" + EscapeSql(STORAGE_ID) + "'";
             SystemDataObject.Instance.ExecuteSql(str);
         }
 
 
         public DataTable GetFdData(string decId, string station)
         {
-            string str = "select count(1)as a from T_ONGOODSSHELF where instand='"+station+"'  and status='1'";
+            string str = "select count(1)as a from T_ONGOODSSHELF where instand='"+EscapeSql(station)+"'  and status='1'";
             return SystemDataObject.Instance.GetDataTable(str);
         }
 
@@ -310,11 +310,11 @@ namespace WMS.SqlServerData.RKData.Auto
             string str = "";
             if (decId == "A2")
             {
-                str = "select * from T_ONGOODSSHELF where decid='" + decId + "' ";
+                str = "select * from T_ONGOODSSHELF where decid='" + EscapeSql(decId) + "' ";
             }
             else
             {
-                str = "select * from T_ONGOODSSHELF where decid='" + decId + "'   ";
+                str = "select * from T_ONGOODSSHELF where decid='" + EscapeSql(decId) + "'   ";
             }
 
             return SystemDataObject.Instance.GetDataTable(str);
@@ -325,25 +325,25 @@ namespace WMS.SqlServerData.RKData.Auto
             string str = string.Empty;
             if (decId == "A2")
             {
-                str = "select * from T_CK_PICKINGWAVEGOODS where outstand='" + decId + "' or outstand='拆2'   ";
+                str = "select * from T_CK_PICKINGWAVEGOODS where outstand='" + EscapeSql(decId) + "' or outstand='拆2'   ";
             }
             else
             {
-                str = "select * from T_CK_PICKINGWAVEGOODS where outstand='" + decId + "' or outstand='拆1'  ";
+                str = "select * from T_CK_PICKINGWAVEGOODS where outstand='" + EscapeSql(decId) + "' or outstand='拆1'  ";
             }
             return SystemDataObject.Instance.GetDataTable(str);
         }
 
         public void UpdateOpSts(string plcID)
         {
-            string str = " update T_ONGOODSSHELF set STATUS= '9' where plcID='" + plcID +  "'";
+            string str = " update T_ONGOODSSHELF set STATUS= '9' where plcID='" + EscapeSql(plcID) +  "'";
             SystemDataObject.Instance.ExecuteSql(str);
         }
 
         public void UpdateOrderSts(string ctl,string status)
         {
            
-            string str = " update T_ONGOODSSHELF set STATUS= '" + status + "' where CTL='" + ctl + "'";
+            string str = " update T_ONGOODSSHELF set STATUS= '" + EscapeSql(status) + "' where CTL='" + EscapeSql(ctl) + "'";
             SystemDataObject.Instance.ExecuteSql(str);
         }
 
@@ -372,7 +372,7 @@ namespace WMS.SqlServerData.RKData.Auto
         public DataTable GetLocDataRow(string decId, string Hgh)
         {
             string str = @" select  top 1 t.LOCATION_ID from [dbo].[T_BASE_STORAGE_AREA_LOCATION] t where STATUS='0'  and 
-                          t.LOCATION_HEIGHT>="+Hgh+"  and t.decId='"+decId+"'  and  t.LOCATION_ID not in(select locid from t_hghPlc)   ";
+                          t.LOCATION_HEIGHT>="+Hgh+"  and t.decId='"+EscapeSql(decId)+"'  and  t.LOCATION_ID not in(select locid from t_hghPlc)   ";
 
             return SystemDataObject.Instance.GetDataTable(str);
 
@@ -380,19 +380,19 @@ namespace WMS.SqlServerData.RKData.Auto
 
         public void InserLocWaitIn(string PalletID)
         {
-            string str = @" insert into  pak_wait_in_bak  select top 1 * from  pak_wait_in  where PalletID='" + PalletID + "'";
+            string str = @" insert into  pak_wait_in_bak  select top 1 * from  pak_wait_in  where PalletID='" + EscapeSql(PalletID) + "'";
             SystemDataObject.Instance.ExecuteSql(str);
         }
 
         public void DelteWaitIn(string PalletID)
         {
-            string str = @" delete  pak_wait_in  where  PalletID='" + PalletID + "'";
+            string str = @" delete  pak_wait_in  where  PalletID='" + EscapeSql(PalletID) + "'";
             SystemDataObject.Instance.ExecuteSql(str);
         }
 
         public void SerLocWaitInSts(string Sheet_no)
         {
-            string str = @"  Update  pak_wait_in  set Status = 'S' where   Sheet_no='" + Sheet_no + "'";
+            string str = @"  Update  pak_wait_in  set Status = 'S' where   Sheet_no='" + EscapeSql(Sheet_no) + "'";
             SystemDataObject.Instance.ExecuteSql(str);
         }
 
@@ -447,7 +447,7 @@ namespace WMS.SqlServerData.RKData.Auto
         public System.Data.DataTable GetNullLocal(string sts)
         {
                 string str = "  select top 1 location_id,location_long,location_width,location_height,volume,hasvolume  "+
-                "  from t_base_storage_area_location  where STATUS='"+sts+"' and   location_id  not in (select min(location_id) from t_mi_stock group by location_id)    order by LOCATION_ID ";
+                "  from t_base_storage_area_location  where STATUS='"+EscapeSql(sts)+"' and   location_id  not in (select min(location_id) from t_mi_stock group by location_id)    order by LOCATION_ID ";
                 return SystemDataObject.Instance.GetDataTable(str.ToString());
         }
 
@@ -464,7 +464,7 @@ public DataTable GetNullLocalData()
     {
 
         string str = "select top 1  location_id  from T_BASE_STORAGE_AREA_LOCATION " +
-                "where HASVOLUME<VOLUME and  SUBSTRING(location_id,1,1)='" + devId + "' order by location_id";
+                "where HASVOLUME<VOLUME and  SUBSTRING(location_id,1,1)='" + EscapeSql(devId) + "' order by location_id";
         
             return SystemDataObject.Instance.GetDataTable(str);
     }
@@ -482,7 +482,7 @@ public DataTable GetNullLocalData()
         {
             string str = @" select  a.LOCATION_ID,min(b.HASVOLUME)HASVOLUME,min(b.VOLUME)VOLUME from T_MI_STOCK a
                                      left join T_BASE_STORAGE_AREA_LOCATION b on a.LOCATION_ID = b.LOCATION_ID  
-                                   where ProDucLotId='" + productId + "' group by a.LOCATION_ID";
+                                   where ProDucLotId='" + EscapeSql(productId) + "' group by a.LOCATION_ID";
 
             return SystemDataObject.Instance.GetDataTable(str);
         
@@ -490,7 +490,7 @@ public DataTable GetNullLocalData()
 
         public DataTable GetLocIdVolume(string locid_id)
         {
-            string str = "select HASVOLUME from  T_BASE_STORAGE_AREA_LOCATION where LOCATION_ID ='" + locid_id + "'";
+            string str = "select HASVOLUME from  T_BASE_STORAGE_AREA_LOCATION where LOCATION_ID ='" + EscapeSql(locid_id) + "'";
 
             return SystemDataObject.Instance.GetDataTable(str);
             
@@ -498,20 +498,20 @@ public DataTable GetNullLocalData()
 
         public void UpdateLocSts(string locId)
         {
-                string str = "update T_BASE_STORAGE_AREA_LOCATION  set HASVOLUME=1+HASVOLUME where LOCATION_ID='" + locId + "' ";
+                string str = "update T_BASE_STORAGE_AREA_LOCATION  set HASVOLUME=1+HASVOLUME where LOCATION_ID='" + EscapeSql(locId) + "' ";
                 SystemDataObject.Instance.ExecuteSql(str);
         }
 
 
         public void UpdateProductSts(string lotid, string ProDucLotId, string goodsId,decimal num)
         {
-            string str = " update T_RK_lotGoods set indate=getdate(), SHELF_NUM= SHELF_NUM + convert(decimal,'" + num.ToString() + "') ,stock_num =stock_num - convert(decimal,'" + num.ToString() + "') where lot_id ='" + lotid + "' and ProDucLotId='" + ProDucLotId + "' and goodsId='" + goodsId + "'  ";
+            string str = " update T_RK_lotGoods set indate=getdate(), SHELF_NUM= SHELF_NUM + convert(decimal,'" + num.ToString() + "') ,stock_num =stock_num - convert(decimal,'" + num.ToString() + "') where lot_id ='" + EscapeSql(lotid) + "' and ProDucLotId='" + EscapeSql(ProDucLotId) + "' and goodsId='" + EscapeSql(goodsId) + "'  ";
                 SystemDataObject.Instance.ExecuteSql(str);
         }
 
         public void UpdateProductInSts(string lotId, string goodsId,string ProDucLotId)
         {
-            string str = " update T_RK_lotGoods set sts='2' where lot_id='" +lotId+ "' and ProDucLotId='"+ ProDucLotId + "' and goodsId='" + goodsId + "'  ";
+            string str = " update T_RK_lotGoods set sts='2' where lot_id='" +EscapeSql(lotId)+ "' and ProDucLotId='"+ EscapeSql(ProDucLotId) + "' and goodsId='" + EscapeSql(goodsId) + "'  ";
                 SystemDataObject.Instance.ExecuteSql(str);
         }
          
@@ -519,40 +519,40 @@ public DataTable GetNullLocalData()
         public void DeleProductInfoInSts(string goodsId)
         {
 
-            string str = " delete T_RK_lotGoods   where goodsId='" + goodsId + "'  ";
+            string str = " delete T_RK_lotGoods   where goodsId='" + EscapeSql(goodsId) + "'  ";
             SystemDataObject.Instance.ExecuteSql(str);
         }
 
         public void DeleProductInSts(string ProDucLotId)
         {
-            string str = " delete T_Rk_scLot  where ProDucLotId='" + ProDucLotId + "'   ";
+            string str = " delete T_Rk_scLot  where ProDucLotId='" + EscapeSql(ProDucLotId) + "'   ";
             SystemDataObject.Instance.ExecuteSql(str);
         }
 
         public void InsertProductInfoBak(string goodsId, string lotid)
         { 
               string str = " insert into T_RK_lotGoods_bak select * from  T_RK_lotGoods  where"+
-                                             " goodsId='"+goodsId+"' and LOT_ID='"+lotid+"' ";
+                                             " goodsId='"+EscapeSql(goodsId)+"' and LOT_ID='"+EscapeSql(lotid)+"' ";
             SystemDataObject.Instance.ExecuteSql(str);
         }
 
         public void InsertProductBak(string ProDucLotId)
         {
             string str = " insert into T_Rk_scLot_BAK select * from  T_Rk_scLot  where"+
-                                             " ProDucLotId='"+ProDucLotId+"' ";
+                                             " ProDucLotId='"+EscapeSql(ProDucLotId)+"' ";
             SystemDataObject.Instance.ExecuteSql(str);
         }
 
         public void UpdateInSts(string ProDucLotId)
         {
              
-                 string str = " update T_ONSHELF set STATUS='1' where ProDucLotId='" + ProDucLotId + "'  ";
+                 string str = " update T_ONSHELF set STATUS='1' where ProDucLotId='" + EscapeSql(ProDucLotId) + "'  ";
                 SystemDataObject.Instance.ExecuteSql(str);
         }
 
         public DataTable GetLocMisVolume(string ProdcutId)
           {
-                string str = "select  count(*)a from T_ONGOODSSHELF where ProDucLotId='" + ProdcutId + "' ";
+                string str = "select  count(*)a from T_ONGOODSSHELF where ProDucLotId='" + EscapeSql(ProdcutId) + "' ";
                 return SystemDataObject.Instance.GetDataTable(str);
           }
 
@@ -573,7 +573,7 @@ public DataTable GetNullLocalData()
         public DataTable GetConveyorModeData(string decid)
         {
           
-            string str = "select mode from T_ConveyorStatus   where ConveyorID='" + decid + "' ";          
+            string str = "select mode from T_ConveyorStatus   where ConveyorID='" + EscapeSql(decid) + "' ";          
 
             DataTable dt = SystemDataObject.Instance.GetDataTable(str);
 
@@ -594,7 +594,7 @@ public DataTable GetNullLocalData()
             string str = @"select   *      from T_ONGOODSSHELF
                                       
                               
-                               where UPGOODS_ID='"+code+"' ";
+                               where UPGOODS_ID='"+EscapeSql(code)+"' ";
 
             DataTable dt = SystemDataObject.Instance.GetDataTable(str);
 
@@ -602,7 +602,7 @@ public DataTable GetNullLocalData()
         }
         public void InsertGoodsInfoShelf(AutoRkGoodsInfo goodsInfo)
         {
-             string str = "insert into T_ONGOODSSHELF(LOT_ID,GOODSID,PROVIDER_ID,LOCATION_ID,STO_NUM,ACC_NUM,SHELF_NUM,STOCK_NUM,    ONSHELFUSERID,STORAGE_ID,STORAGE_AREA_ID, ProDucLotId,HASVOLUME,BARCODE,CTL,CUSTOMER_ID, PRODUCTION_DATE,UPGOODS_ID,UNIT,baozhiqi,HIGH,PlcID,Whseloc,GOODSNAME, instand,STORAGE_MODE,wgh,decId,WAREHOUSING_ID,TASKTYPE,status)  values('" + goodsInfo.LOT_ID + "','" + goodsInfo.GOODSID.Trim() + "',   '" + goodsInfo.PROVIDER_ID + "','" + goodsInfo.LOCATION_ID + "',   '" + goodsInfo.STO_NUM.ToString() + "','" + goodsInfo.ACC_NUM.ToString() + "','" + goodsInfo.SHELF_NUM.ToString() + "','" + goodsInfo.STOCK_NUM.ToString() + "',    '" + goodsInfo.ONSHELFUSERID + "',    '" + goodsInfo.STORAGE_ID + "', '" + goodsInfo.STORAGE_AREA_ID + "',    '" + goodsInfo.ProDucLotId + "','" + goodsInfo.HASVOLUME.ToString() + "','" + goodsInfo.BarCode + "','" + goodsInfo.CTL + "','" + goodsInfo.Customer_Id + "',    convert(datetime,'" + goodsInfo.PRODUCTION_DATE.ToString() + "',103),'" + goodsInfo.UPGOODS_ID + "','" + goodsInfo.UNIT + "','" + goodsInfo.baozhiqi + "','" + goodsInfo.High + "','" + goodsInfo.PlcID + "','" + goodsInfo.Whseloc + "','" + goodsInfo.GOODSNAME.Trim() + "','" + goodsInfo.instand + "','" + goodsInfo.STORAGE_MODE + "','" + goodsInfo.WGH + "','" + goodsInfo.decid + "','" + goodsInfo.WAREHOUSING_ID + "','" + goodsInfo.TASKTYPE + "','" + goodsInfo.STATUS + "')";
+             string str = "insert into T_ONGOODSSHELF(LOT_ID,GOODSID,PROVIDER_ID,LOCATION_ID,STO_NUM,ACC_NUM,SHELF_NUM,STOCK_NUM,    ONSHELFUSERID,STORAGE_ID,STORAGE_AREA_ID, ProDucLotId,HASVOLUME,BARCODE,CTL,CUSTOMER_ID, PRODUCTION_DATE,UPGOODS_ID,UNIT,baozhiqi,HIGH,PlcID,Whseloc,GOODSNAME, instand,STORAGE_MODE,wgh,decId,WAREHOUSING_ID,TASKTYPE,status)  values('" + EscapeSql(goodsInfo.LOT_ID) + "','" + EscapeSql(goodsInfo.GOODSID.Trim()) + "',   '" + EscapeSql(goodsInfo.PROVIDER_ID) + "','" + EscapeSql(goodsInfo.LOCATION_ID) + "',   '" + goodsInfo.STO_NUM.ToString() + "','" + goodsInfo.ACC_NUM.ToString() + "','" + goodsInfo.SHELF_NUM.ToString() + "','" + goodsInfo.STOCK_NUM.ToString() + "',    '" + EscapeSql(goodsInfo.ONSHELFUSERID) + "',    '" + EscapeSql(goodsInfo.STORAGE_ID) + "', '" + EscapeSql(goodsInfo.STORAGE_AREA_ID) + "',    '" + EscapeSql(goodsInfo.ProDucLotId) + "','" + goodsInfo.HASVOLUME.ToString() + "','" + EscapeSql(goodsInfo.BarCode) + "','" + EscapeSql(goodsInfo.CTL) + "','" + EscapeSql(goodsInfo.Customer_Id) + "',    convert(datetime,'" + goodsInfo.PRODUCTION_DATE.ToString() + "',103),'" + EscapeSql(goodsInfo.UPGOODS_ID) + "','" + EscapeSql(goodsInfo.UNIT) + "','" + EscapeSql(goodsInfo.baozhiqi) + "','" + EscapeSql(goodsInfo.High) + "','" + EscapeSql(goodsInfo.PlcID) + "','" + EscapeSql(goodsInfo.Whseloc) + "','" + EscapeSql(goodsInfo.GOODSNAME.Trim()) + "','" + EscapeSql(goodsInfo.instand) + "','" + EscapeSql(goodsInfo.STORAGE_MODE) + "','" + EscapeSql(goodsInfo.WGH) + "','" + EscapeSql(goodsInfo.decid) + "','" + EscapeSql(goodsInfo.WAREHOUSING_ID) + "','" + EscapeSql(goodsInfo.TASKTYPE) + "','" + EscapeSql(goodsInfo.STATUS) + "')";
                  SystemDataObject.Instance.ExecuteSql(str);
         }
 
@@ -617,11 +617,11 @@ public DataTable GetNullLocalData()
                               ProDucLotId,HASVOLUME,BARCODE,CTL,CUSTOMER_ID,                        PRODUCTION_DATE,UPGOODS_ID,UNIT,baozhiqi,HIGH,
                              PlcID,Whseloc,GOODSNAME,instand,STORAGE_MODE,wgh,
                              GOODS_MEASURE_ID,TASKTYPE ,PACKING_NUM from  T_ONGOODSSHELF  where
-                                    ctl='" + ctl + "'    {0}        ";
+                                    ctl='" + EscapeSql(ctl) + "'    {0}        ";
                 
                 if (goodsId.Trim().Length>0)
 	            {
-		            strBak = string.Format(strBak," and GOODSID='"+goodsId+"'");
+		            strBak = string.Format(strBak," and GOODSID='"+EscapeSql(goodsId)+"'");
 	            }
                 else
                 {
@@ -634,11 +634,11 @@ public DataTable GetNullLocalData()
 
         public void DeleteGoodInfo(string ctl, string goodsId)
         {
-                string str = "  delete T_ONGOODSSHELF   where  CTL='" + ctl + "' {0}  ";
+                string str = "  delete T_ONGOODSSHELF   where  CTL='" + EscapeSql(ctl) + "' {0}  ";
 
               if (goodsId.Trim().Length>0)
 	            {
-		           str = string.Format(str," and GOODSID='"+goodsId+"'");
+		           str = string.Format(str," and GOODSID='"+EscapeSql(goodsId)+"'");
 	            }
                 else
                 {
@@ -649,56 +649,61 @@ public DataTable GetNullLocalData()
 
         public   void DelTaskGoodInfo(string lotId, string goodsId, string ProDucLotId)
         {
-                string str = " delete T_ONGOODSSHELF where lot_id='" + lotId + "' and ProDucLotId ='" + ProDucLotId + "'and goodsId ='" + goodsId + "'";
+                string str = " delete T_ONGOODSSHELF where lot_id='" + EscapeSql(lotId) + "' and ProDucLotId ='" + EscapeSql(ProDucLotId) + "'and goodsId ='" + EscapeSql(goodsId) + "'";
                 SystemDataObject.Instance.ExecuteSql(str);
         }
 
         public   void DelTaskGoodInfo(string lotId)
         {
-                string str = " delete T_ONGOODSSHELF where lot_id ='" + lotId + "'";
+                string str = " delete T_ONGOODSSHELF where lot_id ='" + EscapeSql(lotId) + "'";
                 SystemDataObject.Instance.ExecuteSql(str);
         }
 
         public   void UpdateProductSts(string lot_id)
         {
-                string str = " update T_RK_lotGoods set sts='0' where lot_id='" + lot_id + "' ";
+                string str = " update T_RK_lotGoods set sts='0' where lot_id='" + EscapeSql(lot_id) + "' ";
                 SystemDataObject.Instance.ExecuteSql(str);
         }
 
         public DataTable GetTaskInData(string sts)
         {
-            string str = "select * from T_ONGOODSSHELF where sts='" + sts + "' ";
+            string str = "select * from T_ONGOODSSHELF where sts='" + EscapeSql(sts) + "' ";
             return SystemDataObject.Instance.GetDataTable(str);
         }
 
         public DataTable GetMisLocId(string goodsId)
         {
-            string str = "select LOCATION_ID from T_MI_STOCK where goods_id='" + goodsId + "' ";
+            string str = "select LOCATION_ID from T_MI_STOCK where goods_id='" + EscapeSql(goodsId) + "' ";
             return SystemDataObject.Instance.GetDataTable(str);
         }
 
         public DataTable GetTaskLocInTask(string locId)
         {
-            string str = "select * from T_ONGOODSSHELF where LOCATION_ID='" + locId + "' and  sts='扫描'";
+            string str = "select * from T_ONGOODSSHELF where LOCATION_ID='" + EscapeSql(locId) + "' and  sts='扫描'";
             return SystemDataObject.Instance.GetDataTable(str);
         }
 
         public void DeleteTaskData(string Sheet_no, string Pdc_no)
         {
-            string str = "delete  T_ONGOODSSHELF where LOT_ID='" + Sheet_no + "' and  GOODSID='" + Pdc_no + "'";
+            string str = "delete  T_ONGOODSSHELF where LOT_ID='" + EscapeSql(Sheet_no) + "' and  GOODSID='" + EscapeSql(Pdc_no) + "'";
             SystemDataObject.Instance.GetDataTable(str);
         }
 
         public void DeleteTaskData(string ctl)
         {
-            string str = "delete  T_ONGOODSSHELF where ctl='" + ctl + "'";
+            string str = "delete  T_ONGOODSSHELF where ctl='" + EscapeSql(ctl) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(str);
         }
 
         public void UpadateTaskData(string ctl, string locId, string barcode, string pskw, decimal sheNum, decimal psNum)
         {
-            string str = " update T_ONGOODSSHELF set SHELF_NUM='" + sheNum.ToString() + "',LOCATION_ID='" + locId + "',status='2', DAMAGE_LOCATION ='" + pskw + "',DAMAGE_NUM='" + psNum.ToString() + "' where CTL='" + ctl + "' and BARCODE='" + barcode + "'";
+            string str = " update T_ONGOODSSHELF set SHELF_NUM='" + sheNum.ToString() + "',LOCATION_ID='" + EscapeSql(locId) + "',status='2', DAMAGE_LOCATION ='" + EscapeSql(pskw) + "',DAMAGE_NUM='" + psNum.ToString() + "' where CTL='" + EscapeSql(ctl) + "' and BARCODE='" + EscapeSql(barcode) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(str);
+        }
+
+        private static string EscapeSql(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
         }
     }
 }
