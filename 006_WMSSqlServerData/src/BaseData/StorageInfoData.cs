@@ -41,7 +41,7 @@ namespace WMS.SqlServerData.BaseData
                                             TOWN_ID=:TOWN_ID,
                                             operatorid=:operatorid,
                                             operatedate=getdate(),
-                                            AUTOSTS =:AUTOSTS , STORAGE_ID=:STORAGE_ID
+                                            STORAGE_ID=:STORAGE_ID, AUTOSTS =:AUTOSTS
                                     where  ID=:ID";
             Oracle.ManagedDataAccess.Client.OracleParameter[] parameter = {
 					new Oracle.ManagedDataAccess.Client.OracleParameter(":STORAGE_NAME", Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2),
@@ -151,19 +151,19 @@ namespace WMS.SqlServerData.BaseData
             {
                 if (!string.IsNullOrEmpty(storageInfoModel.STORAGE_TYPE_ID))          //分类
                 {
-                    strSql.AppendLine(" and a.STORAGE_TYPE_ID = '" + storageInfoModel.STORAGE_TYPE_ID + "'");
+                    strSql.AppendLine(" and a.STORAGE_TYPE_ID = '" + storageInfoModel.STORAGE_TYPE_ID.Replace("'", "''") + "'");
                 }
                 if (!string.IsNullOrEmpty(storageInfoModel.STORAGE_ID))           //仓库编号
                 {
-                    strSql.AppendLine(" and a.STORAGE_ID = '" + storageInfoModel.STORAGE_ID + "'");
+                    strSql.AppendLine(" and a.STORAGE_ID = '" + storageInfoModel.STORAGE_ID.Replace("'", "''") + "'");
                 }
                 if (!string.IsNullOrEmpty(storageInfoModel.STORAGE_NAME))         //仓库名称
                 {
-                    strSql.AppendLine(" and a.STORAGE_NAME = '" + storageInfoModel.STORAGE_NAME + "'");
+                    strSql.AppendLine(" and a.STORAGE_NAME = '" + storageInfoModel.STORAGE_NAME.Replace("'", "''") + "'");
                 }
                 if (!string.IsNullOrEmpty(storageInfoModel.TOWN_ID))              //区
                 {
-                    strSql.AppendLine(" and a.TOWN_ID = '" + storageInfoModel.TOWN_ID + "'");
+                    strSql.AppendLine(" and a.TOWN_ID = '" + storageInfoModel.TOWN_ID.Replace("'", "''") + "'");
                 }
             }
 
@@ -338,8 +338,8 @@ namespace WMS.SqlServerData.BaseData
                     new Oracle.ManagedDataAccess.Client.OracleParameter(":CITY_ID", Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2),
                     new Oracle.ManagedDataAccess.Client.OracleParameter(":TOWN_ID", Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2),
 					new Oracle.ManagedDataAccess.Client.OracleParameter(":operatorid", Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2),
-					new Oracle.ManagedDataAccess.Client.OracleParameter(":STORAGE_ID", Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2),
-                    new Oracle.ManagedDataAccess.Client.OracleParameter(":AUTOSTS", Oracle.ManagedDataAccess.Client.OracleDbType.Int16)
+                    new Oracle.ManagedDataAccess.Client.OracleParameter(":AUTOSTS", Oracle.ManagedDataAccess.Client.OracleDbType.Int16),
+					new Oracle.ManagedDataAccess.Client.OracleParameter(":STORAGE_ID", Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2)
                                         };
 
                 parameter[0].Value = storageInfoModel.STORAGE_NAME;
@@ -362,8 +362,8 @@ namespace WMS.SqlServerData.BaseData
                 parameter[17].Value = storageInfoModel.CITY_ID;
                 parameter[18].Value = storageInfoModel.TOWN_ID;
                 parameter[19].Value = storageInfoModel.OPERATORID;
-                parameter[20].Value = storageInfoModel.STORAGE_ID;
-                parameter[21].Value = storageInfoModel.AUTOSTS.ToString();
+                parameter[20].Value = storageInfoModel.AUTOSTS.ToString();
+                parameter[21].Value = storageInfoModel.STORAGE_ID;
                 SystemDataObject.Instance.ExecuteSql(strsql, parameter);
             }
 
