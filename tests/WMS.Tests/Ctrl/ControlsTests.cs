@@ -30,9 +30,9 @@ namespace WMS.Tests.Ctrl
     {
         private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
-        #region J12 GridControlCustom
+        #region GridControlCustom
 
-        // J12: find column filters the rows; the right-clicked columns (a cell of one in edit) are fixed in that order; the layout saved
+        // find column filters the rows; the right-clicked columns (a cell of one in edit) are fixed in that order; the layout saved
         // is restored on the next screen of that form (the code's hidden column stays hidden) until cleared; the export
         // file holds the rows
         [Fact]
@@ -242,9 +242,9 @@ namespace WMS.Tests.Ctrl
         }
         #endregion
 
-        #region J13 dictionary picker
+        #region dictionary picker
 
-        // J13: the picker opens FormDictonary on its table from the database; the clicked row (single) or the checked
+        // the picker opens FormDictonary on its table from the database; the clicked row (single) or the checked
         // rows (multi) come back in TextBoxFlag, TextBoxValue and SelectTable
         [Fact]
         public void CtrlDictonary_SingleAndMultiSelect_ReturnThePickedRows()
@@ -345,9 +345,9 @@ namespace WMS.Tests.Ctrl
         }
         #endregion
 
-        #region J14 TreeListCustom
+        #region TreeListCustom
 
-        // J14: the tree list's menu expands all under the first node and collapses all but it; the export writes every
+        // the tree list's menu expands all under the first node and collapses all but it; the export writes every
         // node's values
         [Fact]
         public void TreeListCustom_ExpandCollapseExport()

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace WMS.Tests.Data
 {
-    // J16 base data: each data class through DataProvider.Instance, on rows the test writes (seed: S01, A01, G001, C01, R01)
+    // base data: each data class through DataProvider.Instance, on rows the test writes (seed: S01, A01, G001, C01, R01)
     public class BaseDataTests
     {
         // DataProvider.Instance hands SystemDataObject the name of its connection string

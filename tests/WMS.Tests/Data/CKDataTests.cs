@@ -10,7 +10,7 @@ using Xunit;
 
 namespace WMS.Tests.Data
 {
-    // J18: the outbound (CK) data classes, through DataProvider.Instance
+    // the outbound (CK) data classes, through DataProvider.Instance
     public class CKDataTests
     {
         private static string NewId()
@@ -73,7 +73,7 @@ namespace WMS.Tests.Data
             Assert.Empty(data.GetOrders(new OrdersModel { ORDER_ID = id, Ck_type = "" }).Rows);
         }
 
-        // Import writes the order and its lines in one go (issue 11, D7)
+        // Import writes the order and its lines in one go
         [Fact]
         public void Orders_ImportWritesOrderAndLines()
         {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace WMS.Tests.Data
 {
-    // J17: the inbound (RK) data classes, through DataProvider.Instance
+    // the inbound (RK) data classes, through DataProvider.Instance
     public class RKDataTests
     {
         private static string NewId()
@@ -161,7 +161,7 @@ namespace WMS.Tests.Data
             Assert.Equal(11m, amount());
         }
 
-        // Update(model, lines) and Delete run their statements with their values (issue 11, D8, D9)
+        // Update(model, lines) and Delete run their statements with their values
         [Fact]
         public void StorageLot_AddUpdateCancelDelete_KeepsNoticeAndReceiptInStep()
         {
@@ -215,7 +215,7 @@ namespace WMS.Tests.Data
             Assert.Equal("1", Value("select STATUS from T_RK_STORAGE_LOT where LOT_ID = '" + l + "'"));
         }
 
-        // UpdateAcceptance(model) binds each value to its own column (issue 11, D4)
+        // UpdateAcceptance(model) binds each value to its own column
         [Fact]
         public void Acceptance_AddUpdateLotsBackUpDelete()
         {

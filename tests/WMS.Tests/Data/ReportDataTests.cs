@@ -8,7 +8,7 @@ using Xunit;
 
 namespace WMS.Tests.Data
 {
-    // J23 reports: outbound and inbound reports, stock searches and move suggestions, on rows the test writes
+    // reports: outbound and inbound reports, stock searches and move suggestions, on rows the test writes
     public class ReportDataTests
     {
         // DataProvider.Instance hands SystemDataObject the name of its connection string

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace WMS.Tests.Data
 {
-    // J20: the strategy data classes, through DataProvider.Instance
+    // the strategy data classes, through DataProvider.Instance
     public class StrategyDataTests
     {
         private static string NewId()
@@ -40,7 +40,7 @@ namespace WMS.Tests.Data
             Assert.NotEqual(data.GetSerNum(), data.GetSerNum());
         }
 
-        // AddAutoTask binds :WORK_TYPE (issue 11, D3)
+        // AddAutoTask binds :WORK_TYPE
         [Fact]
         public void AutoTask_AddKeepsWorkType_UpdateDelete()
         {

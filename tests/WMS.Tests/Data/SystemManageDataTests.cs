@@ -8,7 +8,7 @@ using Xunit;
 
 namespace WMS.Tests.Data
 {
-    // J22 system management: dictionaries, role rights, schedules, parameters, teams (seed: R01 with menus 100-105, S01, T01, P01)
+    // system management: dictionaries, role rights, schedules, parameters, teams (seed: R01 with menus 100-105, S01, T01, P01)
     public class SystemManageDataTests
     {
         // DataProvider.Instance hands SystemDataObject the name of its connection string

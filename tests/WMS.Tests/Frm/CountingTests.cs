@@ -127,7 +127,7 @@ namespace WMS.Tests.Frm
             public void Dispose() { stop = true; }
         }
 
-        // J4: 全盘 takes the storage's stock, 动盘 today's stock movements, each line with its book quantity; Save
+        // 全盘 takes the storage's stock, 动盘 today's stock movements, each line with its book quantity; Save
         // gives the order the number PD + date + sequence and status 0 (not confirmed)
         [Fact]
         public void Counting_AddFullAndDynamic_SaveStoresTheBookQuantitiesUnderAPDNumber()
@@ -157,7 +157,7 @@ namespace WMS.Tests.Frm
             Assert.Equal(new[] { "G002 -2 7/0//0" }, Lines(orders[1]["COUNT_ID"].ToString(), area));
         }
 
-        // J4 + J6: 自定义 opens the goods picker on the chosen storage; the area's location range is queried, and only
+        // 自定义 opens the goods picker on the chosen storage; the area's location range is queried, and only
         // the ticked row comes back and becomes the order's line; closing the picker instead brings nothing
         [Fact]
         public void Counting_AddCustom_GoodsPickerReturnsTheTickedRowsOfTheLocationRange()
@@ -205,7 +205,7 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J4: on the selected order, Edit + Save keeps its lines and people and stores the typed remark; Confirm sets status 1
+        // on the selected order, Edit + Save keeps its lines and people and stores the typed remark; Confirm sets status 1
         // and the confirmer and keeps its people; Print previews its lines and logs the print; Count opens its count entry; Del + Save removes it
         [Fact]
         public void Counting_EditConfirmPrintCountDelete_WorkOnTheSelectedOrder()
@@ -254,7 +254,7 @@ namespace WMS.Tests.Frm
             Assert.Empty(Lines(id, area));
         }
 
-        // J4: Edit, another type picked, Save: the order keeps the lines of its new type under its number
+        // Edit, another type picked, Save: the order keeps the lines of its new type under its number
         [Fact]
         public void Counting_EditWithAnotherType_SaveKeepsTheNewLinesOnTheOrder()
         {
@@ -275,7 +275,7 @@ namespace WMS.Tests.Frm
             Assert.Equal(new[] { "G002 -2 7/0//0" }, Lines(id, area));
         }
 
-        // J5 and the rules of a count: a typed count equal to the book gives line status 0, more 1 (盈), less 2 (亏),
+        // Counting and its rules: a typed count equal to the book gives line status 0, more 1 (盈), less 2 (亏),
         // and the difference; Save sets status 2, the counter, and COUNT_BACK 1 when a line differs, 0 when none does
         [Fact]
         public void CountEntry_TypedCountsGiveDifferenceAndLineStatus_SaveSetsStatus2()

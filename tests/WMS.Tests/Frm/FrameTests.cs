@@ -13,7 +13,7 @@ namespace WMS.Tests.Frm
 {
     public class FrameTests
     {
-        // J1: the frame shows the user's store and name, and the menu groups and items from the database
+        // the frame shows the user's store and name, and the menu groups and items from the database
         [Fact]
         public void Start_ShowsTheUsersStoreNameAndMenu()
         {
@@ -28,7 +28,7 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J2: each menu item opens its screen in a tab with the user's buttons; a button runs the screen's method of
+        // each menu item opens its screen in a tab with the user's buttons; a button runs the screen's method of
         // its FUN_TAG; closing the tab closes the screen
         [Fact]
         public void Menu_OpensEachScreenInATab_ButtonsRunItsMethods_CloseEndsIt()
@@ -57,7 +57,7 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J2: closing a tab that is not the last one shows the screen of the tab then selected, with its buttons
+        // closing a tab that is not the last one shows the screen of the tab then selected, with its buttons
         [Fact]
         public void CloseMiddleTab_ShowsTheSelectedScreenWithItsButtons()
         {
@@ -81,7 +81,7 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J3: Ctrl+F opens the find dialog and its rows reach the screen's LoadListData; Ctrl+1/Ctrl+R run Add/Refresh
+        // Ctrl+F opens the find dialog and its rows reach the screen's LoadListData; Ctrl+1/Ctrl+R run Add/Refresh
         [Fact]
         public void Shortcuts_RunTheScreensActions()
         {
@@ -107,7 +107,7 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J11: FrmTest opens (nothing in the program opens it)
+        // FrmTest opens (nothing in the program opens it)
         [Fact]
         public void FrmTest_Opens()
         {

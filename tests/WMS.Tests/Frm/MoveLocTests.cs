@@ -18,7 +18,7 @@ using Xunit;
 namespace WMS.Tests.Frm
 {
     /// <summary>
-    /// J7 location moves (FrmMoveLoc) driven through the client: each test on its own area, locations and stock.
+    /// location moves (FrmMoveLoc) driven through the client: each test on its own area, locations and stock.
     /// </summary>
     public class MoveLocTests
     {
@@ -145,7 +145,7 @@ namespace WMS.Tests.Frm
 
         #endregion
 
-        // J7 Add: goods from ChooseGoods, old location and batch from FrmSelectLocAndPutInID, new location, plan; AddTab splits
+        // Add: goods from ChooseGoods, old location and batch from FrmSelectLocAndPutInID, new location, plan; AddTab splits
         // the goods over a second new location; Save stores the order with its number and lines
         [Fact]
         public void Add_ChooseGoodsSplitAndSave_StoresTheOrderAndItsLines()
@@ -173,7 +173,7 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J7 Edit: the lines of an opened order are loaded; Search finds it by the number typed after Clear; Del removes a line,
+        // Edit: the lines of an opened order are loaded; Search finds it by the number typed after Clear; Del removes a line,
         // a changed plan and Save rewrite them
         [Fact]
         public void Edit_LoadsTheLines_DelAndSaveRewriteThem()
@@ -212,7 +212,7 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J7 opened after another screen: its panel is bound, the focused order's number shows
+        // opened after another screen: its panel is bound, the focused order's number shows
         [Fact]
         public void OpenedAfterAnotherScreen_ThePanelShowsTheFocusedOrder()
         {
@@ -226,7 +226,7 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J7 Confirm approves the ticked order (state 1), Close moves it to history (state 3) and gives back its plan
+        // Confirm approves the ticked order (state 1), Close moves it to history (state 3) and gives back its plan
         [Fact]
         public void ConfirmClose_MoveTheOrderThroughItsStates()
         {
@@ -251,7 +251,7 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J7 Save occupies the plan on its batch; Finish gives it back, moves the real quantity from the old location to a new
+        // Save occupies the plan on its batch; Finish gives it back, moves the real quantity from the old location to a new
         // stock row at the new one and files the order, which Search finds under 移位完成
         [Fact]
         public void SaveThenFinish_OccupiesThePlanThenMovesTheStock()
@@ -284,7 +284,7 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J7 an order finished (filed in T_STOCK_MOVELOC_BACK) is not updated again, as 修改 + 保存 would: the update answers
+        // an order finished (filed in T_STOCK_MOVELOC_BACK) is not updated again, as 修改 + 保存 would: the update answers
         // why and leaves the filed order, its lines and the stock as they were
         [Fact]
         public void Update_OfAFinishedOrder_ChangesNothing()
@@ -303,7 +303,7 @@ namespace WMS.Tests.Frm
             Assert.Equal(finished, stored());
         }
 
-        // J7 Print adds one to the print count of the order as stored and writes nothing else: not what the screen holds
+        // Print adds one to the print count of the order as stored and writes nothing else: not what the screen holds
         // unsaved (a reason typed into the approved order's panel)
         [Fact]
         public void Print_CountsThePrintOfTheStoredOrderOnly()

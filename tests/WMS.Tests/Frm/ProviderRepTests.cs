@@ -16,7 +16,7 @@ using Xunit;
 namespace WMS.Tests.Frm
 {
     /// <summary>
-    /// J8: 供应商补货单 (FrmProviderREP) from the menu, its ribbon buttons, the database.
+    /// 供应商补货单 (FrmProviderREP) from the menu, its ribbon buttons, the database.
     /// </summary>
     public class ProviderRepTests
     {

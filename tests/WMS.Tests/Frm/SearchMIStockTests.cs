@@ -68,7 +68,7 @@ namespace WMS.Tests.Frm
             using (FileStream fs = File.Create(file)) book.Write(fs);
         }
 
-        // J9: the goods' stock found by goods number, with its due date; narrowed by storage, area and location;
+        // the goods' stock found by goods number, with its due date; narrowed by storage, area and location;
         // Clear empties the conditions; Export writes the grid to a file
         [Fact]
         public void Search_Narrow_Clear_Export()

@@ -120,7 +120,7 @@ namespace WMS.Tests.Frm
             }
         }
 
-        // J10: a new adjustment with a line picked from the stock, saved, confirmed and approved; approval sets the
+        // a new adjustment with a line picked from the stock, saved, confirmed and approved; approval sets the
         // line's stock row (its batch at its location) to the new count, which the inquiry shows less the occupied as 可用数
         [Fact]
         public void Add_PickStock_Save_Confirm_Check()

@@ -5,7 +5,7 @@ namespace WMS.Tests.Web
 {
     public class WebLockConfigTests
     {
-        // J15: one WebLockConfig hands out a client of the right type for each service
+        // one WebLockConfig hands out a client of the right type for each service
         [Fact]
         public void Instance_IsOneObject_AndHandsOutServiceClients()
         {
