@@ -184,7 +184,7 @@ namespace WMS.SqlServerData.BaseData
         public void resetPwd(string newPwd, string userID)
         {
             string sql = string.Format(@"update t_base_userinfo set PASSWORD='{0}'
-                     where USER_ID='{1}'", Q(newPwd), Q(userID));
+                     where USER_ID='{1}'", EscapeSql(newPwd), EscapeSql(userID));
             SystemDataObject.Instance.ExecuteSql(sql);
         }
 
@@ -218,9 +218,9 @@ namespace WMS.SqlServerData.BaseData
         public void OperateUser(UserDataModel userModel, List<string> listRoleId)
         {
             string strSql = string.Empty;
-            strSql = " delete from t_base_userinfo where User_ID = '" + Q(userModel.USER_ID) + "';";
-            strSql += " delete from t_Base_Userdepart where User_ID = '" + Q(userModel.USER_ID) + "';";
-            strSql += " delete from t_base_role where User_ID = '" + Q(userModel.USER_ID) + "';";
+            strSql = " delete from t_base_userinfo where User_ID = '" + EscapeSql(userModel.USER_ID) + "';";
+            strSql += " delete from t_Base_Userdepart where User_ID = '" + EscapeSql(userModel.USER_ID) + "';";
+            strSql += " delete from t_base_role where User_ID = '" + EscapeSql(userModel.USER_ID) + "';";
 
 
             string strTemp = string.Format(
@@ -284,19 +284,19 @@ VALUES
 ,'{26}'
 ,'{27}'
 ,'{28}');"
-                , Q(userModel.PASSWORD), Q(userModel.COM_ID), Q(userModel.NAME), Q(userModel.PHONE), Q(userModel.QQ), Q(userModel.EMAIL)
-                , Q(userModel.USER_ID), Q(userModel.IP), Q(userModel.NAMESHORT), "", Q(userModel.ROLE_ID)
-                , "", Q(userModel.USER_STATUS), Q(userModel.USRINFO_STATUS), Q(userModel.USER_NUMBER)
-                , Q(userModel.USER_ENTRY), Q(userModel.USER_DRIVING), Q(userModel.INFO_USER), Q(userModel.INFO_DATE),
-                Q(userModel.IMG), Q(userModel.STORAGE_ID), Q(userModel.DRIVE_ID), Q(userModel.DRIVE_STATUS),
-                 Q(userModel.SEX), Q(userModel.DRIVE_ACTIVE_TIME), Q(userModel.DRIVE_LEVEL), Q(userModel.ISDRIVER),
-                 Q(userModel.USERNAME), Q(userModel.DEP_ID)
+                , EscapeSql(userModel.PASSWORD), EscapeSql(userModel.COM_ID), EscapeSql(userModel.NAME), EscapeSql(userModel.PHONE), EscapeSql(userModel.QQ), EscapeSql(userModel.EMAIL)
+                , EscapeSql(userModel.USER_ID), EscapeSql(userModel.IP), EscapeSql(userModel.NAMESHORT), "", EscapeSql(userModel.ROLE_ID)
+                , "", EscapeSql(userModel.USER_STATUS), EscapeSql(userModel.USRINFO_STATUS), EscapeSql(userModel.USER_NUMBER)
+                , EscapeSql(userModel.USER_ENTRY), EscapeSql(userModel.USER_DRIVING), EscapeSql(userModel.INFO_USER), EscapeSql(userModel.INFO_DATE),
+                EscapeSql(userModel.IMG), EscapeSql(userModel.STORAGE_ID), EscapeSql(userModel.DRIVE_ID), EscapeSql(userModel.DRIVE_STATUS),
+                 EscapeSql(userModel.SEX), EscapeSql(userModel.DRIVE_ACTIVE_TIME), EscapeSql(userModel.DRIVE_LEVEL), EscapeSql(userModel.ISDRIVER),
+                 EscapeSql(userModel.USERNAME), EscapeSql(userModel.DEP_ID)
                 );
 
             strSql += strTemp;
             foreach (string str in listRoleId)
             {
-                strSql += @"insert into t_base_role(user_id,role_id) values ('" + Q(userModel.USER_ID) + "','" + Q(str) + "');";
+                strSql += @"insert into t_base_role(user_id,role_id) values ('" + EscapeSql(userModel.USER_ID) + "','" + EscapeSql(str) + "');";
             }
 
             SystemDataObject.Instance.ExecuteSql(strSql);
@@ -316,16 +316,16 @@ VALUES
             StringBuilder strSql = new StringBuilder();
             List<OracleParameter[]> lsParam = new List<OracleParameter[]>();
 
-            string strnew = string.Format("delete from t_base_userinfo where User_ID ='{0}'", Q(userModel.USER_ID));
+            string strnew = string.Format("delete from t_base_userinfo where User_ID ='{0}'", EscapeSql(userModel.USER_ID));
             list.Add(strnew);
 
-            string strDep = string.Format("delete from T_BASE_USERDEPART where User_ID ='{0}'", Q(userModel.USER_ID));
+            string strDep = string.Format("delete from T_BASE_USERDEPART where User_ID ='{0}'", EscapeSql(userModel.USER_ID));
             list.Add(strDep);
 
-            string strRole = string.Format("delete from t_base_role where User_ID ='{0}'", Q(userModel.USER_ID));
+            string strRole = string.Format("delete from t_base_role where User_ID ='{0}'", EscapeSql(userModel.USER_ID));
             list.Add(strRole);
 
-            string strUserArea = string.Format("delete from T_BASE_userArea where User_ID ='{0}'", Q(userModel.USER_ID));
+            string strUserArea = string.Format("delete from T_BASE_userArea where User_ID ='{0}'", EscapeSql(userModel.USER_ID));
             list.Add(strUserArea);
 
 
@@ -339,11 +339,11 @@ VALUES
                     '{19}', '{20}'
                    )"
 
-                , Q(userModel.PASSWORD), Q(userModel.COM_ID), Q(userModel.NAME), Q(userModel.PHONE), Q(userModel.QQ), Q(userModel.EMAIL)
-                , Q(userModel.USER_ID), Q(userModel.IP), Q(userModel.NAMESHORT)
-                , Q(userModel.ROLE_ID), Q(userModel.USER_STATUS), Q(userModel.USRINFO_STATUS), Q(userModel.USER_NUMBER)
-                 , Q(userModel.INFO_USER), Q(userModel.STORAGE_ID), Q(userModel.DRIVE_ID), Q(userModel.DRIVE_STATUS == null ? "" : userModel.DRIVE_STATUS),
-                  Q(userModel.SEX), Q(userModel.DRIVE_ACTIVE_TIME), Q(userModel.DRIVE_LEVEL == null ? "" : userModel.DRIVE_LEVEL), Q(userModel.ISDRIVER)
+                , EscapeSql(userModel.PASSWORD), EscapeSql(userModel.COM_ID), EscapeSql(userModel.NAME), EscapeSql(userModel.PHONE), EscapeSql(userModel.QQ), EscapeSql(userModel.EMAIL)
+                , EscapeSql(userModel.USER_ID), EscapeSql(userModel.IP), EscapeSql(userModel.NAMESHORT)
+                , EscapeSql(userModel.ROLE_ID), EscapeSql(userModel.USER_STATUS), EscapeSql(userModel.USRINFO_STATUS), EscapeSql(userModel.USER_NUMBER)
+                 , EscapeSql(userModel.INFO_USER), EscapeSql(userModel.STORAGE_ID), EscapeSql(userModel.DRIVE_ID), EscapeSql(userModel.DRIVE_STATUS == null ? "" : userModel.DRIVE_STATUS),
+                  EscapeSql(userModel.SEX), EscapeSql(userModel.DRIVE_ACTIVE_TIME), EscapeSql(userModel.DRIVE_LEVEL == null ? "" : userModel.DRIVE_LEVEL), EscapeSql(userModel.ISDRIVER)
                 );
 
             list.Add(strTemp);
@@ -352,19 +352,19 @@ VALUES
             {
                 strSql = new StringBuilder();
                 string strSql1 = string.Format(@"insert into t_base_role(user_id, role_id) values('{0}','{1}')"
-                    , Q(userModel.USER_ID), Q(str));
+                    , EscapeSql(userModel.USER_ID), EscapeSql(str));
                 list.Add(strSql1);
             }
 
             foreach (string comId in listComId)
             {
-                list.Add(string.Format("insert into T_BASE_USERDEPART(USER_ID, DEP_ID) values('{0}','{1}')", Q(userModel.USER_ID), Q(comId)));
+                list.Add(string.Format("insert into T_BASE_USERDEPART(USER_ID, DEP_ID) values('{0}','{1}')", EscapeSql(userModel.USER_ID), EscapeSql(comId)));
             }
 
             foreach (UserAreaModel area in listArea)
             {
                 list.Add(string.Format("insert into T_BASE_USERAREA(USER_ID, AREA_ID, WORKKIND_ID, WORKLOAD, STORAGE_ID) values('{0}','{1}','{2}','{3}','{4}')"
-                    , Q(userModel.USER_ID), Q(area.AREA_ID), Q(area.WORKKIND_ID), Q(area.WORKLOAD), Q(area.STORAGE_ID)));
+                    , EscapeSql(userModel.USER_ID), EscapeSql(area.AREA_ID), EscapeSql(area.WORKKIND_ID), EscapeSql(area.WORKLOAD), EscapeSql(area.STORAGE_ID)));
             }
 
             SystemDataObject.Instance.ExecuteList(list);
@@ -373,7 +373,7 @@ VALUES
             {
                 if (userModel.IMG.Length > 10)
                 {
-                    string tmpstr = string.Format(@"update T_BASE_USERINFO set IMG=:IMG where USER_ID= '{0}'", Q(userModel.USER_ID));
+                    string tmpstr = string.Format(@"update T_BASE_USERINFO set IMG=:IMG where USER_ID= '{0}'", EscapeSql(userModel.USER_ID));
                     OracleParameter[] parameter = new OracleParameter[] { new OracleParameter(":IMG", OracleDbType.Blob) };
                     parameter[0].Value = userModel.IMG;
                     try
@@ -396,18 +396,18 @@ VALUES
         /// <param name="strUserID">用户ID</param>
         public void UserDel(string strUserID)
         {
-            string strSql = "delete from t_base_userinfo where User_ID = '" + Q(strUserID) + "'";
+            string strSql = "delete from t_base_userinfo where User_ID = '" + EscapeSql(strUserID) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(strSql);
 
-            strSql = "delete from t_base_role where User_ID = '" + Q(strUserID) + "'";
+            strSql = "delete from t_base_role where User_ID = '" + EscapeSql(strUserID) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(strSql);
 
 
-            strSql = "delete from T_BASE_USERAREA where User_ID ='" + Q(strUserID) + "'";
+            strSql = "delete from T_BASE_USERAREA where User_ID ='" + EscapeSql(strUserID) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(strSql);
         }
 
-        private static string Q(object value)
+        private static string EscapeSql(object value)
         {
             return value == null ? null : value.ToString().Replace("'", "''");
         }

@@ -13,7 +13,7 @@ namespace WMS.SqlServerData.CKData
     public class PickingWaveGoodsData:WMS.IData.ICK.IPickingWaveGoods
 
     {
-        private static string Q(object v)
+        private static string EscapeSql(object v)
         {
             return v == null ? null : v.ToString().Replace("'", "''");
         }
@@ -25,7 +25,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns>存在(true)不存在（false）</returns>
         public bool getPickData(string locid)
         {
-            string sql = "select * from T_CK_PICKINGWAVEGOODS where LOC_ID='" + Q(locid) + "' ";
+            string sql = "select * from T_CK_PICKINGWAVEGOODS where LOC_ID='" + EscapeSql(locid) + "' ";
             DataTable dt = SystemDataObject.Instance.GetDataTable(sql);
             if (dt.Rows.Count > 0)
             {
@@ -61,7 +61,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public bool getLocS(string locid)
         {
-            string sql = "select * from t_base_storage_area_location where location_id='" + Q(locid) + "' and status='0'";
+            string sql = "select * from t_base_storage_area_location where location_id='" + EscapeSql(locid) + "' and status='0'";
             DataTable dt = SystemDataObject.Instance.GetDataTable(sql);
             if (dt.Rows.Count>0)
             {
@@ -79,7 +79,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public string getYckLoc(string layer)
         {
-            string sql = "select location_id from t_base_storage_area_location where storage_id='JXJWYCK' and status='0' and layer1='"+Q(layer)+"' order by row1 desc ";
+            string sql = "select location_id from t_base_storage_area_location where storage_id='JXJWYCK' and status='0' and layer1='"+EscapeSql(layer)+"' order by row1 desc ";
             DataTable dt = SystemDataObject.Instance.GetDataTable(sql);
             if (dt.Rows.Count>0)
             {
@@ -98,7 +98,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public DataTable getDecid(string decid)
         {
-            string sql = "select * from T_DECNAME where decid='" + Q(decid) + "'";
+            string sql = "select * from T_DECNAME where decid='" + EscapeSql(decid) + "'";
             return SystemDataObject.Instance.GetDataTable(sql);
         }
         /// <summary>
@@ -108,7 +108,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public DataTable getRemark(string locid)
         {
-            string sql = "select * from t_base_storage_area_location where location_id='" + Q(locid) + "'";
+            string sql = "select * from t_base_storage_area_location where location_id='" + EscapeSql(locid) + "'";
             return SystemDataObject.Instance.GetDataTable(sql);
         }
         /// <summary>
@@ -117,7 +117,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public DataTable getyck(string remark, string layer)
         {
-            string sql = "select DISTINCT D.LOCATION_ID ,D.STORAGE_ID,D.GOODS_ID,D.SHELVES_NUM,D.CTL,D.PROVIDER_ID,D.STORAGE_ID,D.SORT FROM (select a.*,B.SORT from t_mi_stock a left join t_base_storage_area_location b on a.location_id=b.location_id where b.remark='" + Q(remark) + "' and b.layer1='" + Q(layer) + "' and b.storage_id='JXJWYCK'  )  D ORDER BY SORT DESC";
+            string sql = "select DISTINCT D.LOCATION_ID ,D.STORAGE_ID,D.GOODS_ID,D.SHELVES_NUM,D.CTL,D.PROVIDER_ID,D.STORAGE_ID,D.SORT FROM (select a.*,B.SORT from t_mi_stock a left join t_base_storage_area_location b on a.location_id=b.location_id where b.remark='" + EscapeSql(remark) + "' and b.layer1='" + EscapeSql(layer) + "' and b.storage_id='JXJWYCK'  )  D ORDER BY SORT DESC";
             return SystemDataObject.Instance.GetDataTable(sql);
 
         }
@@ -128,7 +128,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public DataTable getYK(string ctl)
         {
-            string sql = "select * from t_ck_pickingwavegoods where CTL='" + Q(ctl) + "' and status in ('0','1','2') ";
+            string sql = "select * from t_ck_pickingwavegoods where CTL='" + EscapeSql(ctl) + "' and status in ('0','1','2') ";
             return SystemDataObject.Instance.GetDataTable(sql);
         }
 
@@ -139,7 +139,7 @@ namespace WMS.SqlServerData.CKData
         public DataTable GetOutDataId(string outId)
         {
             string queryString = " select top 1 outStand from T_CK_PICKINGWAVEGOODS   " +
-                                " where out_id='" + Q(outId) + "'";
+                                " where out_id='" + EscapeSql(outId) + "'";
             return SystemDataObject.Instance.GetDataTable(queryString);
 
         }
@@ -149,7 +149,7 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public DataTable GetTaskOutCtStand(string stand)
         {
-            string queryString = "select count(*)a from T_CK_PICKINGWAVEGOODS where outStand='" + Q(stand) + "'";
+            string queryString = "select count(*)a from T_CK_PICKINGWAVEGOODS where outStand='" + EscapeSql(stand) + "'";
             return SystemDataObject.Instance.GetDataTable(queryString);
         }
 
@@ -160,13 +160,13 @@ namespace WMS.SqlServerData.CKData
         /// <param name="STORAGE_ID"></param>
         public void DelCtlPickGoods(string ctl,string STORAGE_ID)
         {
-             string queryString = " Delete T_CK_PICKINGWAVEGOODS where ctl='" + Q(ctl) + "' and STORAGE_ID='"+ Q(STORAGE_ID) + "'";
+             string queryString = " Delete T_CK_PICKINGWAVEGOODS where ctl='" + EscapeSql(ctl) + "' and STORAGE_ID='"+ EscapeSql(STORAGE_ID) + "'";
               SystemDataObject.Instance.ExecuteSql(queryString);
         }
 
         public DataSet GetStation(string STORAGE_ID)
         {
-            string strSql = "select t.ConveyorID from T_ConveyorStatus t where t.optype = '2' and   STORAGE_ID='"+ Q(STORAGE_ID) + "'  and t.ConveyorID not in (select outStand from T_CK_PICKINGWAVEGOODS   where STORAGE_ID='" + Q(STORAGE_ID) + "' group by outStand);select count(OUT_ID)a,outStand from T_CK_PICKINGWAVEGOODS where STORAGE_ID='" + Q(STORAGE_ID) + "' and outStand is not null group by outStand order by a ";
+            string strSql = "select t.ConveyorID from T_ConveyorStatus t where t.optype = '2' and   STORAGE_ID='"+ EscapeSql(STORAGE_ID) + "'  and t.ConveyorID not in (select outStand from T_CK_PICKINGWAVEGOODS   where STORAGE_ID='" + EscapeSql(STORAGE_ID) + "' group by outStand);select count(OUT_ID)a,outStand from T_CK_PICKINGWAVEGOODS where STORAGE_ID='" + EscapeSql(STORAGE_ID) + "' and outStand is not null group by outStand order by a ";
    
             return SystemDataObject.Instance.GetDataSet(strSql);
         }
@@ -177,15 +177,15 @@ namespace WMS.SqlServerData.CKData
         {
             string queryString = " select outStand, LOCATION_ID,[row], cln, layer" +
                            " from[dbo].[T_BASE_STORAGE_AREA_LOCATION]" +
-                            " where LOCATION_ID = '" + Q(locID) + "'" +
+                            " where LOCATION_ID = '" + EscapeSql(locID) + "'" +
                             " union ALL" +
                             "  select outStand1, LOCATION_ID,[row], cln, layer" +
                             " from[dbo].[T_BASE_STORAGE_AREA_LOCATION]" +
-                            " where LOCATION_ID = '" + Q(locID) + "'" +
+                            " where LOCATION_ID = '" + EscapeSql(locID) + "'" +
                             " union ALL" +
                             "  select outStand3, LOCATION_ID,[row], cln, layer" +
                             " from[dbo].[T_BASE_STORAGE_AREA_LOCATION]" +
-                            " where LOCATION_ID = '" + Q(locID) + "' and   outStand3!=0 ";
+                            " where LOCATION_ID = '" + EscapeSql(locID) + "' and   outStand3!=0 ";
                      
             return SystemDataObject.Instance.GetDataTable(queryString);
 
@@ -228,7 +228,7 @@ namespace WMS.SqlServerData.CKData
         }
         public DataTable GetTaskLocOutStatus(string loc)
         {
-            string queryString = "select  * from T_CK_PICKINGWAVEGOODS where rtrim(LOC_ID) ='"+Q(loc)+"'";
+            string queryString = "select  * from T_CK_PICKINGWAVEGOODS where rtrim(LOC_ID) ='"+EscapeSql(loc)+"'";
             return SystemDataObject.Instance.GetDataTable(queryString);
         }
         /// <summary>
@@ -247,7 +247,7 @@ namespace WMS.SqlServerData.CKData
         /// <param name="wgh"></param>
         public void UpDateWghMisBak(string barcode,string wgh)
         {
-            string queryString = "update T_MI_STOCK_BACK set WGH='" + Q(wgh) + "' where BARCODE='" + Q(barcode) + "' ";
+            string queryString = "update T_MI_STOCK_BACK set WGH='" + EscapeSql(wgh) + "' where BARCODE='" + EscapeSql(barcode) + "' ";
             SystemDataObject.Instance.ExecuteSql(queryString);
         }
         /// <summary>
@@ -257,12 +257,12 @@ namespace WMS.SqlServerData.CKData
         /// <param name="sort"></param>
         public void UpDateSort(string locid,string sort)
         {
-            string queryString = "update t_base_storage_area_location set sort='"+ Q(sort) + "' where location_id='"+ Q(locid) + "' ";
+            string queryString = "update t_base_storage_area_location set sort='"+ EscapeSql(sort) + "' where location_id='"+ EscapeSql(locid) + "' ";
            SystemDataObject.Instance.ExecuteSql(queryString);
         }
         public void UpdateStsPIckEnd(string ProDucLotId, string sts)
         {
-            string queryString = "update T_CK_PICKINGWAVEGOODS  set STS='"+ Q(sts) + "' where ProDucLotId='"+ Q(ProDucLotId) + "' ";
+            string queryString = "update T_CK_PICKINGWAVEGOODS  set STS='"+ EscapeSql(sts) + "' where ProDucLotId='"+ EscapeSql(ProDucLotId) + "' ";
             SystemDataObject.Instance.ExecuteSql(queryString);
 
         }
@@ -275,7 +275,7 @@ namespace WMS.SqlServerData.CKData
         public void UpdaPickNum(string pickId,string goodsId,decimal picnum)
         {
             string queryString = "update T_CK_PICKINGWAVEGOODS  set GOODS_NUM_SJ=GOODS_NUM_SJ+"+ picnum.ToString() + "   " +
-                "where PICKINGID='"+Q(pickId)+ "' and GOOD_ID='"+ Q(goodsId) + "' ";
+                "where PICKINGID='"+EscapeSql(pickId)+ "' and GOOD_ID='"+ EscapeSql(goodsId) + "' ";
             SystemDataObject.Instance.ExecuteSql(queryString);
         }
         /// <summary>
@@ -283,7 +283,7 @@ namespace WMS.SqlServerData.CKData
         /// </summary>
         public void  UpdateLocSts(string locId)
         {
-            string queryString = "update T_BASE_STORAGE_AREA_LOCATION  set HASVOLUME='0',STATUS='0' where LOCATION_ID='" + Q(locId) + "' ";
+            string queryString = "update T_BASE_STORAGE_AREA_LOCATION  set HASVOLUME='0',STATUS='0' where LOCATION_ID='" + EscapeSql(locId) + "' ";
             SystemDataObject.Instance.ExecuteSql(queryString);
         }
         //根据查询条件查询拣货商品
@@ -322,35 +322,35 @@ namespace WMS.SqlServerData.CKData
             queryString.AppendLine("where 1 = 1 ");
             if (!string.IsNullOrEmpty(model.PICKINGID))
             {
-                queryString.AppendLine(" and a.PICKINGID = '" + Q(model.PICKINGID) + "' ");
+                queryString.AppendLine(" and a.PICKINGID = '" + EscapeSql(model.PICKINGID) + "' ");
             }
             if (!string.IsNullOrEmpty(model.OUT_ID))
             {
-                queryString.AppendLine(" and a.OUT_ID = '" + Q(model.OUT_ID) + "' ");
+                queryString.AppendLine(" and a.OUT_ID = '" + EscapeSql(model.OUT_ID) + "' ");
             }
             if (!string.IsNullOrEmpty(model.PUTIN_ID))
             {
-                queryString.AppendLine(" and a.PUTIN_ID = '" + Q(model.PUTIN_ID) + "' ");
+                queryString.AppendLine(" and a.PUTIN_ID = '" + EscapeSql(model.PUTIN_ID) + "' ");
             }
             if (!string.IsNullOrEmpty(model.DOCCTNUMBER))
             {
-                queryString.AppendLine(" and a.DOCCTNUMBER = '" + Q(model.DOCCTNUMBER) + "' ");
+                queryString.AppendLine(" and a.DOCCTNUMBER = '" + EscapeSql(model.DOCCTNUMBER) + "' ");
             }
             if (!string.IsNullOrEmpty(model.GOOD_ID))
             {
-                queryString.AppendLine(" and a.GOOD_ID = '" + Q(model.GOOD_ID) + "' ");
+                queryString.AppendLine(" and a.GOOD_ID = '" + EscapeSql(model.GOOD_ID) + "' ");
             }
             if (!string.IsNullOrEmpty(model.LOC_ID))
             {
-                queryString.AppendLine(" and a.LOC_ID = '" + Q(model.LOC_ID) + "' ");
+                queryString.AppendLine(" and a.LOC_ID = '" + EscapeSql(model.LOC_ID) + "' ");
             }
             if (!string.IsNullOrEmpty(model.LOC_ID))
             {
-                queryString.AppendLine(" and a.LOC_ID = '" + Q(model.LOC_ID) + "' ");
+                queryString.AppendLine(" and a.LOC_ID = '" + EscapeSql(model.LOC_ID) + "' ");
             }
             if (!string.IsNullOrEmpty(model.status))
             {
-                queryString.AppendLine(" and a.status = '" + Q(model.status) + "' ");
+                queryString.AppendLine(" and a.status = '" + EscapeSql(model.status) + "' ");
             }
             queryString.AppendLine(" order by a.PICKINGID");
             return SystemDataObject.Instance.GetDataTable(queryString.ToString());
@@ -359,14 +359,14 @@ namespace WMS.SqlServerData.CKData
        
         public DataTable LtkgetScanData(string localId,string goodsId)
         {
-            string sql = "select * from   T_CK_PICKINGWAVEGOODS where LOC_ID='" + Q(localId) + "' and good_Id='" + Q(goodsId) + "' ";
+            string sql = "select * from   T_CK_PICKINGWAVEGOODS where LOC_ID='" + EscapeSql(localId) + "' and good_Id='" + EscapeSql(goodsId) + "' ";
 
             return SystemDataObject.Instance.GetDataTable(sql.ToString());
         }
         public DataTable LtkgetPickData(string outStand)
         {
             string sql = "select t.plcid,t.good_id,t.LOC_ID,t.GOODS_NUM,t.OUT_ID,t.REMARK,t.OUT_ID,t.ctl,t.PICKING_NUM,t.PACKING_NUM,c.GOODS_NAME,b.ConveyorID as outStand, " +
-                 "       c.BARCODE from T_CK_PICKINGWAVEGOODS t left join T_BASE_GOODS c on t.GOOD_ID =c.GOODS_ID join  T_ConveyorStatus b on t.plcid =b.PlcID where ConveyorID='" + Q(outStand) + "'   and t.status = '3'";
+                 "       c.BARCODE from T_CK_PICKINGWAVEGOODS t left join T_BASE_GOODS c on t.GOOD_ID =c.GOODS_ID join  T_ConveyorStatus b on t.plcid =b.PlcID where ConveyorID='" + EscapeSql(outStand) + "'   and t.status = '3'";
 
             return SystemDataObject.Instance.GetDataTable(sql.ToString());
         }
@@ -377,14 +377,14 @@ namespace WMS.SqlServerData.CKData
                        "                SHELVES_NUM,b.HASVOLUME,b.outStand,c.AUTOSTS,a.PUTIN_ID\r\n                      from T_MI_STOCK a\t \r\n\t\t\t\t\t" +
                        "  join T_BASE_STORAGE_AREA_LOCATION b on\t a.LOCATION_ID = b.LOCATION_ID\r\n\t\t\t\t\t " +
                        " left join T_BASE_STORAGEINFO c on a.STORAGE_ID=c.STORAGE_ID \r\n\t\t\t\t\t" +
-                       "  where a.goods_id='" + Q(goodsId) + "' \tand a.STORAGE_ID='"+ Q(STORAGE_ID) + "'         and a.OCCUPY_NUM< a.SHELVES_NUM order by PRODUCTION_DATE ";
+                       "  where a.goods_id='" + EscapeSql(goodsId) + "' \tand a.STORAGE_ID='"+ EscapeSql(STORAGE_ID) + "'         and a.OCCUPY_NUM< a.SHELVES_NUM order by PRODUCTION_DATE ";
 
             return SystemDataObject.Instance.GetDataTable(strSql);
         }
 
         public DataTable GetErpCm(string locid)
         {
-            string queryString = "select * from pak_wait_out  where  rtrim(Location)='"+ Q(locid) + "' ";
+            string queryString = "select * from pak_wait_out  where  rtrim(Location)='"+ EscapeSql(locid) + "' ";
             return SystemDataObject.Instance.GetDataTable(queryString);
         }
         public DataTable GetDataErpData()
@@ -396,7 +396,7 @@ namespace WMS.SqlServerData.CKData
         {
             bool b = false;
 
-            string sql = "select * from T_CK_ORDERS where ORDER_ID='" + Q(ORDER_ID) + "' ";
+            string sql = "select * from T_CK_ORDERS where ORDER_ID='" + EscapeSql(ORDER_ID) + "' ";
             DataTable dt = SystemDataObject.Instance.GetDataTable(sql.ToString());
             if (dt != null)
             {
@@ -412,7 +412,7 @@ namespace WMS.SqlServerData.CKData
 
         public bool DEL_T_CK_ORDERS(string loc,string goodid)
         {
-            string no = "delete  from T_MI_STOCK  where LOCATION_ID='" + Q(loc) + "'and  GOODS_ID='" + Q(goodid) + "' ";
+            string no = "delete  from T_MI_STOCK  where LOCATION_ID='" + EscapeSql(loc) + "'and  GOODS_ID='" + EscapeSql(goodid) + "' ";
             if (SystemDataObject.Instance.ExecuteSqlCommit(no) > 0)
             {
                 return true;
@@ -439,7 +439,7 @@ namespace WMS.SqlServerData.CKData
 
         public bool update_t_ck_ordersDetall(string ORDER_ID, string goodsID)
         {
-            string sql = "  UPDATE T_CK_ORDERDETAIL SET sts='0' WHERE ORDER_ID='" + Q(ORDER_ID) + "' AND GOOD_ID='" + Q(goodsID) + "'";
+            string sql = "  UPDATE T_CK_ORDERDETAIL SET sts='0' WHERE ORDER_ID='" + EscapeSql(ORDER_ID) + "' AND GOOD_ID='" + EscapeSql(goodsID) + "'";
 
             SystemDataObject.Instance.ExecuteSql(sql);
 
@@ -448,8 +448,8 @@ namespace WMS.SqlServerData.CKData
 
         public bool delete_t_ckorder(string ORDER_ID)
         {
-            string sql = "  DELETE FROM  T_CK_ORDERDETAIL  WHERE ORDER_ID='" + Q(ORDER_ID) + "' ;" +
-                "  DELETE FROM T_CK_ORDERS WHERE ORDER_ID='" + Q(ORDER_ID) + "'";
+            string sql = "  DELETE FROM  T_CK_ORDERDETAIL  WHERE ORDER_ID='" + EscapeSql(ORDER_ID) + "' ;" +
+                "  DELETE FROM T_CK_ORDERS WHERE ORDER_ID='" + EscapeSql(ORDER_ID) + "'";
 
             SystemDataObject.Instance.ExecuteSql(sql);
 
@@ -457,8 +457,8 @@ namespace WMS.SqlServerData.CKData
         }
         public void SerLocWaitInSts(string ctl, string goodsid, string barcode, string GOODS_NUM_SJ, string out_id, string status, string GoodsMeaSure, string PACKING_NUM)
         {
-            string queryString = "  Update  T_CK_PICKINGWAVEGOODS   set Status = '"+ Q(status) + "',GOODS_NUM_SJ='"+ Q(GOODS_NUM_SJ) + "', barcode='"+ Q(barcode) + "', ctl='"+Q(ctl)+ "' ,"+
-                "PACKING_NUM='" + Q(PACKING_NUM) + "',GOODS_MEASURE_ID='"+ Q(GoodsMeaSure) + "'  where   GOOD_ID='"+ Q(goodsid) + "' and OUT_ID='"+ Q(out_id) + "'";
+            string queryString = "  Update  T_CK_PICKINGWAVEGOODS   set Status = '"+ EscapeSql(status) + "',GOODS_NUM_SJ='"+ EscapeSql(GOODS_NUM_SJ) + "', barcode='"+ EscapeSql(barcode) + "', ctl='"+EscapeSql(ctl)+ "' ,"+
+                "PACKING_NUM='" + EscapeSql(PACKING_NUM) + "',GOODS_MEASURE_ID='"+ EscapeSql(GoodsMeaSure) + "'  where   GOOD_ID='"+ EscapeSql(goodsid) + "' and OUT_ID='"+ EscapeSql(out_id) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(queryString);
 
         }
@@ -466,19 +466,19 @@ namespace WMS.SqlServerData.CKData
         public void UpdateErpData(string CK_ID, string goodsid)
         {
              string queryString = "update      T_CK_ORDERDETAIL"+
-                " set sts='3',endtime=getdate() where ORDER_ID='"+ Q(CK_ID) + "' and GOOD_ID='"+ Q(goodsid) + "'";
+                " set sts='3',endtime=getdate() where ORDER_ID='"+ EscapeSql(CK_ID) + "' and GOOD_ID='"+ EscapeSql(goodsid) + "'";
             SystemDataObject.Instance.ExecuteSql(queryString);
         }
         public DataTable GetPickDataBarcode(string barcode)
         {
-             string queryString = "select *  from   T_CK_PICKINGWAVEGOODS where BARCODE='" + Q(barcode) + "' ";
+             string queryString = "select *  from   T_CK_PICKINGWAVEGOODS where BARCODE='" + EscapeSql(barcode) + "' ";
            
             return SystemDataObject.Instance.GetDataTable(queryString.ToString());
         }
 
         public DataTable GetPickGoodsData(string ctl, string STORAGE_ID)
         {
-            string sql = "select plcid,status from   T_CK_PICKINGWAVEGOODS where ctl='" + Q(ctl) + "' and status!='2' and status!='4' and STORAGE_ID='"+ Q(STORAGE_ID) + "'";
+            string sql = "select plcid,status from   T_CK_PICKINGWAVEGOODS where ctl='" + EscapeSql(ctl) + "' and status!='2' and status!='4' and STORAGE_ID='"+ EscapeSql(STORAGE_ID) + "'";
 
             return SystemDataObject.Instance.GetDataTable(sql.ToString());
 
@@ -487,19 +487,19 @@ namespace WMS.SqlServerData.CKData
 
         public void DeleteErpData(string pickingid)
         {
-             string queryString = "delete  T_CK_PICKINGWAVEGOODS where BARCODE='" + Q(pickingid) + "' ";
+             string queryString = "delete  T_CK_PICKINGWAVEGOODS where BARCODE='" + EscapeSql(pickingid) + "' ";
 
             SystemDataObject.Instance.ExecuteSql(queryString.ToString());
         }
         public DataTable HandGoodsSts(string locid)
         {
-            string sql = "select  STATUS from   T_CK_PICKINGWAVEGOODS where LOC_ID='"+ Q(locid) + "' ";
+            string sql = "select  STATUS from   T_CK_PICKINGWAVEGOODS where LOC_ID='"+ EscapeSql(locid) + "' ";
 
             return SystemDataObject.Instance.GetDataTable(sql.ToString());
         }
         public void DelHandGoods(string locid)
         {
-            string sql = "delete T_CK_PICKINGWAVEGOODS where LOC_ID='" + Q(locid) + "';update  T_BASE_STORAGE_AREA_LOCATION set STATUS='1',HASVOLUME='1' where LOCATION_ID='" + Q(locid) + "'";
+            string sql = "delete T_CK_PICKINGWAVEGOODS where LOC_ID='" + EscapeSql(locid) + "';update  T_BASE_STORAGE_AREA_LOCATION set STATUS='1',HASVOLUME='1' where LOCATION_ID='" + EscapeSql(locid) + "'";
 
             SystemDataObject.Instance.ExecuteSqlCommit(sql.ToString());
         }
@@ -511,7 +511,7 @@ namespace WMS.SqlServerData.CKData
         {
             string sql = "insert into T_CK_PICKINGWAVEGOODS(PICKINGID,GOOD_ID,OUT_ID,LOC_ID,plcId,typests,SCALE_UNIT," +
                 "  PICKING_NUM,GOODS_NUM_SJ)values(" +
-                "'hd001','','','" + Q(model.LOC_ID) + "','" + Q(model.plcId) + "','1','" + Q(model.SCALE_UNIT) + "','1','1')  ";
+                "'hd001','','','" + EscapeSql(model.LOC_ID) + "','" + EscapeSql(model.plcId) + "','1','" + EscapeSql(model.SCALE_UNIT) + "','1','1')  ";
             SystemDataObject.Instance.ExecuteSql(sql);
         }
         /// <summary>
@@ -526,24 +526,24 @@ namespace WMS.SqlServerData.CKData
             queryString.AppendLine(" GOODS_NUM,SPECIFICATION,PROVIDER_ID,UNIT,REMARK,");
             queryString.AppendLine(" SCALE_UNIT,MISTOCK_NUM,PICKING_NUM,PRICE,STORAGE_AREA_ID,STORAGE_ID,CTL,GOODS_NUM_SJ,ProDucLotId,BARCODE,plcid,GOODS_NAME,outStand,typests,PACKING_NUM,status,ware_date)");
             queryString.AppendLine(" values (");
-            queryString.AppendLine("'" + Q(model.PICKINGID) + "','" + Q(model.OUT_ID) + "','" + Q(model.PUTIN_ID) + "','" + Q(model.DOCCTNUMBER) + "','" + Q(model.GOOD_ID) + "',");
-            queryString.AppendLine("'" + Q(model.LOC_ID) + "','" + Q(model.GOODS_NUM) + "','" + Q(model.SPECIFICATION) + "','" + Q(model.PROVIDER_ID) + "','" + Q(model.UNIT) + "','" + Q(model.REMARK) + "',");
-            queryString.AppendLine(" '" + Q(model.SCALE_UNIT) + "','" + Q(model.MISTOCK_NUM) + "','" + Q(model.PICKING_NUM) + "','" + Q(model.PRICE) + "','" + Q(model.AREA_ID) + "','" + Q(model.STORAGE_ID) + "',");
-            queryString.AppendLine(" '" + Q(model.CTL) + "','" + Q(model.GOODS_NUM_SJ) + "','" + Q(model.ProDucLotId) + "','" + Q(model.BARCODE) + "','" + Q(model.plcId) + "','" + Q(model.GOODS_NAME) + "','"+ Q(model.outStand) + "','2','"+Q(model.PACKING_NUM)+ "','"+Q(model.status)+ "',to_date('" + Q(model.WARE_DATE)  + "','yyyy/MM/dd hh24:mi:ss'))");
+            queryString.AppendLine("'" + EscapeSql(model.PICKINGID) + "','" + EscapeSql(model.OUT_ID) + "','" + EscapeSql(model.PUTIN_ID) + "','" + EscapeSql(model.DOCCTNUMBER) + "','" + EscapeSql(model.GOOD_ID) + "',");
+            queryString.AppendLine("'" + EscapeSql(model.LOC_ID) + "','" + EscapeSql(model.GOODS_NUM) + "','" + EscapeSql(model.SPECIFICATION) + "','" + EscapeSql(model.PROVIDER_ID) + "','" + EscapeSql(model.UNIT) + "','" + EscapeSql(model.REMARK) + "',");
+            queryString.AppendLine(" '" + EscapeSql(model.SCALE_UNIT) + "','" + EscapeSql(model.MISTOCK_NUM) + "','" + EscapeSql(model.PICKING_NUM) + "','" + EscapeSql(model.PRICE) + "','" + EscapeSql(model.AREA_ID) + "','" + EscapeSql(model.STORAGE_ID) + "',");
+            queryString.AppendLine(" '" + EscapeSql(model.CTL) + "','" + EscapeSql(model.GOODS_NUM_SJ) + "','" + EscapeSql(model.ProDucLotId) + "','" + EscapeSql(model.BARCODE) + "','" + EscapeSql(model.plcId) + "','" + EscapeSql(model.GOODS_NAME) + "','"+ EscapeSql(model.outStand) + "','2','"+EscapeSql(model.PACKING_NUM)+ "','"+EscapeSql(model.status)+ "',to_date('" + EscapeSql(model.WARE_DATE)  + "','yyyy/MM/dd hh24:mi:ss'))");
             
             SystemDataObject.Instance.ExecuteSql(queryString.ToString());
         }
         public void InsertTMISTOCK(string loc_id)
         {
-            string sql = "\ninsert into t_mi_stock\n  (storage_id,\n   area_id,\n   location_id,\n   goods_id,\n   shelves_num,\n   production_date,\n   ware_date,\n   docctnumber,\n   ctl,\n   barcode,\n   sts)\nvalues\n  ('JXJW',\n   '3001',\n   '" + Q(loc_id) + "',\n" +
+            string sql = "\ninsert into t_mi_stock\n  (storage_id,\n   area_id,\n   location_id,\n   goods_id,\n   shelves_num,\n   production_date,\n   ware_date,\n   docctnumber,\n   ctl,\n   barcode,\n   sts)\nvalues\n  ('JXJW',\n   '3001',\n   '" + EscapeSql(loc_id) + "',\n" +
                 "   '111111',\n   '1',\n   sysdate,\n   sysdate,\n   '111111',\n   '111111',\n   '111111',\n   '0')";
             SystemDataObject.Instance.ExecuteSql(sql);
         }
 
         public void InsertCK(string pickingid, string oldloc, string newloc,string plcid)
         {
-            string sql = "insert into T_CK_PICKINGWAVEGOODS (good_id,pickingid,loc_id,typests,status,outstand,plcid,ware_date,storage_id) values ('000','" + Q(pickingid) + "'," +
-                "'" + Q(oldloc) + "','移库出库','1','" + Q(newloc) + "','"+ Q(plcid) + "',to_date('" + System.DateTime.Now.ToString() + "','YYYY-MM-DD HH24:MI:SS'),'JXJW')";
+            string sql = "insert into T_CK_PICKINGWAVEGOODS (good_id,pickingid,loc_id,typests,status,outstand,plcid,ware_date,storage_id) values ('000','" + EscapeSql(pickingid) + "'," +
+                "'" + EscapeSql(oldloc) + "','移库出库','1','" + EscapeSql(newloc) + "','"+ EscapeSql(plcid) + "',to_date('" + System.DateTime.Now.ToString() + "','YYYY-MM-DD HH24:MI:SS'),'JXJW')";
             SystemDataObject.Instance.ExecuteSql(sql);
 
         }
@@ -556,7 +556,7 @@ namespace WMS.SqlServerData.CKData
         /// <param name="goodsId"></param>
         public void UpdatePickingWaveSlGoods(string localtion,string goodsId,string number,string puid)
         {
-            string no = "update T_CK_PICKINGWAVEGOODS set GOODS_NUM_SJ='" + Q(number) + "' where  GOOD_ID='" + Q(goodsId) + "' and  LOC_ID='" + Q(localtion) + "' and PUTIN_ID='" + Q(puid) + "'";
+            string no = "update T_CK_PICKINGWAVEGOODS set GOODS_NUM_SJ='" + EscapeSql(number) + "' where  GOOD_ID='" + EscapeSql(goodsId) + "' and  LOC_ID='" + EscapeSql(localtion) + "' and PUTIN_ID='" + EscapeSql(puid) + "'";
             SystemDataObject.Instance.ExecuteSqlCommit(no.ToString());
         }
         /// <summary>
@@ -567,7 +567,7 @@ namespace WMS.SqlServerData.CKData
         {
             StringBuilder queryString = new StringBuilder();
             queryString.AppendLine("delete from T_CK_PICKINGWAVEGOODS ");
-            queryString.AppendLine(" where LOC_ID='" + Q(LOC_ID) + "'  ");
+            queryString.AppendLine(" where LOC_ID='" + EscapeSql(LOC_ID) + "'  ");
             SystemDataObject.Instance.ExecuteSql(queryString.ToString());
         }
         /// <summary>
@@ -587,7 +587,7 @@ namespace WMS.SqlServerData.CKData
         }
         public void UpdateMisStsLock(string barcode)
         {
-            string sql = " update T_MI_STOCK set ABLE_NUM =1 where barcode='" + Q(barcode) + "'";
+            string sql = " update T_MI_STOCK set ABLE_NUM =1 where barcode='" + EscapeSql(barcode) + "'";
             SystemDataObject.Instance.ExecuteSql(sql);
         }
         /// <summary>
@@ -599,7 +599,7 @@ namespace WMS.SqlServerData.CKData
         {
             StringBuilder queryString = new StringBuilder();
             queryString.AppendLine("delete from T_CK_PICKINGWAVEGOODS ");
-            queryString.AppendLine(" where ProDucLotId=:ProDucLotId and  BARCODE='" + Q(BARCODE) + "' and LOC_ID='"+Q(localId)+"' ");
+            queryString.AppendLine(" where ProDucLotId=:ProDucLotId and  BARCODE='" + EscapeSql(BARCODE) + "' and LOC_ID='"+EscapeSql(localId)+"' ");
             OracleParameter[] parameters ={                                    
 					new OracleParameter(":ProDucLotId", OracleDbType.Varchar2),
                                        	};
@@ -612,13 +612,13 @@ namespace WMS.SqlServerData.CKData
         /// <returns></returns>
         public DataTable getLocIdVolume(string locId)
         {
-            string queryString = "select HASVOLUME,VOLUME from T_BASE_STORAGE_AREA_LOCATION where LOCATION_ID='"+Q(locId)+"' ";
+            string queryString = "select HASVOLUME,VOLUME from T_BASE_STORAGE_AREA_LOCATION where LOCATION_ID='"+EscapeSql(locId)+"' ";
             return SystemDataObject.Instance.GetDataTable(queryString.ToString());
         }
 
         public  void InsertProDucLotIdGoodsBack(string localId,string out_id)
         {
-            string queryString = "insert into T_CK_PICKINGWAVEGOODS_BACK\r\n                              ( PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                               GOODS_NUM_SJ,ProDucLotId,BARCODE,GOODS_NAME,ToWhseloc,plcId,outStand,typests)\r\n                               (\r\n                              select PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                                  GOODS_NUM_SJ,ProDucLotId,BARCODE,GOODS_NAME,ToWhseloc,plcId,outStand,typests\r\n                                from T_CK_PICKINGWAVEGOODS \r\n                               where LOC_ID='"+ Q(localId) + "'   )";
+            string queryString = "insert into T_CK_PICKINGWAVEGOODS_BACK\r\n                              ( PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                               GOODS_NUM_SJ,ProDucLotId,BARCODE,GOODS_NAME,ToWhseloc,plcId,outStand,typests)\r\n                               (\r\n                              select PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                                  GOODS_NUM_SJ,ProDucLotId,BARCODE,GOODS_NAME,ToWhseloc,plcId,outStand,typests\r\n                                from T_CK_PICKINGWAVEGOODS \r\n                               where LOC_ID='"+ EscapeSql(localId) + "'   )";
             SystemDataObject.Instance.ExecuteSql(queryString.ToString());
         }
         /// <summary>
@@ -629,15 +629,15 @@ namespace WMS.SqlServerData.CKData
         /// <param name="localId"></param>
         public  void InsertPickingWaveGoodsBack(string pickingID,string goodsId,string localId)
         {
-            string queryString = "insert into T_CK_PICKINGWAVEGOODS_BACK\r\n                              ( PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                               GOODS_NUM_SJ)\r\n                               (\r\n                              select PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                               GOODS_NUM_SJ\r\n                                from T_CK_PICKINGWAVEGOODS \r\n                               where PICKINGID = '" + Q(pickingID) + "'" +
-                "and GOOD_ID = '" + Q(goodsId) + "' " +
-                "   and LOC_ID = '" + Q(localId) + "')";
+            string queryString = "insert into T_CK_PICKINGWAVEGOODS_BACK\r\n                              ( PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                               GOODS_NUM_SJ)\r\n                               (\r\n                              select PICKINGID,\r\n                               OUT_ID,\r\n                               PUTIN_ID,\r\n                               DOCCTNUMBER,\r\n                               GOOD_ID,\r\n                               LOC_ID,\r\n                               GOODS_NUM,\r\n                               SPECIFICATION,\r\n                               PRODUCTION_DATE,\r\n                               WARE_DATE,\r\n                               PROVIDER_ID,\r\n                               UNIT,\r\n                               REMARK,\r\n                               SCALE_UNIT,\r\n                               MISTOCK_NUM,\r\n                               PICKING_NUM,\r\n                               PRICE,\r\n                               STORAGE_AREA_ID,\r\n                               STORAGE_ID,\r\n                               CTL,\r\n                               GOODS_NUM_SJ\r\n                                from T_CK_PICKINGWAVEGOODS \r\n                               where PICKINGID = '" + EscapeSql(pickingID) + "'" +
+                "and GOOD_ID = '" + EscapeSql(goodsId) + "' " +
+                "   and LOC_ID = '" + EscapeSql(localId) + "')";
             SystemDataObject.Instance.ExecuteSql(queryString);
         }
     }
     public class PickingWaveInfo:WMS.IData.ICK.IPickingWaveInfo
     {
-        private static string Q(object v)
+        private static string EscapeSql(object v)
         {
             return v == null ? null : v.ToString().Replace("'", "''");
         }
@@ -645,19 +645,19 @@ namespace WMS.SqlServerData.CKData
         public DataTable GetPickInfo(string pickId,string goosid)
         {
             string queryString = "select t.*,a.GOODS_NAME from T_CK_PICKINGWAVE_INFO t " +
-                 "  left join T_BASE_GOODS a on t.GOOD_ID = a.GOODS_ID where t.good_id='"+ Q(goosid) + "' and t.PICKINGID='"+Q(pickId)+ "' ";
+                 "  left join T_BASE_GOODS a on t.GOOD_ID = a.GOODS_ID where t.good_id='"+ EscapeSql(goosid) + "' and t.PICKINGID='"+EscapeSql(pickId)+ "' ";
             return SystemDataObject.Instance.GetDataTable(queryString);
         }
 
         public void InsertPickingInfo(PickngWaveInfo info)
         {
-            string queryString = "  insert into T_CK_PICKINGWAVE_INFO(  GOOD_ID , PICKING_NUM , BARCODE , CTL , PICKINGID , GOODS_MEASURE_ID , SPECIFICATION , GOODSVOLUME,  LOCATION_ID ) values('" + Q(info.GOOD_ID) + "','" + Q(info.PICKING_NUM) + "','" + Q(info.BARCODE) + "','" + Q(info.CTL) + "','" + Q(info.PICKINGID) + "','" + Q(info.GOODS_MEASURE_ID) + "','" + Q(info.SPECIFICATION) + "','" + Q(info.GOODSVOLUME) + "','" + Q(info.LOCATION_ID) + "')";
+            string queryString = "  insert into T_CK_PICKINGWAVE_INFO(  GOOD_ID , PICKING_NUM , BARCODE , CTL , PICKINGID , GOODS_MEASURE_ID , SPECIFICATION , GOODSVOLUME,  LOCATION_ID ) values('" + EscapeSql(info.GOOD_ID) + "','" + EscapeSql(info.PICKING_NUM) + "','" + EscapeSql(info.BARCODE) + "','" + EscapeSql(info.CTL) + "','" + EscapeSql(info.PICKINGID) + "','" + EscapeSql(info.GOODS_MEASURE_ID) + "','" + EscapeSql(info.SPECIFICATION) + "','" + EscapeSql(info.GOODSVOLUME) + "','" + EscapeSql(info.LOCATION_ID) + "')";
 
             SystemDataObject.Instance.ExecuteSql(queryString);
         }
         public void DelePickingInfo(string picking,string locId)
         {
-            string sql = " delete T_CK_PICKINGWAVE_INFO where PICKINGID='" + Q(picking) + "' and LOCATION_ID='"+ Q(locId) + "'";
+            string sql = " delete T_CK_PICKINGWAVE_INFO where PICKINGID='" + EscapeSql(picking) + "' and LOCATION_ID='"+ EscapeSql(locId) + "'";
 
             SystemDataObject.Instance.ExecuteSql(sql);
         }
