@@ -370,7 +370,6 @@ namespace WMS.Frm
             {
                 this.ribbonButton.ItemLinks.Clear();
             }
-            Action t = () =>
             {
                 if (this.fnew != null)
 
@@ -394,8 +393,7 @@ namespace WMS.Frm
                             this.FunRibbon.Minimized = true;
                         }
                     }
-            };
-            t();
+            }
             if (fnew != null)
             {
                 return this.OfOpenWindow(fnew, classNew, caption);
