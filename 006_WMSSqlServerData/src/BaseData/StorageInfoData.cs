@@ -168,7 +168,6 @@ namespace WMS.SqlServerData.BaseData
             }
 
             strSql.AppendLine(" order by a.SORT");
-            var strSqlList = " select a.STORAGE_ID,a.STORAGE_NAME from T_BASE_STORAGEINFO a";
 
             return SystemDataObject.Instance.GetDataTable(strSql.ToString());
         }
