@@ -159,7 +159,7 @@ namespace WMS.Frm
                         group.Caption = " " + rows[i]["MENU_NAME"].ToString();
                         group.Appearance.Font = new Font("微软雅黑", 10);
                         group.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-                        if (rows[i]["MENU_IMAGE"] != null && !(rows[i]["MENU_IMAGE"] is DBNull) && rows[i]["MENU_IMAGE"].ToString().Trim().Length > 0)
+                        if (rows[i]["MENU_IMAGE"].ToString().Trim().Length > 0)
                         {
                             group.LargeImageIndex = int.Parse(rows[i]["MENU_IMAGE"].ToString());
                         }
