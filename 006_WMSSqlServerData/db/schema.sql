@@ -481,9 +481,7 @@ create table T_CUS_CUSTOMER (
 );
 create table T_CUS_CUSTOMER_TYPE (
     CUS_TYPE_ID varchar, CUS_TYPE_NAME varchar, CUS_SHORT_NAME varchar, PY_NAME varchar, PARENT_ID varchar,
-    SORT varchar, STATUS varchar, REMARK varchar, VERSION varchar, OPERATORID varchar, OPERATEDATE timestamp,
-    CUSTOMER_NAME varchar, CITY_ID varchar, TOWN_ID varchar, TELEPHONE varchar, PHONE varchar,
-    ADDRESS varchar, PROVINCE_ID varchar
+    SORT varchar, STATUS varchar, REMARK varchar, VERSION varchar, OPERATORID varchar, OPERATEDATE timestamp
 );
 create table T_DECNAME (
     DECID varchar, STORAGE_ID varchar, STS varchar, CT varchar

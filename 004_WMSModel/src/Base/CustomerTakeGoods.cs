@@ -9,7 +9,7 @@ namespace WMS.Model.Base
     /// 提货客户Model
     /// </summary>
     [Serializable]
-    [TableClmAttribute(TableName = "T_CUS_CUSTOMER_TYPE")]
+    [TableClmAttribute(TableName = "T_CUS_CUSTOMER")]
     public class CustomerTakeGoods
     {
         private string customer_id = String.Empty;
