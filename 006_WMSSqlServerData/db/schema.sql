@@ -850,8 +850,7 @@ create table T_STR_AREAREP (
     VERSION varchar, CREATE_MAN varchar, CREATE_DATE timestamp, UPDATE_MAN varchar, UPDATE_DATE timestamp
 );
 create table T_STR_AREAREP_GOODS (
-    STRATEGY_ID varchar, GOODS_ID varchar, STOCK_NUM numeric, NUM numeric, UNIT varchar, STORAGE_ID varchar,
-    PRO_ID varchar, GOODS_TYPE_ID varchar, COUNT_NUM numeric
+    STRATEGY_ID varchar, GOODS_ID varchar, STOCK_NUM numeric, NUM numeric, UNIT varchar
 );
 create table T_STR_AREAREP_STORAGE (
     STORAGE_ID varchar, OUT_AREA_ID varchar, IN_AREA_ID varchar, STRATEGY_ID varchar

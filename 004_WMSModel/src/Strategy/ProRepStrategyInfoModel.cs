@@ -7,7 +7,7 @@ namespace WMS.Model.Strategy
     /// 供应商补货策略详细表
     /// </summary>
     [Serializable]
-    [TableClm(TableName = "T_STR_AREAREP_GOODS")]
+    [TableClm(TableName = "T_STR_PROREP_GOODS")]
     public class ProRepStrategyInfoModel
     {
         private string _strategy_id;
