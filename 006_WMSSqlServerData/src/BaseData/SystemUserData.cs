@@ -183,9 +183,12 @@ namespace WMS.SqlServerData.BaseData
 
         public void resetPwd(string newPwd, string userID)
         {
-            string sql = string.Format(@"update t_base_userinfo set PASSWORD='{0}'
-                     where USER_ID='{1}'", EscapeSql(newPwd), EscapeSql(userID));
-            SystemDataObject.Instance.ExecuteSql(sql);
+            string sql = @"update t_base_userinfo set PASSWORD=:PASSWORD
+                     where USER_ID=:USER_ID";
+            OracleParameter[] paramet = new OracleParameter[] { new OracleParameter(":PASSWORD", OracleDbType.Varchar2), new OracleParameter(":USER_ID", OracleDbType.Varchar2) };
+            paramet[0].Value = newPwd;
+            paramet[1].Value = userID;
+            SystemDataObject.Instance.ExecuteSql(sql, paramet);
         }
 
         public void DeleteUserCompany(string userId)
