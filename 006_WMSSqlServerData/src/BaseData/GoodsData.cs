@@ -70,13 +70,13 @@ namespace WMS.SqlServerData.BaseData {
             strSql.AppendLine("     on  T_BASE_GOODS.Abc = c.VC_CHAR_VALUE and c.Vc_Dictionary_Type = 'loc_adc_class'");
             strSql.AppendLine("left outer join");
             strSql.AppendLine("     T_SYS_DICTIONARY_TAB d --存储条件");
-            strSql.AppendLine("     on  T_BASE_GOODS.Abc = d.VC_CHAR_VALUE and d.Vc_Dictionary_Type = 'loc_storage'");
+            strSql.AppendLine("     on  T_BASE_GOODS.STORED = d.VC_CHAR_VALUE and d.Vc_Dictionary_Type = 'loc_storage'");
             strSql.AppendLine("left outer join");
             strSql.AppendLine("     T_SYS_DICTIONARY_TAB e --保质期");
-            strSql.AppendLine("     on  T_BASE_GOODS.Abc = e.VC_CHAR_VALUE and e.Vc_Dictionary_Type = 'qg_unit'");
+            strSql.AppendLine("     on  T_BASE_GOODS.PERIODUNIT = e.VC_CHAR_VALUE and e.Vc_Dictionary_Type = 'qg_unit'");
             strSql.AppendLine("left outer join");
             strSql.AppendLine("     T_SYS_DICTIONARY_TAB f --季节");
-            strSql.AppendLine("     on  T_BASE_GOODS.Abc = f.VC_CHAR_VALUE and f.Vc_Dictionary_Type = 'loc_season'");
+            strSql.AppendLine("     on  T_BASE_GOODS.SEASON = f.VC_CHAR_VALUE and f.Vc_Dictionary_Type = 'loc_season'");
             strSql.AppendLine("left outer join");
             strSql.AppendLine("     T_SYS_DICTIONARY_TAB g --Status");
             strSql.AppendLine("     on  T_BASE_GOODS.Status = g.VC_CHAR_VALUE and g.Vc_Dictionary_Type = 'good_status' ");

@@ -229,13 +229,16 @@ namespace WMS.Tests.Data
         public void Goods_QueriesByIdsBarcodeAndUnits()
         {
             string id = Id();
-            Insert("T_BASE_GOODS", "GOODS_ID, GOODS_NAME, BARCODE, GOODS_TYPE_ID, PROVIDER_ID, UNIT, HAZARDOUS", id, "n" + id, "B" + id, "T01", "P01", "02", "1");
+            Insert("T_BASE_GOODS", "GOODS_ID, GOODS_NAME, BARCODE, GOODS_TYPE_ID, PROVIDER_ID, UNIT, HAZARDOUS, STORED, PERIODUNIT, SEASON", id, "n" + id, "B" + id, "T01", "P01", "02", "1", id, id, id);
+            foreach (string type in new[] { "loc_storage", "qg_unit", "loc_season" })
+                Insert("T_SYS_DICTIONARY_TAB", "VC_DICTIONARY_TYPE, VC_CHAR_VALUE, VC_DICTIONARY_NAME", type, id, type + id);
             Insert("T_BASE_GOODS_PROVIDER", "GOODS_ID, PROVIDER_ID", id, "P01");
             var data = P.Goods;
             data.AddMeaureGoodsInfo(new GoodsMeasureModel { GOODS_ID = id, UNIT_ID = "01", CONVERSION_RATIO = 24 });
 
             DataRow row = data.GetGoodsDTByIDList(new List<string> { id }).Rows[0];
             Assert.Equal(new object[] { "成品", "箱", "华东供应商", "是" }, Cells(row, "GOODS_TYPE_NAME", "UNIT_NAME", "PROVIDER_NAME", "HAZARDOUS_NAME"));
+            Assert.Equal(new object[] { "loc_storage" + id, "qg_unit" + id, "loc_season" + id }, Cells(row, "STORED_NAME", "PERIODUNIT_NAME", "SEASON_NAME"));
             Assert.Equal(id, data.GetGoodsBarCode("B" + id).Rows[0]["GOODS_ID"]);
             Assert.Equal("n" + id, data.GetGoodsData(id).Rows[0]["GOODS_NAME"]);
             Assert.Equal("个", data.GetGoodsMeasureDataTable(id).Rows[0]["UNIT_NAME"]);
