@@ -157,7 +157,7 @@ namespace WMS.SqlServerData.BaseData
             strSql.Append("a.WORK_NAME WORK_TYPE_NAME,");
             strSql.Append("t.WORK_KIND,");
             strSql.Append("b.vc_dictionary_name WORK_KIND_NAME,");
-            strSql.Append("f.STORAGE_ID STORAGE_NAME");
+            strSql.Append("f.STORAGE_NAME STORAGE_NAME");
             strSql.Append(" FROM T_BASE_MESSAGE t");
             strSql.Append(" left join t_base_storageinfo f on t.STO_ID = f.storage_id");
             strSql.Append(" left join t_base_storage_area g on t.AREA_ID = g.STORAGE_AREA_ID");

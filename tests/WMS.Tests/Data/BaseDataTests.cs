@@ -350,7 +350,7 @@ namespace WMS.Tests.Data
             msg.MESS_TO = "admin";
             data.Update(msg);
 
-            Assert.Equal(new object[] { "admin", "常温区", "S01" }, Cells(data.GetList(new MessageModel { ID = id }).Rows[0], "MESS_TO", "STORAGE_AREA_NAME", "STORAGE_NAME"));
+            Assert.Equal(new object[] { "admin", "常温区", "一号仓库" }, Cells(data.GetList(new MessageModel { ID = id }).Rows[0], "MESS_TO", "STORAGE_AREA_NAME", "STORAGE_NAME"));
             Assert.Equal(new[] { id }, Col(data.GetMessageDataByUser(user), "ID"));
             Assert.Equal(new[] { id }, Col(data.GetMessageDataByUserStar(new UserDataModel { USER_ID = user }), "ID"));
             // the unread ('0') message of that content and screen becomes read ('1')
