@@ -106,6 +106,7 @@ namespace WMS.SqlServerData.RKData
             {
                 sbSql.AppendLine("FROM T_RK_WARE_NOTICE a                                                             ");
             }
+            sbSql.AppendLine("left join T_BASE_USERINFO e on a.RECORD_PERSON = e.USER_ID");
             sbSql.AppendLine("where 1 = 1                                                                             ");
             if (!string.IsNullOrEmpty(model.WAREHOUSING_ID))
             {
@@ -197,7 +198,7 @@ namespace WMS.SqlServerData.RKData
                 sbSql.AppendLine(" and a.REMARK like '%" + model.REMARK + "%' ");
             }
             sbSql.AppendLine(" order by a.STATE,a.WAREHOUSING_ID desc,a.TRAY_STATE");
-            string strSql = "select *  from T_RK_WARE_NOTICE t where t.state=0 order by t.ware_date desc";
+            string strSql = sbSql.ToString();
             return SystemDataObject.Instance.GetDataTable(strSql.ToString());
         }
         /// <summary>

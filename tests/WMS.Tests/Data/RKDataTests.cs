@@ -42,10 +42,10 @@ namespace WMS.Tests.Data
         {
             var data = DataProvider.Instance.WareNotice;
             string w = NewId(), purchase = NewId();
-            var model = new WareNoticeModel { WAREHOUSING_ID = w, PURCHASE_ID = purchase, AMOUNT = 10, STORAGE_ID = "S1" };
+            var model = new WareNoticeModel { WAREHOUSING_ID = w, PURCHASE_ID = purchase, AMOUNT = 10, STORAGE_ID = "S1", RECORD_PERSON = "admin" };
             data.InsertWareNotice(model);
             Assert.True(Has(data.GetWareNoticeDataSts("0"), "WAREHOUSING_ID", w));
-            Assert.True(Has(data.GetWareNoticeDT(model), "WAREHOUSING_ID", w));
+            Assert.Equal(new[] { w + "/管理员" }, data.GetWareNoticeDT(model).Select().Select(r => r["WAREHOUSING_ID"] + "/" + r["RECORD_PERSON_NAME"]));
 
             data.RevieWareNotiec(new WareNoticeModel { WAREHOUSING_ID = w, CONFIRM_PERSON = "admin", STATE = "1" });
             Assert.True(Has(data.GetWareNoticeDataSts("1"), "WAREHOUSING_ID", w));
