@@ -229,7 +229,7 @@ namespace WMS.SqlServerData.RKData
                 sqltxt.Add(strSql.ToString());
                 parameterList.Add(new OracleParameter[] {
                     new OracleParameter(":WARE_COUNT",OracleDbType.Decimal){Value=model.STO_NUM_SUM},
-                    new OracleParameter(":WARE_DATE",OracleDbType.Date){Value=DateTime.Now.ToString()},
+                    new OracleParameter(":WARE_DATE",OracleDbType.Date){Value=DateTime.Now},
                     new OracleParameter(":WAREHOUSING_ID",OracleDbType.Varchar2){Value=model.NOTICE_ID}
                 });
                 strSql.Clear();

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using WMS.IData;
 using WMS.Model.RK;
 using Xunit;
@@ -201,9 +203,14 @@ namespace WMS.Tests.Data
             data.newStorageLotInfoFuc(new List<StorageLotInfoModel>(), new List<StorageLotInfoModel>(), L(added));
             Assert.Single(data.GetInfoList(l).Rows);
 
-            data.Cancel(lot);
+            // the notice's WARE_DATE is set whatever the client's date text looks like
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try { data.Cancel(lot); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
             Assert.Empty(data.GetStorageList(lot).Rows);
             Assert.Equal("4/0", counts());
+            Assert.Equal(DateTime.Today, ((DateTime)Value("select WARE_DATE from T_RK_WARE_NOTICE where WAREHOUSING_ID = '" + w + "'")).Date);
 
             data.Delete(lot, L(info), true);
             Assert.Empty(data.GetInfoList(l).Rows);
