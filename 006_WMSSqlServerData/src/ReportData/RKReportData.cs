@@ -22,9 +22,9 @@ namespace WMS.SqlServerData.ReportData
             {
                 strSql.AppendLine(" and STORAGE_ID ='" + EscapeSql(model.STORAGE_ID) + "'");
             }
-            if (model.ONDATE != DateTime.MinValue || model.ONDATE != DateTime.MinValue)
+            if (model.START_DATE != DateTime.MinValue || model.END_DATE != DateTime.MinValue)
             {
-                strSql.Append(@" and ondate between to_date('" + model.ONDATE.ToString("yyyy-MM-dd HH:mm:ss") + @"','yyyy-MM-dd HH24:mi:ss') and to_date('" + model.ONDATE.ToString("yyyy-MM-dd HH:mm:ss") +
+                strSql.Append(@" and ondate between to_date('" + model.START_DATE.ToString("yyyy-MM-dd HH:mm:ss") + @"','yyyy-MM-dd HH24:mi:ss') and to_date('" + model.END_DATE.ToString("yyyy-MM-dd HH:mm:ss") +
                 "','yyyy-MM-dd HH24:mi:ss')  ORDER BY rk_date DESC ");
             }   
             

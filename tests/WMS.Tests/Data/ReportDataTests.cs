@@ -40,15 +40,15 @@ namespace WMS.Tests.Data
         }
 
         [Fact]
-        public void RKReport_ShelvedGoodsAtAndBetweenDates()
+        public void RKReport_ShelvedGoodsBetweenDates()
         {
             string goods = Id();
             var on = new DateTime(2021, 5, 6, 7, 8, 9);
             Insert("T_ONGOODSSHELF", "GOODSID, STORAGE_ID, ONDATE", goods, "S01", "2021-05-06 07:08:09");
-            var model = new RKReportModel { GOODSID = goods, STORAGE_ID = "S01", ONDATE = on };
+            var model = new RKReportModel { GOODSID = goods, STORAGE_ID = "S01", START_DATE = on.Date, END_DATE = on.Date.AddDays(1) };
 
             Assert.Equal("一号仓库", P.RKReport.GetRKReportDT(model).Rows[0]["STORAGE_NAME"]);
-            model.ONDATE = on.AddSeconds(1);
+            model.START_DATE = on.AddSeconds(1);
             Assert.Equal(0, P.RKReport.GetRKReportDT(model).Rows.Count);
             Assert.Contains(goods, Col(P.RKReport.GetRKReportDT2("2021-05-06 00:00:00", "2021-05-07 00:00:00"), "GOODSID"));
         }
