@@ -1536,6 +1536,7 @@ namespace WMS.FrmStock
 
             if (jwGoods!=null)
             {
+                unvolume = jwGoods.GVOLUME;
                 balancevolume = mode.PLAN_NUM * unvolume;
             }
 
